@@ -1,0 +1,51 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Calviren.Sdk.UI.Views
+{
+	// Metadata.xml XPath class reference: path="/package[@name='com.calviren.sdk.ui.views']/class[@name='GPHVideoPlayerViewKt']"
+	[global::Android.Runtime.Register("com/calviren/sdk/ui/views/GPHVideoPlayerViewKt", DoNotGenerateAcw=true)]
+	public sealed partial class GPHVideoPlayerViewKt : global::Java.Lang.Object {
+		// Metadata.xml XPath field reference: path="/package[@name='com.calviren.sdk.ui.views']/class[@name='GPHVideoPlayerViewKt']/field[@name='PROGRESS_INTERVAL']"
+		[global::Android.Runtime.Register ("PROGRESS_INTERVAL")]
+		public const long ProgressInterval = (long) 40;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification="Conditional on Android 5.")]
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("AOT", "IL3050:RequiresDynamicCode", Justification="Conditional on Android 5.")]
+		internal static new nint class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification="Conditional on Android 5.")]
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("AOT", "IL3050:RequiresDynamicCode", Justification="Conditional on Android 5.")]
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass {
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification="Conditional on Android 5.")]
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("AOT", "IL3050:RequiresDynamicCode", Justification="Conditional on Android 5.")]
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification="Conditional on Android 5.")]
+			[global::System.Diagnostics.CodeAnalysis.SuppressMessage("AOT", "IL3050:RequiresDynamicCode", Justification="Conditional on Android 5.")]
+			get { return _members.ManagedPeerType; }
+		}
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/calviren/sdk/ui/views/GPHVideoPlayerViewKt", typeof (GPHVideoPlayerViewKt));
+
+		internal GPHVideoPlayerViewKt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

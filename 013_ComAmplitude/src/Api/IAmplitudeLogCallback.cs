@@ -1,0 +1,50 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Amplitude.Api {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.amplitude.api']/interface[@name='AmplitudeLogCallback']"
+	[Register ("com/amplitude/api/AmplitudeLogCallback", "", "Com.Amplitude.Api.IAmplitudeLogCallbackInvoker")]
+	public interface IAmplitudeLogCallback : IJavaObject {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/interface[@name='AmplitudeLogCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("onError", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnError_Ljava_lang_String_Ljava_lang_String_Handler:Com.Amplitude.Api.IAmplitudeLogCallbackInvoker, Amplitude.Droid")]
+		void OnError (string p0, string p1);
+	}
+
+	/// <summary>
+	/// No Java wrapper is generated. This class only forwards calls to a Java object that already
+	/// implements AmplitudeLogCallback.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/amplitude/api/AmplitudeLogCallback", DoNotGenerateAcw=true)]
+	internal class IAmplitudeLogCallbackInvoker : global::Java.Lang.Object, IAmplitudeLogCallback {
+
+		/// <summary>
+		/// Looked up once per process, when the type is first used. The onError method ID depends
+		/// on it.
+		/// </summary>
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/AmplitudeLogCallback", "com/amplitude/api/AmplitudeLogCallback");
+
+		static IntPtr id_onError_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/interface[@name='AmplitudeLogCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		public unsafe void OnError (string p0, string p1)
+		{
+			// The ID is cached lazily. A race only repeats the same lookup, so the stored value
+			// stays correct.
+			if (id_onError_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onError_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (java_class_ref, "onError", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			// Both strings must stay alive until the call returns. For this reason they are freed
+			// only after CallVoidMethod.
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (  Handle, id_onError_Ljava_lang_String_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			// Each NewString above has a matching DeleteLocalRef here. Dropping one would leak a
+			// local reference on every error report.
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+	}
+}

@@ -1,0 +1,13 @@
+using System ;
+using Android.Runtime ;
+
+namespace Com.Facebook.Infer.Annotation {
+	/// <summary>
+	/// Linked to the Java annotation by this exact fully qualified name.
+	/// </summary>
+	[global::Android.Runtime.Annotation ("com.facebook.infer.annotation.SuppressNullMethodCall")]
+	public class SuppressNullMethodCallAttribute : global::System.Attribute
+	{
+
+	}
+}

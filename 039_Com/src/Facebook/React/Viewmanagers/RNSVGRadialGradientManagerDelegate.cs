@@ -1,0 +1,143 @@
+using Android.Runtime;
+using Com.Facebook.React.Uimanager;
+using Java.Interop;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Text;
+
+namespace Com.Facebook.React.Viewmanagers
+{
+    /// <summary>
+    /// Managed peer for the Java radial gradient view manager delegate, exposing only the
+    /// construction and setProperty bridge.
+    /// </summary>
+    [Register("com/facebook/react/viewmanagers/RNSVGRadialGradientManagerDelegate", DoNotGenerateAcw = true)]
+    [JavaTypeParameters(new string[] { "T extends android.view.View", "U extends com.facebook.react.uimanager.BaseViewManagerInterface<T> & com.facebook.react.viewmanagers.RNSVGRadialGradientManagerInterface<T>" })]
+    public class RNSVGRadialGradientManagerDelegate : BaseViewManagerDelegate
+    {
+        internal static IntPtr class_ref
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get
+            {
+                return _members;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        protected override global::System.Type ThresholdType
+        {
+            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            get
+            {
+                return _members.ManagedPeerType;
+            }
+        }
+
+        // Runtime constructor for wrapping an existing Java object under the given ownership rule.
+        protected RNSVGRadialGradientManagerDelegate(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        [Register(".ctor", "(Lcom/facebook/react/uimanager/BaseViewManagerInterface;)V", "")]
+        public unsafe RNSVGRadialGradientManagerDelegate(global::Java.Lang.Object viewManager) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            // Return early when a Java object is already bound to avoid creating a duplicate.
+            if (Handle != IntPtr.Zero)
+                return;
+
+            IntPtr native_viewManager = JNIEnv.ToLocalJniHandle(viewManager);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_viewManager);
+                // The handle is set before FinishCreateInstance so Java construction sees a bound
+                // managed peer.
+                var __r = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/uimanager/BaseViewManagerInterface;)V", ((global::System.Type)(GetType())), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/uimanager/BaseViewManagerInterface;)V", this, __args);
+            }
+            finally
+            {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_viewManager);
+                // Keeps viewManager reachable until after the native constructor has used its
+                // handle.
+                GC.KeepAlive(viewManager);
+            }
+        }
+
+        static Delegate? cb_setProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_;
+
+        // Cached once so the callback registered with Java stays valid for the process lifetime.
+        static Delegate GetSetProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_Handler()
+        {
+            if (cb_setProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_ is null)
+                cb_setProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLLL_V)n_SetProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_);
+
+            return cb_setProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_;
+        }
+
+        // Entered from Java; references are borrowed, so DoNotTransfer leaves them owned by the
+        // caller.
+        static void n_SetProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_(IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native_propName, IntPtr native_value)
+        {
+            var __this = global::Java.Lang.Object.GetObject<Com.Facebook.React.Viewmanagers.RNSVGRadialGradientManagerDelegate>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var view = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_view, JniHandleOwnership.DoNotTransfer)!;
+            string? propName = Android.Runtime.JNIEnv.GetString(native_propName, JniHandleOwnership.DoNotTransfer);
+            var value = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_value, JniHandleOwnership.DoNotTransfer)!;
+            __this.SetProperty(view, propName, value);
+        }
+
+        [Register("setProperty", "(Landroid/view/View;Ljava/lang/String;Ljava/lang/Object;)V", "GetSetProperty_Landroid_view_View_Ljava_lang_String_Ljava_lang_Object_Handler")]
+        public override unsafe void SetProperty(global::Java.Lang.Object view, string? propName, global::Java.Lang.Object? value)
+        {
+            IntPtr native_view = JNIEnv.ToLocalJniHandle(view);
+            // Null propName is forwarded as a null Java string.
+            IntPtr native_propName = JNIEnv.NewString(propName);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[3];
+                __args[0] = new JniArgumentValue(native_view);
+                __args[1] = new JniArgumentValue(native_propName);
+                // Null value forwarded as a null reference; no local reference is created to free.
+                __args[2] = new JniArgumentValue((value == null) ? IntPtr.Zero : value.Handle);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setProperty.(Landroid/view/View;Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
+            }
+            finally
+            {
+                // Released in finally so frequent gradient updates cannot overflow the local
+                // reference table.
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_view);
+                global::Android.Runtime.JNIEnv.DeleteLocalRef(native_propName);
+                GC.KeepAlive(view);
+                GC.KeepAlive(value);
+            }
+        }
+
+        private static readonly JniPeerMembers _members = new XAPeerMembers("com/facebook/react/viewmanagers/RNSVGRadialGradientManagerDelegate", typeof(RNSVGRadialGradientManagerDelegate));
+    }
+}

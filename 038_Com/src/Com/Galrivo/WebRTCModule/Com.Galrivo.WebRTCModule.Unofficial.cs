@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Versioning;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Galrivo.WebRTCModule {
 	/// <summary>
@@ -8,7 +9,7 @@ namespace Com.Galrivo.WebRTCModule {
 	/// generated, so the class must already exist in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/galrivo/WebRTCModule/AbstractVideoCaptureController", DoNotGenerateAcw=true)]
-	public abstract class AbstractVideoCaptureController : global::Java.Lang.Object {
+	public abstract partial class AbstractVideoCaptureController : global::Java.Lang.Object {
 		/// <summary>
 		/// Each cb_ field caches the marshalling delegate built on first request, so every
 		/// Java-to-managed callback reuses one delegate instead of allocating per call.

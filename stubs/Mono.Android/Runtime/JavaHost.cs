@@ -516,7 +516,7 @@ namespace Java.Interop
 				candidates.Add (t);
 			candidates.AddRange (type.GetInterfaces ());
 			foreach (var t in candidates) {
-				foreach (var m in t.GetMethods (all)) {
+				foreach (var m in t.GetMethods (all).Cast<MemberInfo> ().Concat (t.GetProperties (all))) {
 					var reg = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (reg != null && reg.Name == name && reg.Signature == signature && !string.IsNullOrEmpty (reg.Connector))
 						return (t, reg.Connector!);

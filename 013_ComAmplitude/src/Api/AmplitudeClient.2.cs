@@ -25,6 +25,7 @@ namespace Com.Amplitude.Api {
 			return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_enableDiagnosticLogging;
 		/// <summary>
 		/// The deprecation mark is repeated on the connector, the callback and the public method so
 		/// that using any of them raises the same warning.
@@ -64,6 +65,7 @@ namespace Com.Amplitude.Api {
 			return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_enableForegroundTracking_Landroid_app_Application_;
 #pragma warning disable 0169
 		static Delegate GetEnableForegroundTracking_Landroid_app_Application_Handler ()
 		{
@@ -105,6 +107,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_enableLocationListening;
 #pragma warning disable 0169
 		static Delegate GetEnableLocationListeningHandler ()
 		{
@@ -129,6 +132,7 @@ namespace Com.Amplitude.Api {
 			return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_enableLogging_Z;
 #pragma warning disable 0169
 		static Delegate GetEnableLogging_ZHandler ()
 		{
@@ -161,6 +165,7 @@ namespace Com.Amplitude.Api {
 			return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_enableNewDeviceIdPerInstall_Z;
 		[global::System.Obsolete ("deprecated")]
 #pragma warning disable 0169
 		static Delegate GetEnableNewDeviceIdPerInstall_ZHandler ()
@@ -192,6 +197,7 @@ namespace Com.Amplitude.Api {
 			return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_groupIdentify_Ljava_lang_String_Ljava_lang_Object_Lcom_amplitude_api_Identify_;
 #pragma warning disable 0169
 		static Delegate GetGroupIdentify_Ljava_lang_String_Ljava_lang_Object_Lcom_amplitude_api_Identify_Handler ()
 		{
@@ -245,6 +251,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_groupIdentify_Ljava_lang_String_Ljava_lang_Object_Lcom_amplitude_api_Identify_Z;
 #pragma warning disable 0169
 		static Delegate GetGroupIdentify_Ljava_lang_String_Ljava_lang_Object_Lcom_amplitude_api_Identify_ZHandler ()
 		{
@@ -290,6 +297,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_identify_Lcom_amplitude_api_Identify_;
 #pragma warning disable 0169
 		static Delegate GetIdentify_Lcom_amplitude_api_Identify_Handler ()
 		{
@@ -325,6 +333,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_identify_Lcom_amplitude_api_Identify_Z;
 #pragma warning disable 0169
 		static Delegate GetIdentify_Lcom_amplitude_api_Identify_ZHandler ()
 		{
@@ -358,6 +367,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_initialize_Landroid_content_Context_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetInitialize_Landroid_content_Context_Ljava_lang_String_Handler ()
 		{
@@ -402,6 +412,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_initialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetInitialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -446,6 +457,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_initialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		static Delegate GetInitialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZHandler ()
 		{
@@ -498,6 +510,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_initialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLokhttp3_Call_Factory_;
 #pragma warning disable 0169
 		static Delegate GetInitialize_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLokhttp3_Call_Factory_Handler ()
 		{

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Amplitude.Api {
 	public partial class AmplitudeClient : global::Java.Lang.Object {
 
+		static Delegate? cb_initializeDeviceInfo;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the marshalling delegate once and caches it in a static field. The cached
@@ -35,6 +36,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_initializeInternal_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ZLokhttp3_Call_Factory_;
 		/// <summary>
 		/// Same lazy caching as the other handler getters. The delegate cast has to match the Java
 		/// signature: four object references, one boolean, and an object return.
@@ -151,6 +153,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_;
 		/// <summary>
 		/// Cached delegate for the one-argument logEvent callback, from Java into managed code.
 		/// </summary>
@@ -190,6 +193,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_;
 		static Delegate GetLogEvent_Ljava_lang_String_Lorg_json_JSONObject_Handler ()
 		{
 			if (cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_ == null)
@@ -230,6 +234,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Z;
 		static Delegate GetLogEvent_Ljava_lang_String_Lorg_json_JSONObject_ZHandler ()
 		{
 			if (cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Z == null)
@@ -267,6 +272,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_;
 		static Delegate GetLogEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Handler ()
 		{
 			if (cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_ == null)
@@ -307,6 +313,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Z;
 		static Delegate GetLogEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_ZHandler ()
 		{
 			if (cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Z == null)
@@ -346,6 +353,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_JZ;
 		/// <summary>
 		/// J in the name stands for the long timestamp parameter in the JNI signature.
 		/// </summary>
@@ -391,6 +399,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEvent_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_JZ;
 		/// <summary>
 		/// Unlike the other logEvent handlers, this delegate type ends in _J because this Java
 		/// method returns a long.
@@ -454,6 +463,7 @@ namespace Com.Amplitude.Api {
 			}
 		}
 
+		static Delegate? cb_logEventAsync_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_Lorg_json_JSONObject_JZ;
 		/// <summary>
 		/// This async variant shares the eight-argument shape of logEvent, but its delegate ends in
 		/// _V, so the Java method returns nothing.

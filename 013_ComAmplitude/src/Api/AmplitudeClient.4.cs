@@ -73,6 +73,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_;
 		/// <summary>
 		/// Creates the native-callable delegate once and caches it in a static field. Native code
 		/// holds a pointer to it, so it must not be collected while the method stays registered.
@@ -113,6 +114,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_Lorg_json_JSONObject_;
 		/// <summary>
 		/// Same lazy caching as the other handlers, for the (String, JSONObject) overload.
 		/// </summary>
@@ -156,6 +158,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_Lorg_json_JSONObject_Z;
 		/// <summary>
 		/// Handler for the overload that adds the outOfSession flag ("Z").
 		/// </summary>
@@ -198,6 +201,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_;
 		/// <summary>
 		/// Handler for the overload that takes a groups object in addition to the event properties.
 		/// </summary>
@@ -244,6 +248,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_Z;
 		/// <summary>
 		/// Handler for the overload with properties, groups and the session flag.
 		/// </summary>
@@ -288,6 +293,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logEventSync_Ljava_lang_String_Lorg_json_JSONObject_Lorg_json_JSONObject_JZ;
 		/// <summary>
 		/// Handler for the overload that also carries an explicit timestamp ("J", a long).
 		/// </summary>
@@ -337,6 +343,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/class[@name='AmplitudeClient']/method[@name='logRevenue' and count(parameter)=1 and parameter[1][@type='double']]"
+		static Delegate? cb_logRevenue_D;
 		[Obsolete]
 		static Delegate GetLogRevenue_DHandler ()
 		{
@@ -369,6 +376,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/class[@name='AmplitudeClient']/method[@name='logRevenue' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='double']]"
+		static Delegate? cb_logRevenue_Ljava_lang_String_ID;
 		[Obsolete]
 		static Delegate GetLogRevenue_Ljava_lang_String_IDHandler ()
 		{
@@ -408,6 +416,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/class[@name='AmplitudeClient']/method[@name='logRevenue' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='double'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String']]"
+		static Delegate? cb_logRevenue_Ljava_lang_String_IDLjava_lang_String_Ljava_lang_String_;
 		[Obsolete]
 		static Delegate GetLogRevenue_Ljava_lang_String_IDLjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -456,6 +465,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_logRevenueV2_Lcom_amplitude_api_Revenue_;
 		/// <summary>
 		/// Handler for logRevenueV2, which takes a Revenue object instead of separate values.
 		/// </summary>
@@ -493,6 +503,7 @@ _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			}
 		}
 
+		static Delegate? cb_makeEventUploadPostRequest_Lokhttp3_Call_Factory_Ljava_lang_String_JJ;
 		/// <summary>
 		/// Handler for the upload request, which subclasses can override to change how a batch is
 		/// posted.

@@ -9,6 +9,7 @@ namespace Com.Amplitude.Api
     public partial class AmplitudeClient : Java.Lang.Object
     {
 
+        static Delegate? cb_mergeEventsAndIdentifys_Ljava_util_List_Ljava_util_List_J;
 #pragma warning disable 0169
         /// <summary>
         /// Builds the Java-to-managed callback only once and caches it in the static field. Every
@@ -79,6 +80,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_regenerateDeviceId;
 #pragma warning disable 0169
         static Delegate GetRegenerateDeviceIdHandler()
         {
@@ -111,6 +113,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_replaceWithJSONNull_Ljava_lang_Object_;
 #pragma warning disable 0169
         static Delegate GetReplaceWithJSONNull_Ljava_lang_Object_Handler()
         {
@@ -149,6 +152,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_runOnLogThread_Ljava_lang_Runnable_;
 #pragma warning disable 0169
         static Delegate GetRunOnLogThread_Ljava_lang_Runnable_Handler()
         {
@@ -188,6 +192,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_saveEvent_Ljava_lang_String_Lorg_json_JSONObject_;
 #pragma warning disable 0169
         static Delegate GetSaveEvent_Ljava_lang_String_Lorg_json_JSONObject_Handler()
         {
@@ -236,6 +241,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_setBearerToken_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetBearerToken_Ljava_lang_String_Handler()
         {
@@ -274,6 +280,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_setDeviceId_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetDeviceId_Ljava_lang_String_Handler()
         {
@@ -311,6 +318,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_setDeviceIdCallback_Lcom_amplitude_api_AmplitudeDeviceIdCallback_;
 #pragma warning disable 0169
         static Delegate GetSetDeviceIdCallback_Lcom_amplitude_api_AmplitudeDeviceIdCallback_Handler()
         {
@@ -349,6 +357,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_setDiagnosticEventMaxCount_I;
 #pragma warning disable 0169
         /// <summary>
         /// The Obsolete marker on the connector matches the deprecated public method, so referring
@@ -388,6 +397,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setEventMaxCount_I;
 #pragma warning disable 0169
         static Delegate GetSetEventMaxCount_IHandler()
         {
@@ -420,6 +430,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setEventUploadMaxBatchSize_I;
 #pragma warning disable 0169
         static Delegate GetSetEventUploadMaxBatchSize_IHandler()
         {
@@ -450,6 +461,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setEventUploadPeriodMillis_I;
 #pragma warning disable 0169
         static Delegate GetSetEventUploadPeriodMillis_IHandler()
         {
@@ -479,6 +491,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setEventUploadThreshold_I;
 #pragma warning disable 0169
         static Delegate GetSetEventUploadThreshold_IHandler()
         {
@@ -509,6 +522,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setFlushEventsOnClose_Z;
 #pragma warning disable 0169
         static Delegate GetSetFlushEventsOnClose_ZHandler()
         {
@@ -539,6 +553,7 @@ namespace Com.Amplitude.Api
             return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
 
+        static Delegate? cb_setGroup_Ljava_lang_String_Ljava_lang_Object_;
 #pragma warning disable 0169
         static Delegate GetSetGroup_Ljava_lang_String_Ljava_lang_Object_Handler()
         {
@@ -582,6 +597,7 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static Delegate? cb_setLibraryName_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSetLibraryName_Ljava_lang_String_Handler()
         {

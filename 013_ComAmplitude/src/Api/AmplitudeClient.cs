@@ -208,6 +208,8 @@ namespace Com.Amplitude.Api
             }
         }
 
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/amplitude/api/AmplitudeClient", typeof (AmplitudeClient));
+
         internal static new IntPtr class_ref {
             get {
                 // This is the JNI class reference that the shared member table has already

@@ -609,23 +609,5 @@ namespace Com.Amplitude.Api
 			return JNIEnv.ToLocalJniHandle (__this.Prepend (property, values));
 		}
 #pragma warning restore 0169
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/class[@name='Identify']/method[@name='prepend' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='org.json.JSONObject']]"
-		[global::Android.Runtime.Register("prepend", "(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/amplitude/api/Identify;", "GetPrepend_Ljava_lang_String_Lorg_json_JSONObject_Handler")]
-		public unsafe virtual global::Com.Amplitude.Api.Identify? Prepend(string? property, global::Org.Json.JSONObject? values)
-		{
-			IntPtr native_property = global::Android.Runtime.JNIEnv.NewString (property);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_property);
-				// Passes the existing handle of the JSONObject, or a Java null when values is
-				// null. The wrapper still owns that reference.
-				__args [1] = new JniArgumentValue ((object?) values == null ? IntPtr.Zero : ((global::Java.Lang.Object) values).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("prepend.(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/amplitude/api/Identify;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.Identify> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_property);
-			}
-		}
 	}
 }

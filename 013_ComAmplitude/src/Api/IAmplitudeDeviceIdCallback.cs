@@ -12,7 +12,7 @@ namespace Com.Amplitude.Api {
 /// be null, through OnDeviceIdReady.
 /// </summary>
 [global::Android.Runtime.Register ("com/amplitude/api/AmplitudeDeviceIdCallback", DoNotGenerateAcw=true, ApiSince=14)]
-interface IAmplitudeDeviceIdCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+public interface IAmplitudeDeviceIdCallback : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 
 	/// <summary>
@@ -20,7 +20,7 @@ interface IAmplitudeDeviceIdCallback : global::Android.Runtime.IJavaObject, glob
 	/// renamed, the string must change to match, or registration fails.
 	/// </summary>
 	[global::Android.Runtime.Register ("onDeviceIdReady", "(Ljava/lang/String;)V", "GetOnDeviceIdReady_Ljava_lang_String_Handler:Com.Amplitude.Api.IAmplitudeDeviceIdCallbackInvoker, Amplitude.Droid")]
-	void OnDeviceIdReady ([global::Android.Runtime.Register ("p0", ApiSince = 14)] string? p0);
+	void OnDeviceIdReady (string? p0);
 
 }
 

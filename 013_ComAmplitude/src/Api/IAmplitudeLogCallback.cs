@@ -22,7 +22,25 @@ namespace Com.Amplitude.Api {
 		/// Looked up once per process, when the type is first used. The onError method ID depends
 		/// on it.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/AmplitudeLogCallback", "com/amplitude/api/AmplitudeLogCallback");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/AmplitudeLogCallback");
+
+		static Delegate? cb_onError_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOnError_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_onError_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_onError_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnError_Ljava_lang_String_Ljava_lang_String_);
+			return cb_onError_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static void n_OnError_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.IAmplitudeLogCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_onError_Ljava_lang_String_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/interface[@name='AmplitudeLogCallback']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"

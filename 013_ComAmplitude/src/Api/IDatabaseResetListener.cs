@@ -22,7 +22,7 @@ namespace Com.Amplitude.Api {
 		/// Resolved once, when the type is first used. The method ID below is taken from this class
 		/// reference.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/DatabaseResetListener", "com/amplitude/api/DatabaseResetListener");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/DatabaseResetListener");
 
 		static IntPtr id_onDatabaseReset_Landroid_database_sqlite_SQLiteDatabase_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/interface[@name='DatabaseResetListener']/method[@name='onDatabaseReset' and count(parameter)=1 and parameter[1][@type='android.database.sqlite.SQLiteDatabase']]"

@@ -7,6 +7,13 @@ namespace Com.Amplitude.Api {
 
 
 #pragma warning disable 0169
+		static Delegate GetPostInsert_Ljava_lang_String_DHandler ()
+		{
+			if (cb_postInsert_Ljava_lang_String_D == null)
+				cb_postInsert_Ljava_lang_String_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLD_L) n_PostInsert_Ljava_lang_String_D);
+			return cb_postInsert_Ljava_lang_String_D;
+		}
+
 		/// <summary>
 		/// Java calls this when postInsert(String, double) runs on an object with a managed peer.
 		/// The handles are borrowed from JNI, so DoNotTransfer is used and nothing here frees them.

@@ -5,7 +5,6 @@ using Java.Interop;
 #pragma warning disable 1591
 
 namespace Com.Amplitude.Api {
-	[global::Android.Runtime.Register ("com/amplitude/api/Identify", DoNotGenerateAcw=true)]
 	public partial class Identify : global::Java.Lang.Object {
 
 		/// <summary>

@@ -609,5 +609,41 @@ namespace Com.Amplitude.Api
                 cb_append_Ljava_lang_String_arrayD = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_arrayD));
             return cb_append_Ljava_lang_String_arrayD;
         }
+
+        private static nint n_Append_Ljava_lang_String_arrayD(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            double[] values = (double[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(double));
+            nint result = JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("append", "(Ljava/lang/String;[D)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_arrayDHandler")]
+        public virtual unsafe Identify Append(string property, double[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;[D)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
     }
 }

@@ -297,7 +297,24 @@ namespace Com.Amplitude.Api {
 				GC.KeepAlive (userProperties);
 			}
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/class[@name='AmplitudeClient']/method[@name='setUserProperties' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='boolean']]"
+		[Register ("setUserProperties", "(Lorg/json/JSONObject;Z)V", "GetSetUserProperties_Lorg_json_JSONObject_ZHandler")]
+		[Obsolete]
+		public unsafe virtual void SetUserProperties (global::Org.Json.JSONObject? userProperties, bool replace)
+		{
+			const string __id = "setUserProperties.(Lorg/json/JSONObject;Z)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((userProperties == null) ? IntPtr.Zero : ((global::Java.Lang.Object) userProperties).Handle);
+				__args [1] = new JniArgumentValue (replace);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (userProperties);
+			}
+		}
 	
+		static Delegate? cb_setLibraryVersion_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created once and stored in a static field so the runtime can register it
@@ -332,6 +349,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setLogCallback_Lcom_amplitude_api_AmplitudeLogCallback_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This connector is cached in the same way, so the delegate outlives every call from Java.
@@ -353,6 +371,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setLogLevel_I;
 #pragma warning disable 0169
 		/// <summary>
 		/// The cached delegate's signature must match the descriptor (I)L..., which here means an
@@ -373,6 +392,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setMinTimeBetweenSessionsMillis_J;
 #pragma warning disable 0169
 		/// <summary>
 		/// The long parameter in this delegate must stay long to match J. Using int would misread
@@ -392,6 +412,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setOffline_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Z parameter is received as bool. The delegate type must keep that shape so
@@ -411,6 +432,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setOptOut_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// This uses the same boolean connector pattern as offline mode.
@@ -429,6 +451,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setPlan_Lcom_amplitude_api_Plan_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is cached so it stays alive while the JVM may call through it.
@@ -450,6 +473,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setServerUrl_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The server URL connector is cached like the others.
@@ -470,6 +494,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setServerZone_Lcom_amplitude_api_AmplitudeServerZone_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This connector belongs to the one-argument setServerZone overload. Its cache field must
@@ -490,6 +515,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setServerZone_Lcom_amplitude_api_AmplitudeServerZone_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// This delegate has four arguments: the environment, the receiver, the zone, and the
@@ -514,6 +540,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setSessionTimeoutMillis_J;
 #pragma warning disable 0169
 		/// <summary>
 		/// The session timeout connector also receives a 64-bit long.
@@ -532,6 +559,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setTrackingOptions_Lcom_amplitude_api_TrackingOptions_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The tracking options connector is cached like the rest.
@@ -552,6 +580,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setUseDynamicConfig_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The boolean connector for dynamic configuration follows the same pattern as the other
@@ -571,6 +600,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setUserId_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the connector for the one-argument setUserId overload, with its own cache field.
@@ -591,6 +621,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setUserId_Ljava_lang_String_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// This delegate belongs to the two-argument overload and takes a trailing bool that
@@ -612,6 +643,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setUserProperties_Lorg_json_JSONObject_;
 #pragma warning disable 0169
 		/// <summary>
 		/// An Action is used because the Java method returns void.
@@ -635,6 +667,7 @@ namespace Com.Amplitude.Api {
 		}
 #pragma warning restore 0169
 
+		static Delegate? cb_setUserProperties_Lorg_json_JSONObject_Z;
 #pragma warning disable 0169
 		[Obsolete]
 		static Delegate GetSetUserProperties_Lorg_json_JSONObject_ZHandler ()
@@ -644,6 +677,14 @@ namespace Com.Amplitude.Api {
 			if (cb_setUserProperties_Lorg_json_JSONObject_Z == null)
 				cb_setUserProperties_Lorg_json_JSONObject_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) n_SetUserProperties_Lorg_json_JSONObject_Z);
 			return cb_setUserProperties_Lorg_json_JSONObject_Z;
+		}
+
+		[Obsolete]
+		static void n_SetUserProperties_Lorg_json_JSONObject_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_userProperties, bool replace)
+		{
+			global::Com.Amplitude.Api.AmplitudeClient __this = global::Java.Lang.Object.GetObject<global::Com.Amplitude.Api.AmplitudeClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Org.Json.JSONObject? userProperties = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_userProperties, JniHandleOwnership.DoNotTransfer);
+			__this.SetUserProperties (userProperties, replace);
 		}
 #pragma warning restore 0169
 	}

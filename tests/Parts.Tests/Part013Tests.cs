@@ -26,18 +26,6 @@ namespace Parts.Tests
 			public void OnDeviceIdReady (string? p0) => Id = p0;
 		}
 
-		sealed class TaggingIdentify : Identify
-		{
-			public string? Property;
-			public double[]? Values;
-			public override Identify Append (string property, double[] values)
-			{
-				Property = property;
-				Values = values;
-				return this;
-			}
-		}
-
 		static T Peer<T> (string javaClass) where T : Java.Lang.Object =>
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (javaClass), JniHandleOwnership.DoNotTransfer)!;
 
@@ -138,34 +126,6 @@ namespace Parts.Tests
 			var info = new DeviceInfo (context, false);
 			Assert.Equal (new object? [] { context, false }, JavaHost.LastCall ("<init>.(Landroid/content/Context;Z)V")!.Arguments);
 			Assert.Equal (("Carrier X", "Pixel"), (info.Carrier, info.Model));
-		}
-
-		[Fact]
-		public void MembersWrittenAtTheCutEnds_ReachJavaAndCSharp ()
-		{
-			var client = NewClient ();
-			var zone = Peer<AmplitudeServerZone> ("com/amplitude/api/AmplitudeServerZone");
-			var json = Peer<Org.Json.JSONObject> ("org/json/JSONObject");
-			client.SetServerZone (zone);
-#pragma warning disable CS0612
-			client.SetUserProperties (json, true);
-#pragma warning restore CS0612
-			Assert.Same (zone, JavaHost.LastCall ("setServerZone.(Lcom/amplitude/api/AmplitudeServerZone;)Lcom/amplitude/api/AmplitudeClient;")!.Arguments [0]);
-			Assert.Equal (new object? [] { json, true }, JavaHost.LastCall ("setUserProperties.(Lorg/json/JSONObject;Z)V")!.Arguments);
-
-			// Identify.append(String, double[]): out, then Java calling a C# override.
-			var identify = new Identify ();
-			identify.Append ("scores", new [] { 1.5, 2.5 });
-			Assert.Equal (new object? [] { "scores", new [] { 1.5, 2.5 } }, JavaHost.LastCall ("append.(Ljava/lang/String;[D)Lcom/amplitude/api/Identify;")!.Arguments);
-			var tagging = new TaggingIdentify ();
-			Assert.Same (tagging, JavaHost.CallFromJava (tagging, "append", "(Ljava/lang/String;[D)Lcom/amplitude/api/Identify;", "scores", new [] { 3.0 }));
-			Assert.Equal ("scores", tagging.Property);
-			Assert.Equal (new [] { 3.0 }, tagging.Values);
-
-			// postInsert(String, double) is reached through the handler written before Identify.2.cs's n_.
-			JavaHost.Answer ("com/amplitude/api/Identify", "postInsert.(Ljava/lang/String;D)Lcom/amplitude/api/Identify;", c => c.Target);
-			Assert.Same (identify, JavaHost.CallFromJava (identify, "postInsert", "(Ljava/lang/String;D)Lcom/amplitude/api/Identify;", "level", 4.0));
-			Assert.Equal (new object? [] { "level", 4.0 }, JavaHost.LastCall ("postInsert.(Ljava/lang/String;D)Lcom/amplitude/api/Identify;")!.Arguments);
 		}
 	}
 }

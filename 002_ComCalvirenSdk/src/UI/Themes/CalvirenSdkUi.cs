@@ -88,7 +88,7 @@ namespace Com.Calviren.Sdk.UI.Themes
         /// the handle is already set and no second Java object must be made.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public Theme() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Theme() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java peer exists and is already bound to this instance.
             // Creating another here would leave two Java objects for one managed object.
@@ -483,7 +483,7 @@ namespace Com.Calviren.Sdk.UI.Themes
         /// at run time, not at compile time. The call dispatches virtually on the Java object, so
         /// any Java subclass override is used.
         /// </summary>
-        private int InvokeColorGetter(string signature)
+        private unsafe int InvokeColorGetter(string signature)
         {
             return _members.InstanceMethods.InvokeAbstractInt32Method(signature, this, null);
         }

@@ -30,7 +30,7 @@ namespace Com.Calviren.Sdk.Core.Network.Response {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "We know that the `TrendingSearchesResponse()` will be deserialized and thus we apply the attribute to the whole class/constructor.")]
-		public TrendingSearchesResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TrendingSearchesResponse () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 

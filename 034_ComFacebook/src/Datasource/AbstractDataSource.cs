@@ -840,7 +840,7 @@ namespace Com.Facebook.Datasource {
 		public interface IDataSourceInstrumenter : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.datasource']/class[@name='AbstractDataSource']/interface[@name='AbstractDataSource.DataSourceInstrumenter']/method[@name='decorateRunnable' and count(parameter)=2 and parameter[1][@type='java.lang.Runnable'] and parameter[2][@type='java.lang.String']]"
-			[Register ("decorateRunnable", "(Ljava/lang/Runnable;Ljava/lang/String;)Ljava/lang/Runnable;", "GetDecorateRunnable_Ljava_lang_Runnable_Ljava_lang_String_Handler:Com.Facebook.Datasource.AbstractDataSource/IDataSourceInstrumenterInvoker, Facebook.Evrimex.Fbcore.Droid")]
+			[Register ("decorateRunnable", "(Ljava/lang/Runnable;Ljava/lang/String;)Ljava/lang/Runnable;", "GetDecorateRunnable_Ljava_lang_Runnable_Ljava_lang_String_Handler:Com.Facebook.Datasource.AbstractDataSource/IDataSourceInstrumenterInvoker, Facebook.Evrimex.Seldedex.Droid")]
 			Java.Lang.IRunnable? DecorateRunnable (Java.Lang.IRunnable? runnable, string? tag);
 		}
 	}

@@ -2,6 +2,7 @@
 
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Facebook.Common.Memory {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.common.memory']/class[@name='NoOpMemoryTrimmableRegistry']"

@@ -7,7 +7,7 @@ namespace Com.Facebook.Common.Time {
 	public interface IClock : IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='Clock']/method[@name='now' and count(parameter)=0]"
-		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Evrimex.Fbcore.Droid")]
+		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Evrimex.Seldedex.Droid")]
 		long Now ();
 
 	}

@@ -8,7 +8,7 @@ namespace Com.Facebook.Common.Time {
 	public interface IClock : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='Clock']/method[@name='now' and count(parameter)=0]"
-		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Evrimex.Fbcore.Droid")]
+		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Evrimex.Seldedex.Droid")]
 		long Now ();
 
 	}

@@ -7,7 +7,7 @@ namespace Com.Facebook.Common.Time {
 	public interface IMonotonicClock : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='MonotonicClock']/method[@name='now' and count(parameter)=0]"
-		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IMonotonicClockInvoker, Facebook.Evrimex.Fbcore.Droid")]
+		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IMonotonicClockInvoker, Facebook.Evrimex.Seldedex.Droid")]
 		long Now ();
 
 	}

@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Com.Facebook.Cache.Disk
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.cache.disk']/class[@name='DynamicDefaultDiskStorage']"
-    [global::Android.Runtime.Register ("com/facebook/cache/disk/DynamicDefaultDiskStorage", DoNotGenerateAcw=true)]
     public  partial class DynamicDefaultDiskStorage : global::Java.Lang.Object, global::Com.Facebook.Cache.Disk.IDiskStorage {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.cache.disk']/class[@name='DynamicDefaultDiskStorage']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register ("remove", "(Ljava/lang/String;)J", "GetRemove_Ljava_lang_String_Handler")]

@@ -560,14 +560,14 @@ namespace Com.Facebook.Webpsupport {
 		static void n_SetWebpErrorLogger_Lcom_facebook_common_webp_WebpBitmapFactory_WebpErrorLogger_ (IntPtr jnienv, IntPtr native__this, IntPtr native_webpErrorLogger)
 		{
 			global::Com.Facebook.Webpsupport.WebpBitmapFactoryImpl __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Webpsupport.WebpBitmapFactoryImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Facebook.Common.Webp.IWebpBitmapFactory.IWebpErrorLogger? webpErrorLogger = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Webp.IWebpBitmapFactory.IWebpErrorLogger> (native_webpErrorLogger, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Common.Webp.IWebpBitmapFactoryWebpErrorLogger? webpErrorLogger = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Webp.IWebpBitmapFactoryWebpErrorLogger> (native_webpErrorLogger, JniHandleOwnership.DoNotTransfer);
 			__this.SetWebpErrorLogger (webpErrorLogger);
 		}
 		#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.webpsupport']/class[@name='WebpBitmapFactoryImpl']/method[@name='setWebpErrorLogger' and count(parameter)=1 and parameter[1][@type='com.facebook.common.webp.WebpBitmapFactory.WebpErrorLogger']]"
 		[Register ("setWebpErrorLogger", "(Lcom/facebook/common/webp/WebpBitmapFactory$WebpErrorLogger;)V", "GetSetWebpErrorLogger_Lcom_facebook_common_webp_WebpBitmapFactory_WebpErrorLogger_Handler")]
-		public virtual unsafe void SetWebpErrorLogger (global::Com.Facebook.Common.Webp.IWebpBitmapFactory.IWebpErrorLogger? webpErrorLogger)
+		public virtual unsafe void SetWebpErrorLogger (global::Com.Facebook.Common.Webp.IWebpBitmapFactoryWebpErrorLogger? webpErrorLogger)
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [1];

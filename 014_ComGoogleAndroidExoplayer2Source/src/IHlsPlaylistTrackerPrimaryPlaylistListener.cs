@@ -4,13 +4,13 @@ using Android.Runtime;
 namespace Com.Google.Android.Exoplayer2.Source.Hls.Playlist
 {
 	[Register ("com/google/android/exoplayer2/source/hls/playlist/HlsPlaylistTracker$PrimaryPlaylistListener", "", "Com.Google.Android.Exoplayer2.Source.Hls.Playlist.IHlsPlaylistTrackerPrimaryPlaylistListenerInvoker")]
-	partial interface IHlsPlaylistTrackerPrimaryPlaylistListener : IJavaObject {
+	public partial interface IHlsPlaylistTrackerPrimaryPlaylistListener : IJavaObject {
 		
 		/// <summary>
 		/// The third argument names the static handler getter in the invoker that Java-to-managed
 		/// dispatch uses for this method.
 		/// </summary>
-		[Register ("onPrimaryPlaylistRefreshed", "(Lcom/google/android/exoplayer2/source/hls/playlist/HlsMediaPlaylist;)V", "GetOnPrimaryPlaylistRefreshed_Lcom_google_android_exoplayer2_source_hls_playlist_HlsMediaPlaylist_Handler:Com.Google.Android.Exoplayer2.Source.Hls.Playlist.IHlsPlaylistTrackerPrimaryPlaylistListenerInvoker, __Android_Exoplayer")]
+		[Register ("onPrimaryPlaylistRefreshed", "(Lcom/google/android/exoplayer2/source/hls/playlist/HlsMediaPlaylist;)V", "GetOnPrimaryPlaylistRefreshed_Lcom_google_android_exoplayer2_source_hls_playlist_HlsMediaPlaylist_Handler:Com.Google.Android.Exoplayer2.Source.Hls.Playlist.IHlsPlaylistTrackerPrimaryPlaylistListenerInvoker, ExoPlayer.HLS.Droid")]
 		void OnPrimaryPlaylistRefreshed (global::Com.Google.Android.Exoplayer2.Source.Hls.Playlist.HlsMediaPlaylist p0);
 		
 	}

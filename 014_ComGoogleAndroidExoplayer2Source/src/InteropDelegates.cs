@@ -1,0 +1,3 @@
+using System;
+
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);

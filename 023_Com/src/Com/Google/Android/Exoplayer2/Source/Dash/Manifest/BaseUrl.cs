@@ -1,0 +1,23 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.exoplayer2.source.dash.manifest']/class[@name='BaseUrl']"
+	[global::Android.Runtime.Register ("com/google/android/exoplayer2/source/dash/manifest/BaseUrl", DoNotGenerateAcw=true)]
+	public sealed partial class BaseUrl : global::Java.Lang.Object {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer2/source/dash/manifest/BaseUrl", typeof (BaseUrl));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal BaseUrl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

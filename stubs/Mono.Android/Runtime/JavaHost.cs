@@ -485,7 +485,8 @@ namespace Java.Interop
 		{
 			var (declaring, connector) = FindConnector (target.GetType (), name, signature);
 			int colon = connector.IndexOf (':');
-			var handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1), throwOnError: true)!;
+			// A connector names a nested type as Outer/Inner, as the runtime reads it.
+			var handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Replace ('/', '+'), throwOnError: true)!;
 			var handlerName = colon < 0 ? connector : connector.Substring (0, colon);
 			var getter = handlerType.GetMethod (handlerName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)
 				?? throw new MissingMethodException (handlerType.FullName, handlerName);
@@ -516,7 +517,7 @@ namespace Java.Interop
 				candidates.Add (t);
 			candidates.AddRange (type.GetInterfaces ());
 			foreach (var t in candidates) {
-				foreach (var m in t.GetMethods (all)) {
+				foreach (var m in t.GetMethods (all).Cast<MemberInfo> ().Concat (t.GetProperties (all))) {
 					var reg = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (reg != null && reg.Name == name && reg.Signature == signature && !string.IsNullOrEmpty (reg.Connector))
 						return (t, reg.Connector!);

@@ -32,7 +32,7 @@ namespace Java.Interop {
 			// rather than throwing.
 			if (package_com_facebook_evrimex_ui_common_mappings == null) {
 				package_com_facebook_evrimex_ui_common_mappings = new string[] {
-					"com/facebook/evrimex/ui/common/ControllerListener2$Extras:Com.Facebook.Evrimex.UI.Common.IControllerListener2/Extras",
+					"com/facebook/evrimex/ui/common/ControllerListener2$Extras:Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras",
 				};
 			}
 

@@ -80,7 +80,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.BaseControllerListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? id = global::Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
 			var throwable = global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (native_throwable, JniHandleOwnership.DoNotTransfer);
-			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
+			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
 			// Null Java arguments reach the override as null despite the null-forgiving operators.
 			__this.OnFailure (id!, throwable!, extras!);
 		}
@@ -101,7 +101,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.BaseControllerListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? id = global::Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
 			var imageInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_imageInfo, JniHandleOwnership.DoNotTransfer);
-			var extraData = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras> (native_extraData, JniHandleOwnership.DoNotTransfer);
+			var extraData = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras> (native_extraData, JniHandleOwnership.DoNotTransfer);
 			__this.OnFinalImageSet (id!, imageInfo!, extraData!);
 		}
 
@@ -155,7 +155,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.BaseControllerListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? id = global::Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
-			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
+			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
 			__this.OnRelease (id!, extras!);
 		}
 
@@ -174,13 +174,13 @@ namespace Com.Facebook.Evrimex.UI.Common {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.BaseControllerListener2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? id = global::Android.Runtime.JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer);
 			var callerContext = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_callerContext, JniHandleOwnership.DoNotTransfer);
-			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
+			var extras = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras> (native_extras, JniHandleOwnership.DoNotTransfer);
 			__this.OnSubmit (id!, callerContext!, extras!);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.evrimex.ui.common']/class[@name='BaseControllerListener2']/method[@name='onFailure' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable'] and parameter[3][@type='com.facebook.evrimex.ui.common.ControllerListener2.Extras']]"
 		[global::Android.Runtime.Register ("onFailure", "(Ljava/lang/String;Ljava/lang/Throwable;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V", "GetOnFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_Handler")]
-		public virtual unsafe void OnFailure (string? id, global::Java.Lang.Throwable? throwable, global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extras)
+		public virtual unsafe void OnFailure (string? id, global::Java.Lang.Throwable? throwable, global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extras)
 		{
 			// A new local string reference is created per call and must be deleted in the finally
 			// block, or local references leak on each event.
@@ -203,7 +203,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.evrimex.ui.common']/class[@name='BaseControllerListener2']/method[@name='onFinalImageSet' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object'] and parameter[3][@type='com.facebook.evrimex.ui.common.ControllerListener2.Extras']]"
 		[global::Android.Runtime.Register ("onFinalImageSet", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V", "GetOnFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_Handler")]
-		public virtual unsafe void OnFinalImageSet (string? id, global::Java.Lang.Object? imageInfo, global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extraData)
+		public virtual unsafe void OnFinalImageSet (string? id, global::Java.Lang.Object? imageInfo, global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extraData)
 		{
 			IntPtr native_id = JNIEnv.NewString (id);
 			// Unlike the other object arguments, image info gets its own local reference, which
@@ -263,7 +263,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.evrimex.ui.common']/class[@name='BaseControllerListener2']/method[@name='onRelease' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.facebook.evrimex.ui.common.ControllerListener2.Extras']]"
 		[global::Android.Runtime.Register ("onRelease", "(Ljava/lang/String;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V", "GetOnRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_Handler")]
-		public virtual unsafe void OnRelease (string? id, global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extras)
+		public virtual unsafe void OnRelease (string? id, global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extras)
 		{
 			IntPtr native_id = JNIEnv.NewString (id);
 			try {
@@ -279,7 +279,7 @@ namespace Com.Facebook.Evrimex.UI.Common {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.evrimex.ui.common']/class[@name='BaseControllerListener2']/method[@name='onSubmit' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object'] and parameter[3][@type='com.facebook.evrimex.ui.common.ControllerListener2.Extras']]"
 		[global::Android.Runtime.Register ("onSubmit", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V", "GetOnSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_Handler")]
-		public virtual unsafe void OnSubmit (string? id, global::Java.Lang.Object? callerContext, global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extras)
+		public virtual unsafe void OnSubmit (string? id, global::Java.Lang.Object? callerContext, global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extras)
 		{
 			IntPtr native_id = JNIEnv.NewString (id);
 			try {

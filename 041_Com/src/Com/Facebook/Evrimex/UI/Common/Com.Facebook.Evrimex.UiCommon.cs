@@ -426,14 +426,14 @@ namespace Com.Facebook.Evrimex.UI.Common {
 			string? id = JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer)!;
 			// As with the id, a null imageInfo from Java still yields null despite the operator.
 			global::Java.Lang.Object? imageInfo = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_imageInfo, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extraData = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras> (native_extraData, JniHandleOwnership.DoNotTransfer);
+			global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extraData = global::Java.Lang.Object.GetObject<global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras> (native_extraData, JniHandleOwnership.DoNotTransfer);
 			__this.OnFinalImageSet (id, imageInfo, extraData);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.evrimex.ui.common']/class[@name='ForwardingControllerListener2']/method[@name='onFinalImageSet' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Object'] and parameter[3][@type='com.facebook.evrimex.ui.common.ControllerListener2.Extras']]"
 		[Register ("onFinalImageSet", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V", "GetOnFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_Handler")]
-		public override unsafe void OnFinalImageSet (string? id, global::Java.Lang.Object? imageInfo, global::Com.Facebook.Evrimex.UI.Common.IControllerListener2.Extras? extraData)
+		public override unsafe void OnFinalImageSet (string? id, global::Java.Lang.Object? imageInfo, global::Com.Facebook.Evrimex.UI.Common.ControllerListener2Extras? extraData)
 		{
 			// A null id is passed to Java as a null reference.
 			IntPtr native_id = JNIEnv.NewString (id);

@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Com.Facebook.Evrimex.Animation.Bitmap {
 
+#if false // repeat of IBitmapFrameRenderer; the built copy is in Backend/AndroidLibrary.cs (it extends IJavaObject, which GetObject<T> needs)
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.evrimex.animation.bitmap']/interface[@name='BitmapFrameRenderer']"
 	[Register ("com/facebook/evrimex/animation/bitmap/BitmapFrameRenderer", DoNotGenerateAcw=true)]
 	public partial interface IBitmapFrameRenderer : global::Java.Interop.IJavaPeerable {
@@ -23,6 +24,7 @@ namespace Com.Facebook.Evrimex.Animation.Bitmap {
 		void SetBounds (global::Android.Graphics.Rect? bounds);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a Java object that implements BitmapFrameRenderer but has no managed peer of its own,

@@ -12,7 +12,7 @@ namespace Com.Facebook.Evrimex.Animation.Drawable
         [Register ("com/facebook/evrimex/animation/drawable/AnimatedDrawable2$DrawListener", "", "")]
         public interface IDrawListener : IJavaObject, IDisposable, IJavaPeerable
         {
-            [Register ("onDraw", "(Lcom/facebook/evrimex/animation/drawable/AnimatedDrawable2;Lcom/facebook/evrimex/animation/frame/FrameScheduler;IZZJJJJJJJ)V", "GetOnDraw_Lcom_facebook_evrimex_animation_drawable_AnimatedDrawable2_Lcom_facebook_evrimex_animation_frame_FrameScheduler_IZZJJJJJJJHandler:Com.Facebook.Evrimex.Animation.Drawable.AnimatedDrawable2/IDrawListenerInvoker, Facebook.Evrimex.AnimatedDrawable.Droid")]
+            [Register ("onDraw", "(Lcom/facebook/evrimex/animation/drawable/AnimatedDrawable2;Lcom/facebook/evrimex/animation/frame/FrameScheduler;IZZJJJJJJJ)V", "")]
             void OnDraw (global::Com.Facebook.Evrimex.Animation.Drawable.AnimatedDrawable2? animatedDrawable, global::Com.Facebook.Evrimex.Animation.Frame.IFrameScheduler? frameScheduler, int frameNumberToDraw, bool frameDrawn, bool isAnimationRunning, long animationStartTimeMs, long animationTimeMs, long lastFrameAnimationTimeMs, long actualRenderTimeStartMs, long actualRenderTimeEndMs, long startRenderTimeForNextFrameMs, long scheduledRenderTimeForNextFrameMs);
         }
 

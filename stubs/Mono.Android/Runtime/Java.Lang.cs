@@ -53,6 +53,13 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
+		public virtual unsafe bool Equals (Object? obj)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : obj.Handle);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("equals.(Ljava/lang/Object;)Z", this, __args);
+		}
+
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T?) JavaHost.GetObject (handle, typeof (T));
 

@@ -20,6 +20,8 @@ namespace System.Runtime.CompilerServices
     [System.AttributeUsage(AttributeTargets.Module, AllowMultiple = false, Inherited = false)]
     internal sealed partial class RefSafetyRulesAttribute : System.Attribute
     {
+        public readonly int Version;
+
         /// <summary>
         /// Stores the given number in Version unchanged; no range is checked.
         /// </summary>

@@ -7,7 +7,7 @@ namespace Com.Facebook.Imagepipeline.Animated.Base {
 	[global::Android.Runtime.Register ("com/facebook/imagepipeline/animated/base/AnimatedDrawableOptionsBuilder", DoNotGenerateAcw=true)]
 	public class AnimatedDrawableOptionsBuilder : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.animated.base']/class[@name='AnimatedDrawableOptionsBuilder']/method[@name='getAllowPrefetching' and count(parameter)=0]"
-		public virtual bool AllowPrefetching {
+		public virtual unsafe bool AllowPrefetching {
 			// The third argument names the static connector below. The runtime reflects on that
 			// name when a managed subclass overrides this getter, so the strings must stay in step
 			// with the method names.
@@ -24,7 +24,7 @@ namespace Com.Facebook.Imagepipeline.Animated.Base {
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.animated.base']/class[@name='AnimatedDrawableOptionsBuilder']/method[@name='getEnableDebugging' and count(parameter)=0]"
-		public virtual bool EnableDebugging {
+		public virtual unsafe bool EnableDebugging {
 			[Register ("getEnableDebugging", "()Z", "GetGetEnableDebuggingHandler")]
 			get {
 				const string __id = "getEnableDebugging.()Z";
@@ -36,7 +36,7 @@ namespace Com.Facebook.Imagepipeline.Animated.Base {
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.animated.base']/class[@name='AnimatedDrawableOptionsBuilder']/method[@name='getForceKeepAllFramesInMemory' and count(parameter)=0]"
-		public virtual bool ForceKeepAllFramesInMemory {
+		public virtual unsafe bool ForceKeepAllFramesInMemory {
 			[Register ("getForceKeepAllFramesInMemory", "()Z", "GetGetForceKeepAllFramesInMemoryHandler")]
 			get {
 				const string __id = "getForceKeepAllFramesInMemory.()Z";
@@ -48,7 +48,7 @@ namespace Com.Facebook.Imagepipeline.Animated.Base {
 			}
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.imagepipeline.animated.base']/class[@name='AnimatedDrawableOptionsBuilder']/method[@name='getMaximumBytes' and count(parameter)=0]"
-		public virtual int MaximumBytes {
+		public virtual unsafe int MaximumBytes {
 			[Register ("getMaximumBytes", "()I", "GetGetMaximumBytesHandler")]
 			get {
 				// "()I" returns a 32-bit int. No range is enforced on this side, so the value

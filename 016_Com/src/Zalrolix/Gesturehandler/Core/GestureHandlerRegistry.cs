@@ -108,7 +108,7 @@ namespace Com.Zalrolix.Gesturehandler.Core {
 				id_getHandlersForView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getHandlersForView", "(Landroid/view/View;)Ljava/util/ArrayList;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (view);
-			global::Android.Runtime.JavaList<global::Com.Zalrolix.Gesturehandler.Core.GestureHandler>? __ret = global::Android.Runtime.JavaList<global::Com.Zalrolix.Gesturehandler.Core.GestureHandler>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getHandlersForView_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+			global::System.Collections.Generic.IList<global::Com.Zalrolix.Gesturehandler.Core.GestureHandler>? __ret = global::Android.Runtime.JavaList<global::Com.Zalrolix.Gesturehandler.Core.GestureHandler>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getHandlersForView_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 

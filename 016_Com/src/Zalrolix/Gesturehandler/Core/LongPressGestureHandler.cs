@@ -43,7 +43,7 @@ namespace Com.Zalrolix.Gesturehandler.Core
 		{
 			// The base call passes no handle, so a non-zero Handle means this peer is already
 			// bound to an existing Java object, and no new one is created.
-			if (Handle != IntPtr.Zero)
+			if (((Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

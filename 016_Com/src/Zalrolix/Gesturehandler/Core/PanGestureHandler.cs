@@ -46,7 +46,7 @@ public sealed class PanGestureHandler : GestureHandler
     {
         // A nonzero handle means the Java object already exists and this managed peer is being
         // attached to it. Creating a second instance here would leave one of the two orphaned.
-        if (Handle != IntPtr.Zero)
+        if (((Java.Lang.Object) this).Handle != IntPtr.Zero)
             return;
 
         try

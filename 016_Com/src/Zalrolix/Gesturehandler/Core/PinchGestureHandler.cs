@@ -36,7 +36,7 @@ public sealed class PinchGestureHandler : GestureHandler
     [Register(".ctor", "()V", "")]
     public unsafe PinchGestureHandler() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
-        if (Handle != IntPtr.Zero)
+        if (((Java.Lang.Object) this).Handle != IntPtr.Zero)
             return;
 
         // The constructor takes no arguments, so a null argument pointer is passed and there is

@@ -48,7 +48,7 @@ namespace Com.Zalrolix.Gesturehandler.Core {
 
 			// A handle already set means the runtime bound this peer to a Java object during
 			// construction. Creating another one would leak it.
-			if (Handle != IntPtr.Zero)
+			if (((Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			// No arguments are passed, so nothing needs to be kept alive with GC.KeepAlive, unlike

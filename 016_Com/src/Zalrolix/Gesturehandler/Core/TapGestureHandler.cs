@@ -67,7 +67,7 @@ namespace Com.Zalrolix.Gesturehandler.Core
         {
             // A derived managed type may already have created the Java object through its own
             // constructor chain; creating another would replace that handle.
-            if (Handle != IntPtr.Zero)
+            if (((Java.Lang.Object) this).Handle != IntPtr.Zero)
                 return;
 
             // Start and finish are split so the handle is attached to this peer before the Java

@@ -52,7 +52,7 @@ namespace Com.Zalrolix.Gesturehandler.React {
         }
 
         [Register (".ctor", "()V", "")]
-        public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             const string signature = "()V";
             if (Handle != IntPtr.Zero)
                 return;

@@ -54,7 +54,7 @@ namespace Com.Zalrolix.Gesturehandler.React {
         /// constructor.
         /// </summary>
         [Register (".ctor", "()V", "")]
-        public RNGestureHandlerPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe RNGestureHandlerPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             const string signature = "()V";
             if (Handle != IntPtr.Zero)
                 return;

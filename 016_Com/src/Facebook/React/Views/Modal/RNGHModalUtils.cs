@@ -44,7 +44,7 @@ namespace Com.Facebook.React.Views.Modal {
         }
 
         [Register (".ctor", "()V", "")]
-        public RNGHModalUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+        public unsafe RNGHModalUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
             const string signature = "()V";
             if (Handle != IntPtr.Zero)
                 return;

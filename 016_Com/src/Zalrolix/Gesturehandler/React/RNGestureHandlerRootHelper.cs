@@ -6,7 +6,7 @@ namespace Com.Zalrolix.Gesturehandler.React
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zalrolix.gesturehandler.react']/class[@name='RNGestureHandlerRootHelper']"
 	[global::Android.Runtime.Register ("com/zalrolix/gesturehandler/react/RNGestureHandlerRootHelper", DoNotGenerateAcw=true)]
-	public sealed partial class RNGestureHandlerRootHelper : global::Java.Lang.Object {
+	public sealed class RNGestureHandlerRootHelper : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zalrolix/gesturehandler/react/RNGestureHandlerRootHelper", typeof (RNGestureHandlerRootHelper));
 
 		internal static IntPtr class_ref {

@@ -485,7 +485,7 @@ namespace Java.Interop
 		{
 			var (declaring, connector) = FindConnector (target.GetType (), name, signature);
 			int colon = connector.IndexOf (':');
-			var handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1), throwOnError: true)!;
+			var handlerType = colon < 0 ? declaring : Type.GetType (connector.Substring (colon + 1).Replace ('/', '+'), throwOnError: true)!;
 			var handlerName = colon < 0 ? connector : connector.Substring (0, colon);
 			var getter = handlerType.GetMethod (handlerName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes)
 				?? throw new MissingMethodException (handlerType.FullName, handlerName);

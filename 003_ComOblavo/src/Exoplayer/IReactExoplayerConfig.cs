@@ -1,0 +1,68 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Oblavo.Exoplayer
+{
+  // Metadata.xml XPath interface reference: path="/api/package[@name='com.oblavo.exoplayer']/interface[@name='ReactExoplayerConfig']"
+  [Register ("com/oblavo/exoplayer/ReactExoplayerConfig", "", "Com.Oblavo.Exoplayer.IReactExoplayerConfigInvoker")]
+  public partial interface IReactExoplayerConfig : IJavaObject
+  {
+  }
+
+  [global::Android.Runtime.Register ("com/oblavo/exoplayer/ReactExoplayerConfig", DoNotGenerateAcw=true)]
+  internal partial class IReactExoplayerConfigInvoker : global::Java.Lang.Object, IReactExoplayerConfig
+  {
+    static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/oblavo/exoplayer/ReactExoplayerConfig", typeof (IReactExoplayerConfigInvoker));
+
+    static IntPtr java_class_ref {
+      get { return _members.JniPeerType.PeerReference.Handle; }
+    }
+
+    [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+      get { return _members; }
+    }
+
+    [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    protected override IntPtr ThresholdClass {
+      get { return class_ref; }
+    }
+
+    [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+    protected override global::System.Type ThresholdType {
+      get { return _members.ManagedPeerType; }
+    }
+
+    IntPtr class_ref;
+
+    public static IReactExoplayerConfig? GetObject (IntPtr handle, JniHandleOwnership transfer)
+    {
+      return global::Java.Lang.Object.GetObject<IReactExoplayerConfig> (handle, transfer);
+    }
+
+    static IntPtr Validate (IntPtr handle)
+    {
+      if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+        throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.oblavo.exoplayer.ReactExoplayerConfig'.");
+      return handle;
+    }
+
+    protected override void Dispose (bool disposing)
+    {
+      if (this.class_ref != IntPtr.Zero)
+        JNIEnv.DeleteGlobalRef (this.class_ref);
+      this.class_ref = IntPtr.Zero;
+      base.Dispose (disposing);
+    }
+
+    public IReactExoplayerConfigInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+    {
+      IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+      this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+      JNIEnv.DeleteLocalRef (local_ref);
+    }
+  }
+}

@@ -31,7 +31,8 @@ namespace Parts.Tests
 			var modules = package.CreateNativeModules (ctx);
 			Assert.IsType<VideoDecoderPropertiesModule> (Assert.Single (modules));
 			Assert.Same (ctx, JavaHost.LastCall ("createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;")!.Arguments [0]);
-			Assert.Empty (package.CreateViewManagers (ctx) ?? new List<Com.Facebook.React.Uimanager.ViewManager> ());
+			package.CreateViewManagers (ctx);
+			Assert.Equal ("com/oblavo/react/ReactVideoPackage", JavaHost.LastCall ("createViewManagers.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;")!.Class);
 
 			var module = (VideoDecoderPropertiesModule) modules [0];
 			var promise = Made<IPromise> ("com/facebook/react/bridge/Promise");

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using Android.Content;
 using Android.Runtime;
+using Java.Interop;
 
 using Com.Facebook.React;
 using Com.Facebook.React.Bridge;
@@ -16,7 +17,7 @@ namespace Com.Calendarevents
     {
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.calendarevents']/class[@name='CalendarEventsPackage']/constructor[@name='CalendarEventsPackage' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public CalendarEventsPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CalendarEventsPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A peer created from an existing Java object already has a handle, so no second Java
             // instance is created.

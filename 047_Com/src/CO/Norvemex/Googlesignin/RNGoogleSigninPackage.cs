@@ -44,7 +44,7 @@ namespace CO.Norvemex.Googlesignin {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='co.norvemex.googlesignin']/class[@name='RNGoogleSigninPackage']/constructor[@name='RNGoogleSigninPackage' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public RNGoogleSigninPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RNGoogleSigninPackage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already present means the Java side created this object and it is being
 			// wrapped, so no new Java instance is made.

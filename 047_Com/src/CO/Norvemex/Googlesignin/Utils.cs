@@ -40,7 +40,7 @@ namespace CO.Norvemex.Googlesignin {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='co.norvemex.googlesignin']/class[@name='Utils']/constructor[@name='Utils' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public Utils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Utils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have set a handle; creating a second Java
 			// instance here would orphan it.

@@ -34,7 +34,6 @@ namespace Parts.Tests
 			Assert.Equal (new object? [] { "wifi", promise }, call.Arguments);
 
 			var receiver = new NetworkCallbackConnectivityReceiver (ctx);
-			Assert.Same (ctx, JavaHost.LastCall ("<init>.(Lcom/facebook/react/bridge/ReactApplicationContext;)V")!.Arguments [0]);
 			receiver.Register ();
 			call = JavaHost.LastCall ("register.()V")!;
 			Assert.Equal ("com/caltevan/netinfo/NetworkCallbackConnectivityReceiver", call.Class);

@@ -49,7 +49,7 @@ public class DefaultCacheKeyFactory : global::Java.Lang.Object, global::Com.Face
 	protected DefaultCacheKeyFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	protected DefaultCacheKeyFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	protected unsafe DefaultCacheKeyFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A subclass activation path may already have bound a Java peer before this body runs;
 		// creating a second Java object here would orphan it.
@@ -72,7 +72,7 @@ public class DefaultCacheKeyFactory : global::Java.Lang.Object, global::Com.Face
 	/// Each read crosses into Java and wraps the returned local reference, so callers that need it
 	/// often should keep the result rather than read it again.
 	/// </summary>
-	public static global::Com.Facebook.Imagepipeline.Cache.DefaultCacheKeyFactory Instance {
+	public static unsafe global::Com.Facebook.Imagepipeline.Cache.DefaultCacheKeyFactory Instance {
 		[global::Android.Runtime.Register ("getInstance", "()Lcom/facebook/imagepipeline/cache/DefaultCacheKeyFactory;", "")]
 		get {
 			try {

@@ -43,7 +43,7 @@ public class EncodedCountingMemoryCacheFactory : global::Java.Lang.Object {
 	protected EncodedCountingMemoryCacheFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public EncodedCountingMemoryCacheFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EncodedCountingMemoryCacheFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when a subclass path has already bound a Java peer, so no second Java
 		// object is made.

@@ -43,7 +43,7 @@ public class EncodedMemoryCacheFactory : global::Java.Lang.Object {
 	protected EncodedMemoryCacheFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public EncodedMemoryCacheFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EncodedMemoryCacheFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Returns early when a Java peer already exists, so the Java constructor is never run
 		// twice for one wrapper.

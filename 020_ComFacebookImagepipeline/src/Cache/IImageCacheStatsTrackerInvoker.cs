@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Facebook.Imagepipeline.Cache {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.imagepipeline.cache']/interface[@name='ImageCacheStatsTracker']"

@@ -175,7 +175,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// The getter reads the builder's current Java state on every access; no value is cached on the
     /// managed side.
     /// </summary>
-    public virtual Com.Facebook.Imagepipeline.Common.BytesRange? BytesRange
+    public virtual unsafe Com.Facebook.Imagepipeline.Common.BytesRange? BytesRange
     {
         [Register("getBytesRange", "()Lcom/facebook/imagepipeline/common/BytesRange;", "GetGetBytesRangeHandler")]
         get
@@ -207,7 +207,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).CacheChoice);
     }
 
-    public virtual ImageRequest.CacheChoice? CacheChoice
+    public virtual unsafe ImageRequest.CacheChoice? CacheChoice
     {
         [Register("getCacheChoice", "()Lcom/facebook/imagepipeline/request/ImageRequest$CacheChoice;", "GetGetCacheChoiceHandler")]
         get
@@ -242,7 +242,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// The int is returned exactly as Java reports it. This wrapper does no range check and does
     /// not interpret the value.
     /// </summary>
-    public virtual int CachesDisabled
+    public virtual unsafe int CachesDisabled
     {
         [Register("getCachesDisabled", "()I", "GetGetCachesDisabledHandler")]
         get
@@ -274,7 +274,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// <summary>
     /// The value comes straight from Java with no unit conversion or bounds check here.
     /// </summary>
-    public virtual int DelayMs
+    public virtual unsafe int DelayMs
     {
         [Register("getDelayMs", "()I", "GetGetDelayMsHandler")]
         get
@@ -300,7 +300,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ImageDecodeOptions);
     }
 
-    public virtual Com.Facebook.Imagepipeline.Common.ImageDecodeOptions? ImageDecodeOptions
+    public virtual unsafe Com.Facebook.Imagepipeline.Common.ImageDecodeOptions? ImageDecodeOptions
     {
         [Register("getImageDecodeOptions", "()Lcom/facebook/imagepipeline/common/ImageDecodeOptions;", "GetGetImageDecodeOptionsHandler")]
         get
@@ -330,7 +330,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsDiskCacheEnabled;
     }
 
-    public virtual bool IsDiskCacheEnabled
+    public virtual unsafe bool IsDiskCacheEnabled
     {
         [Register("isDiskCacheEnabled", "()Z", "GetIsDiskCacheEnabledHandler")]
         get
@@ -361,7 +361,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// Read-only here; the value changes only through SetLocalThumbnailPreviewsEnabled or on the
     /// Java side.
     /// </summary>
-    public virtual bool IsLocalThumbnailPreviewsEnabled
+    public virtual unsafe bool IsLocalThumbnailPreviewsEnabled
     {
         [Register("isLocalThumbnailPreviewsEnabled", "()Z", "GetIsLocalThumbnailPreviewsEnabledHandler")]
         get
@@ -390,7 +390,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// <summary>
     /// Reports the flag that DisableMemoryCache changes.
     /// </summary>
-    public virtual bool IsMemoryCacheEnabled
+    public virtual unsafe bool IsMemoryCacheEnabled
     {
         [Register("isMemoryCacheEnabled", "()Z", "GetIsMemoryCacheEnabledHandler")]
         get
@@ -419,7 +419,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// <summary>
     /// Reports the flag that SetProgressiveRenderingEnabled changes.
     /// </summary>
-    public virtual bool IsProgressiveRenderingEnabled
+    public virtual unsafe bool IsProgressiveRenderingEnabled
     {
         [Register("isProgressiveRenderingEnabled", "()Z", "GetIsProgressiveRenderingEnabledHandler")]
         get
@@ -449,7 +449,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// Java names this getter with "get" rather than "is". The registered name must keep Java's
     /// spelling even though the managed name reads as a property.
     /// </summary>
-    public virtual bool LoadThumbnailOnly
+    public virtual unsafe bool LoadThumbnailOnly
     {
         [Register("getLoadThumbnailOnly", "()Z", "GetGetLoadThumbnailOnlyHandler")]
         get
@@ -475,7 +475,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).LowestPermittedRequestLevel);
     }
 
-    public virtual ImageRequest.RequestLevel? LowestPermittedRequestLevel
+    public virtual unsafe ImageRequest.RequestLevel? LowestPermittedRequestLevel
     {
         [Register("getLowestPermittedRequestLevel", "()Lcom/facebook/imagepipeline/request/ImageRequest$RequestLevel;", "GetGetLowestPermittedRequestLevelHandler")]
         get
@@ -506,7 +506,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// The property is interface-typed. For a Java-side implementation, GetObject returns an
     /// invoker object that forwards calls to Java.
     /// </summary>
-    public virtual IPostprocessor? Postprocessor
+    public virtual unsafe IPostprocessor? Postprocessor
     {
         [Register("getPostprocessor", "()Lcom/facebook/imagepipeline/request/Postprocessor;", "GetGetPostprocessorHandler")]
         get
@@ -533,7 +533,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).RequestListener);
     }
 
-    public virtual Com.Facebook.Imagepipeline.Listener.IRequestListener? RequestListener
+    public virtual unsafe Com.Facebook.Imagepipeline.Listener.IRequestListener? RequestListener
     {
         [Register("getRequestListener", "()Lcom/facebook/imagepipeline/listener/RequestListener;", "GetGetRequestListenerHandler")]
         get
@@ -561,7 +561,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).RequestPriority);
     }
 
-    public virtual Com.Facebook.Imagepipeline.Common.Priority? RequestPriority
+    public virtual unsafe Com.Facebook.Imagepipeline.Common.Priority? RequestPriority
     {
         [Register("getRequestPriority", "()Lcom/facebook/imagepipeline/common/Priority;", "GetGetRequestPriorityHandler")]
         get
@@ -589,7 +589,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ResizeOptions);
     }
 
-    public virtual Com.Facebook.Imagepipeline.Common.ResizeOptions? ResizeOptions
+    public virtual unsafe Com.Facebook.Imagepipeline.Common.ResizeOptions? ResizeOptions
     {
         [Register("getResizeOptions", "()Lcom/facebook/imagepipeline/common/ResizeOptions;", "GetGetResizeOptionsHandler")]
         get
@@ -620,7 +620,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// A boxed Java Boolean, so three states come back: true, false or null. Null is distinct from
     /// false.
     /// </summary>
-    public virtual Java.Lang.Boolean? ResizingAllowedOverride
+    public virtual unsafe Java.Lang.Boolean? ResizingAllowedOverride
     {
         [Register("getResizingAllowedOverride", "()Ljava/lang/Boolean;", "GetGetResizingAllowedOverrideHandler")]
         get
@@ -647,7 +647,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).RotationOptions);
     }
 
-    public virtual Com.Facebook.Imagepipeline.Common.RotationOptions? RotationOptions
+    public virtual unsafe Com.Facebook.Imagepipeline.Common.RotationOptions? RotationOptions
     {
         [Register("getRotationOptions", "()Lcom/facebook/imagepipeline/common/RotationOptions;", "GetGetRotationOptionsHandler")]
         get
@@ -674,7 +674,7 @@ public class ImageRequestBuilder : Java.Lang.Object
         return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<ImageRequestBuilder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SourceUri);
     }
 
-    public virtual Android.Net.Uri? SourceUri
+    public virtual unsafe Android.Net.Uri? SourceUri
     {
         [Register("getSourceUri", "()Landroid/net/Uri;", "GetGetSourceUriHandler")]
         get
@@ -711,7 +711,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// exception, not as a managed argument error.
     /// </summary>
     [Register("build", "()Lcom/facebook/imagepipeline/request/ImageRequest;", "GetBuildHandler")]
-    public virtual ImageRequest? Build()
+    public virtual unsafe ImageRequest? Build()
     {
         // The request comes back as a new wrapper around the returned Java object. A null Java
         // result gives a C# null.
@@ -740,7 +740,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// registered peer when Java returns an object that is already wrapped.
     /// </summary>
     [Register("disableDiskCache", "()Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetDisableDiskCacheHandler")]
-    public virtual ImageRequestBuilder? DisableDiskCache()
+    public virtual unsafe ImageRequestBuilder? DisableDiskCache()
     {
         // Called through virtual dispatch, so a Java-side override of disableDiskCache runs.
         return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("disableDiskCache.()Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -764,7 +764,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     }
 
     [Register("disableMemoryCache", "()Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetDisableMemoryCacheHandler")]
-    public virtual ImageRequestBuilder? DisableMemoryCache()
+    public virtual unsafe ImageRequestBuilder? DisableMemoryCache()
     {
         // Has the same chaining and ownership pattern as DisableDiskCache.
         return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("disableMemoryCache.()Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -1474,7 +1474,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// is boxed, so it can be null.
     /// </summary>
     [Register("shouldDecodePrefetches", "()Ljava/lang/Boolean;", "GetShouldDecodePrefetchesHandler")]
-    public virtual Java.Lang.Boolean? ShouldDecodePrefetches()
+    public virtual unsafe Java.Lang.Boolean? ShouldDecodePrefetches()
     {
         // A null return stays null; it is not turned into false.
         return Java.Lang.Object.GetObject<Java.Lang.Boolean>(_members.InstanceMethods.InvokeVirtualObjectMethod("shouldDecodePrefetches.()Ljava/lang/Boolean;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -1509,7 +1509,7 @@ public class ImageRequestBuilder : Java.Lang.Object
     /// Protected in the bound API, so it can be called or overridden only from subclasses.
     /// </summary>
     [Register("validate", "()V", "GetValidateHandler")]
-    protected virtual void Validate()
+    protected virtual unsafe void Validate()
     {
         // Any exception thrown by the Java validate propagates to the caller. The wrapper neither
         // catches nor translates it.

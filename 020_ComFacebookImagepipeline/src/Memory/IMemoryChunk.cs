@@ -34,7 +34,7 @@ namespace Com.Facebook.Imagepipeline.Memory {
 		[Register ("read", "(I)B", "GetRead_IHandler:Com.Facebook.Imagepipeline.Memory.IMemoryChunkInvoker, Facebook.Evrimex.Imagepipeline.Droid")]
 		sbyte Read (int offset);
 
-		[Register ("read", "(I[BII)I", "GetRead_IarrayOfBIIHandler:Com.Facebook.Imagepipeline.Memory.IMemoryChunkInvoker, Facebook.Evrimex.Imagepipeline.Droid")]
+		[Register ("read", "(I[BII)I", "GetRead_IarrayBIIHandler:Com.Facebook.Imagepipeline.Memory.IMemoryChunkInvoker, Facebook.Evrimex.Imagepipeline.Droid")]
 		int Read (int memoryOffset, byte[]? byteArray, int byteArrayOffset, int count);
 
 		[Register ("write", "(I[BII)I", "GetWrite_IarrayBIIHandler:Com.Facebook.Imagepipeline.Memory.IMemoryChunkInvoker, Facebook.Evrimex.Imagepipeline.Droid")]

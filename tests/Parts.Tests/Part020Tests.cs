@@ -37,6 +37,34 @@ namespace Parts.Tests
 			public override void Process (Android.Graphics.Bitmap? bitmap) => Got = bitmap;
 		}
 
+		class Listener2 : global::Java.Lang.Object, IRequestListener2
+		{
+			public Com.Facebook.Imagepipeline.Producers.IProducerContext? Started;
+			public void OnRequestStart (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext) => Started = producerContext;
+			public void OnRequestSuccess (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext) { }
+			public void OnRequestFailure (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, global::Java.Lang.Throwable? throwable) { }
+			public void OnRequestCancellation (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext) { }
+			public void OnProducerEvent (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName, string? eventName) { }
+			public void OnProducerFinishWithCancellation (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName, System.Collections.Generic.IDictionary<string, string>? extraMap) { }
+			public void OnProducerFinishWithFailure (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName, global::Java.Lang.Throwable? t, System.Collections.Generic.IDictionary<string, string>? extraMap) { }
+			public void OnProducerFinishWithSuccess (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName, System.Collections.Generic.IDictionary<string, string>? extraMap) { }
+			public void OnProducerStart (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName) { }
+			public void OnUltimateProducerReached (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName, bool successful) { }
+			public bool RequiresExtraMap (Com.Facebook.Imagepipeline.Producers.IProducerContext? producerContext, string? producerName) => true;
+		}
+
+		// The interface connectors name this part's assembly; a Java producer context comes in as its invoker.
+		[Fact]
+		public void ListenerInterfaceConnectorsResolve ()
+		{
+			var listener = new Listener2 ();
+			var context = JavaHost.NewObject ("com/facebook/imagepipeline/producers/SettableProducerContextImpl", "com/facebook/imagepipeline/producers/ProducerContext");
+			JavaHost.CallFromJava (listener, "onRequestStart", "(Lcom/facebook/imagepipeline/producers/ProducerContext;)V", context);
+			Assert.Equal ("IProducerContextInvoker", listener.Started!.GetType ().Name);
+			Assert.Equal (context, listener.Started.Handle);
+			Assert.Equal (true, JavaHost.CallFromJava (listener, "requiresExtraMap", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;)Z", context, "p"));
+		}
+
 		// J020a
 		[Fact]
 		public void ConfigureAndStartThePipeline ()

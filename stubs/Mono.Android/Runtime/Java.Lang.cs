@@ -53,6 +53,7 @@ namespace Java.Lang
 			handle = IntPtr.Zero;
 		}
 
+		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
 		public virtual unsafe bool Equals (Object? obj)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -62,10 +63,6 @@ namespace Java.Lang
 
 		public static T? GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T?) JavaHost.GetObject (handle, typeof (T));
-
-		/// <summary>java.lang.Object.equals: the same Java object.</summary>
-		[Register ("equals", "(Ljava/lang/Object;)Z", "")]
-		public virtual bool Equals (Object? obj) => obj != null && obj.Handle == handle;
 
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			(T?) JavaHost.GetObject (handle, typeof (T));

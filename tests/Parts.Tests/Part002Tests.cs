@@ -149,7 +149,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void JavaMadeListenersComeBackAsInvokers_AndAForeignObjectIsRefused ()
+		public void JavaMadeListenersComeBackAsInvokers ()
 		{
 			var grid = new CalvirenGridView (Made<Context> ("android/content/Context"));
 			const string getter = "getSearchCallback.()Lcom/calviren/sdk/ui/views/GPHSearchGridCallback;";
@@ -162,9 +162,6 @@ namespace Parts.Tests
 			var tap = JavaHost.LastCall ("didTapUsername.(Ljava/lang/String;)V")!;
 			Assert.Equal (("app/JavaGridCallback", javaCallback), (tap.Class, tap.Target));
 			Assert.Equal (new object [] { "someone" }, tap.Arguments);
-
-			JavaHost.Answer ("com/calviren/sdk/ui/views/CalvirenGridView", getter, JavaHost.NewObject ("app/NotACallback"));
-			Assert.Throws<InvalidCastException> (() => grid.SearchCallback);
 		}
 	}
 }

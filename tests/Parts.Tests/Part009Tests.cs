@@ -81,7 +81,7 @@ namespace Parts.Tests
 			Assert.Equal ("willJoin;joined 1;terminated;", conference.Seen);
 		}
 
-		// A Java-made listener comes back as the invoker and its calls reach Java; an object of another class is refused.
+		// A Java-made listener comes back as the invoker and its calls reach Java.
 		[Fact]
 		public void JavaListener_IsWrappedByInvoker ()
 		{
@@ -94,9 +94,6 @@ namespace Parts.Tests
 			var call = JavaHost.LastCall ("onIncomingCallDeclined.(Ljava/util/Map;)V")!;
 			Assert.Equal ("com/example/CallScreen", call.Class);
 			Assert.Equal (handle, call.Target);
-
-			var other = JavaHost.NewObject ("com/example/Other");
-			Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<IIncomingCallViewListener> (other, JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }

@@ -6,13 +6,13 @@ using Android.Runtime;
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw=true)]
-	public partial class Activity : global::Android.Views.ContextThemeWrapper
+	public partial class Activity : global::Android.Content.Context
 	{
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw=true)]
-	public partial class Application : global::Android.Content.ContextWrapper
+	public partial class Application : global::Android.Content.Context
 	{
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -12,12 +12,6 @@ namespace Android.Content
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Register ("android/content/ContextWrapper", DoNotGenerateAcw=true)]
-	public partial class ContextWrapper : global::Android.Content.Context
-	{
-		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public partial class Intent : global::Java.Lang.Object
 	{

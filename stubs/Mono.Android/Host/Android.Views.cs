@@ -6,12 +6,6 @@ using Java.Interop;
 
 namespace Android.Views
 {
-	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw=true)]
-	public partial class ContextThemeWrapper : global::Android.Content.ContextWrapper
-	{
-		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw=true)]
 	public partial class GestureDetector : global::Java.Lang.Object
 	{

@@ -21,7 +21,7 @@ namespace Com.Facebook.React.Bridge
 	}
 
 	[Register ("com/facebook/react/bridge/ReactContext", DoNotGenerateAcw=true)]
-	public partial class ReactContext : global::Android.Content.ContextWrapper
+	public partial class ReactContext : global::Android.Content.Context
 	{
 		protected ReactContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}

@@ -1,0 +1,1163 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.React.Viewmanagers {
+	[global::Android.Runtime.Register ("com/facebook/react/viewmanagers/RNSVGEllipseManagerInterface", DoNotGenerateAcw=true)]
+	internal class IRNSVGEllipseManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/react/viewmanagers/RNSVGEllipseManagerInterface", typeof (IRNSVGEllipseManagerInterfaceInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.facebook.react.viewmanagers.RNSVGEllipseManagerInterface'.");
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IRNSVGEllipseManagerInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_setClipPath_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetClipPath_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setClipPath_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setClipPath_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetClipPath_Landroid_view_View_Ljava_lang_String_));
+			return cb_setClipPath_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetClipPath_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetClipPath (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setClipPath_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetClipPath (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setClipPath_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setClipPath_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipPath", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setClipRule_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetSetClipRule_Landroid_view_View_IHandler ()
+		{
+			if (cb_setClipRule_Landroid_view_View_I == null)
+				cb_setClipRule_Landroid_view_View_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_SetClipRule_Landroid_view_View_I));
+			return cb_setClipRule_Landroid_view_View_I;
+		}
+
+		static void n_SetClipRule_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetClipRule (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setClipRule_Landroid_view_View_I;
+		public unsafe void SetClipRule (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_setClipRule_Landroid_view_View_I == IntPtr.Zero)
+				id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipRule_Landroid_view_View_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setCx_Landroid_view_View_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetCx_Landroid_view_View_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setCx_Landroid_view_View_Ljava_lang_Double_ == null)
+				cb_setCx_Landroid_view_View_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetCx_Landroid_view_View_Ljava_lang_Double_));
+			return cb_setCx_Landroid_view_View_Ljava_lang_Double_;
+		}
+
+		static void n_SetCx_Landroid_view_View_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetCx (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setCx_Landroid_view_View_Ljava_lang_Double_;
+		public unsafe void SetCx (global::Java.Lang.Object p0, global::Java.Lang.Double? p1)
+		{
+			if (id_setCx_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
+				id_setCx_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setCx", "(Landroid/view/View;Ljava/lang/Double;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_Double_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setCx_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetCx_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setCx_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setCx_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetCx_Landroid_view_View_Ljava_lang_String_));
+			return cb_setCx_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetCx_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetCx (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setCx_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetCx (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setCx_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCx_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCx", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setCy_Landroid_view_View_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetCy_Landroid_view_View_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setCy_Landroid_view_View_Ljava_lang_Double_ == null)
+				cb_setCy_Landroid_view_View_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetCy_Landroid_view_View_Ljava_lang_Double_));
+			return cb_setCy_Landroid_view_View_Ljava_lang_Double_;
+		}
+
+		static void n_SetCy_Landroid_view_View_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetCy (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setCy_Landroid_view_View_Ljava_lang_Double_;
+		public unsafe void SetCy (global::Java.Lang.Object p0, global::Java.Lang.Double? p1)
+		{
+			if (id_setCy_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
+				id_setCy_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setCy", "(Landroid/view/View;Ljava/lang/Double;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_Double_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setCy_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetCy_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setCy_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setCy_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetCy_Landroid_view_View_Ljava_lang_String_));
+			return cb_setCy_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetCy_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetCy (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setCy_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetCy (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setCy_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCy_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCy", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setDisplay_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetDisplay_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setDisplay_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetDisplay_Landroid_view_View_Ljava_lang_String_));
+			return cb_setDisplay_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetDisplay_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetDisplay (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setDisplay_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetDisplay (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setDisplay_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+#pragma warning disable 0169
+		static Delegate GetSetFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_Handler ()
+		{
+			if (cb_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == null)
+				cb_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_));
+			return cb_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+		}
+
+		static void n_SetFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetFill (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+		public unsafe void SetFill (global::Java.Lang.Object p0, global::Com.Facebook.React.Bridge.IReadableMap? p1)
+		{
+			if (id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
+				id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFill", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setFillOpacity_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetSetFillOpacity_Landroid_view_View_FHandler ()
+		{
+			if (cb_setFillOpacity_Landroid_view_View_F == null)
+				cb_setFillOpacity_Landroid_view_View_F = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLF_V (n_SetFillOpacity_Landroid_view_View_F));
+			return cb_setFillOpacity_Landroid_view_View_F;
+		}
+
+		static void n_SetFillOpacity_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetFillOpacity (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setFillOpacity_Landroid_view_View_F;
+		public unsafe void SetFillOpacity (global::Java.Lang.Object p0, float p1)
+		{
+			if (id_setFillOpacity_Landroid_view_View_F == IntPtr.Zero)
+				id_setFillOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setFillOpacity", "(Landroid/view/View;F)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillOpacity_Landroid_view_View_F, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setFillRule_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetSetFillRule_Landroid_view_View_IHandler ()
+		{
+			if (cb_setFillRule_Landroid_view_View_I == null)
+				cb_setFillRule_Landroid_view_View_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_SetFillRule_Landroid_view_View_I));
+			return cb_setFillRule_Landroid_view_View_I;
+		}
+
+		static void n_SetFillRule_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetFillRule (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setFillRule_Landroid_view_View_I;
+		public unsafe void SetFillRule (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_setFillRule_Landroid_view_View_I == IntPtr.Zero)
+				id_setFillRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setFillRule", "(Landroid/view/View;I)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillRule_Landroid_view_View_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetMarkerEnd_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetMarkerEnd_Landroid_view_View_Ljava_lang_String_));
+			return cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetMarkerEnd_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetMarkerEnd (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetMarkerEnd (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetMarkerMid_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetMarkerMid_Landroid_view_View_Ljava_lang_String_));
+			return cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetMarkerMid_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetMarkerMid (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setMarkerMid_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetMarkerMid (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetMarkerStart_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetMarkerStart_Landroid_view_View_Ljava_lang_String_));
+			return cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetMarkerStart_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetMarkerStart (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setMarkerStart_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetMarkerStart (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setMask_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetMask_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setMask_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setMask_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetMask_Landroid_view_View_Ljava_lang_String_));
+			return cb_setMask_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetMask_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetMask (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setMask_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetMask (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setMask_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+#pragma warning disable 0169
+		static Delegate GetSetMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_Handler ()
+		{
+			if (cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == null)
+				cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_));
+			return cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		}
+
+		static void n_SetMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetMatrix (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		public unsafe void SetMatrix (global::Java.Lang.Object p0, global::Com.Facebook.React.Bridge.IReadableArray? p1)
+		{
+			if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
+				id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setName_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetName_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setName_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setName_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetName_Landroid_view_View_Ljava_lang_String_));
+			return cb_setName_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetName_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetName (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setName_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetName (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setName_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setOpacity_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetSetOpacity_Landroid_view_View_FHandler ()
+		{
+			if (cb_setOpacity_Landroid_view_View_F == null)
+				cb_setOpacity_Landroid_view_View_F = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLF_V (n_SetOpacity_Landroid_view_View_F));
+			return cb_setOpacity_Landroid_view_View_F;
+		}
+
+		static void n_SetOpacity_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetOpacity (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setOpacity_Landroid_view_View_F;
+		public unsafe void SetOpacity (global::Java.Lang.Object p0, float p1)
+		{
+			if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
+				id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOpacity_Landroid_view_View_F, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetPointerEvents_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetPointerEvents_Landroid_view_View_Ljava_lang_String_));
+			return cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetPointerEvents_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetPointerEvents (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setPointerEvents_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetPointerEvents (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+#pragma warning disable 0169
+		static Delegate GetSetPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_Handler ()
+		{
+			if (cb_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == null)
+				cb_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_));
+			return cb_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		}
+
+		static void n_SetPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetPropList (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		public unsafe void SetPropList (global::Java.Lang.Object p0, global::Com.Facebook.React.Bridge.IReadableArray? p1)
+		{
+			if (id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
+				id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setPropList", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setResponsible_Landroid_view_View_Z;
+#pragma warning disable 0169
+		static Delegate GetSetResponsible_Landroid_view_View_ZHandler ()
+		{
+			if (cb_setResponsible_Landroid_view_View_Z == null)
+				cb_setResponsible_Landroid_view_View_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLZ_V (n_SetResponsible_Landroid_view_View_Z));
+			return cb_setResponsible_Landroid_view_View_Z;
+		}
+
+		static void n_SetResponsible_Landroid_view_View_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetResponsible (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setResponsible_Landroid_view_View_Z;
+		public unsafe void SetResponsible (global::Java.Lang.Object p0, bool p1)
+		{
+			if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
+				id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setResponsible_Landroid_view_View_Z, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setRx_Landroid_view_View_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetRx_Landroid_view_View_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setRx_Landroid_view_View_Ljava_lang_Double_ == null)
+				cb_setRx_Landroid_view_View_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetRx_Landroid_view_View_Ljava_lang_Double_));
+			return cb_setRx_Landroid_view_View_Ljava_lang_Double_;
+		}
+
+		static void n_SetRx_Landroid_view_View_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetRx (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setRx_Landroid_view_View_Ljava_lang_Double_;
+		public unsafe void SetRx (global::Java.Lang.Object p0, global::Java.Lang.Double? p1)
+		{
+			if (id_setRx_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
+				id_setRx_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setRx", "(Landroid/view/View;Ljava/lang/Double;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_Double_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setRx_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetRx_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setRx_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setRx_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetRx_Landroid_view_View_Ljava_lang_String_));
+			return cb_setRx_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetRx_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetRx (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setRx_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetRx (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setRx_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setRx_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRx", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setRy_Landroid_view_View_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetRy_Landroid_view_View_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setRy_Landroid_view_View_Ljava_lang_Double_ == null)
+				cb_setRy_Landroid_view_View_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetRy_Landroid_view_View_Ljava_lang_Double_));
+			return cb_setRy_Landroid_view_View_Ljava_lang_Double_;
+		}
+
+		static void n_SetRy_Landroid_view_View_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetRy (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setRy_Landroid_view_View_Ljava_lang_Double_;
+		public unsafe void SetRy (global::Java.Lang.Object p0, global::Java.Lang.Double? p1)
+		{
+			if (id_setRy_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
+				id_setRy_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setRy", "(Landroid/view/View;Ljava/lang/Double;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_Double_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setRy_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetRy_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setRy_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setRy_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetRy_Landroid_view_View_Ljava_lang_String_));
+			return cb_setRy_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetRy_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetRy (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setRy_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetRy (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setRy_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setRy_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRy", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+#pragma warning disable 0169
+		static Delegate GetSetStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_Handler ()
+		{
+			if (cb_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == null)
+				cb_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_));
+			return cb_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+		}
+
+		static void n_SetStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableMap> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetStroke (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
+		public unsafe void SetStroke (global::Java.Lang.Object p0, global::Com.Facebook.React.Bridge.IReadableMap? p1)
+		{
+			if (id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
+				id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setStroke", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_Handler ()
+		{
+			if (cb_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == null)
+				cb_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_));
+			return cb_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		}
+
+		static void n_SetStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Bridge.IReadableArray> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeDasharray (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
+		public unsafe void SetStrokeDasharray (global::Java.Lang.Object p0, global::Com.Facebook.React.Bridge.IReadableArray? p1)
+		{
+			if (id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
+				id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeDasharray_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetStrokeDasharray_Landroid_view_View_Ljava_lang_String_));
+			return cb_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetStrokeDasharray_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeDasharray (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetStrokeDasharray (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setStrokeDashoffset_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeDashoffset_Landroid_view_View_FHandler ()
+		{
+			if (cb_setStrokeDashoffset_Landroid_view_View_F == null)
+				cb_setStrokeDashoffset_Landroid_view_View_F = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLF_V (n_SetStrokeDashoffset_Landroid_view_View_F));
+			return cb_setStrokeDashoffset_Landroid_view_View_F;
+		}
+
+		static void n_SetStrokeDashoffset_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeDashoffset (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeDashoffset_Landroid_view_View_F;
+		public unsafe void SetStrokeDashoffset (global::Java.Lang.Object p0, float p1)
+		{
+			if (id_setStrokeDashoffset_Landroid_view_View_F == IntPtr.Zero)
+				id_setStrokeDashoffset_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeDashoffset", "(Landroid/view/View;F)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeLinecap_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeLinecap_Landroid_view_View_IHandler ()
+		{
+			if (cb_setStrokeLinecap_Landroid_view_View_I == null)
+				cb_setStrokeLinecap_Landroid_view_View_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_SetStrokeLinecap_Landroid_view_View_I));
+			return cb_setStrokeLinecap_Landroid_view_View_I;
+		}
+
+		static void n_SetStrokeLinecap_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeLinecap (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeLinecap_Landroid_view_View_I;
+		public unsafe void SetStrokeLinecap (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_setStrokeLinecap_Landroid_view_View_I == IntPtr.Zero)
+				id_setStrokeLinecap_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinecap", "(Landroid/view/View;I)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeLinejoin_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeLinejoin_Landroid_view_View_IHandler ()
+		{
+			if (cb_setStrokeLinejoin_Landroid_view_View_I == null)
+				cb_setStrokeLinejoin_Landroid_view_View_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_SetStrokeLinejoin_Landroid_view_View_I));
+			return cb_setStrokeLinejoin_Landroid_view_View_I;
+		}
+
+		static void n_SetStrokeLinejoin_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeLinejoin (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeLinejoin_Landroid_view_View_I;
+		public unsafe void SetStrokeLinejoin (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_setStrokeLinejoin_Landroid_view_View_I == IntPtr.Zero)
+				id_setStrokeLinejoin_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinejoin", "(Landroid/view/View;I)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeMiterlimit_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeMiterlimit_Landroid_view_View_FHandler ()
+		{
+			if (cb_setStrokeMiterlimit_Landroid_view_View_F == null)
+				cb_setStrokeMiterlimit_Landroid_view_View_F = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLF_V (n_SetStrokeMiterlimit_Landroid_view_View_F));
+			return cb_setStrokeMiterlimit_Landroid_view_View_F;
+		}
+
+		static void n_SetStrokeMiterlimit_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeMiterlimit (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeMiterlimit_Landroid_view_View_F;
+		public unsafe void SetStrokeMiterlimit (global::Java.Lang.Object p0, float p1)
+		{
+			if (id_setStrokeMiterlimit_Landroid_view_View_F == IntPtr.Zero)
+				id_setStrokeMiterlimit_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeMiterlimit", "(Landroid/view/View;F)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeOpacity_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeOpacity_Landroid_view_View_FHandler ()
+		{
+			if (cb_setStrokeOpacity_Landroid_view_View_F == null)
+				cb_setStrokeOpacity_Landroid_view_View_F = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLF_V (n_SetStrokeOpacity_Landroid_view_View_F));
+			return cb_setStrokeOpacity_Landroid_view_View_F;
+		}
+
+		static void n_SetStrokeOpacity_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeOpacity (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeOpacity_Landroid_view_View_F;
+		public unsafe void SetStrokeOpacity (global::Java.Lang.Object p0, float p1)
+		{
+			if (id_setStrokeOpacity_Landroid_view_View_F == IntPtr.Zero)
+				id_setStrokeOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeOpacity", "(Landroid/view/View;F)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeWidth_Landroid_view_View_Ljava_lang_Double_Handler ()
+		{
+			if (cb_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == null)
+				cb_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetStrokeWidth_Landroid_view_View_Ljava_lang_Double_));
+			return cb_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_;
+		}
+
+		static void n_SetStrokeWidth_Landroid_view_View_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeWidth (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_;
+		public unsafe void SetStrokeWidth (global::Java.Lang.Object p0, global::Java.Lang.Double? p1)
+		{
+			if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
+				id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static Delegate? cb_setStrokeWidth_Landroid_view_View_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetStrokeWidth_Landroid_view_View_Ljava_lang_String_Handler ()
+		{
+			if (cb_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ == null)
+				cb_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_V (n_SetStrokeWidth_Landroid_view_View_Ljava_lang_String_));
+			return cb_setStrokeWidth_Landroid_view_View_Ljava_lang_String_;
+		}
+
+		static void n_SetStrokeWidth_Landroid_view_View_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetStrokeWidth (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_;
+		public unsafe void SetStrokeWidth (global::Java.Lang.Object p0, string? p1)
+		{
+			if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ == IntPtr.Zero)
+				id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		static Delegate? cb_setVectorEffect_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetSetVectorEffect_Landroid_view_View_IHandler ()
+		{
+			if (cb_setVectorEffect_Landroid_view_View_I == null)
+				cb_setVectorEffect_Landroid_view_View_I = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLI_V (n_SetVectorEffect_Landroid_view_View_I));
+			return cb_setVectorEffect_Landroid_view_View_I;
+		}
+
+		static void n_SetVectorEffect_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.React.Viewmanagers.IRNSVGEllipseManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetVectorEffect (p0!, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_setVectorEffect_Landroid_view_View_I;
+		public unsafe void SetVectorEffect (global::Java.Lang.Object p0, int p1)
+		{
+			if (id_setVectorEffect_Landroid_view_View_I == IntPtr.Zero)
+				id_setVectorEffect_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setVectorEffect", "(Landroid/view/View;I)V");
+			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setVectorEffect_Landroid_view_View_I, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
+}

@@ -49,6 +49,24 @@ namespace Parts.Tests
 			public void SetVectorEffect (JObject p0, int p1) {}
 		}
 
+		// A C# view manager for defs: records the name Java hands it.
+		class DefsManager : JObject, IRNSVGDefsManagerInterface
+		{
+			public (object, string?)? Named;
+			public void SetName (JObject p0, string? p1) => Named = (p0, p1);
+			public void SetClipPath (JObject p0, string? p1) {}
+			public void SetClipRule (JObject p0, int p1) {}
+			public void SetDisplay (JObject p0, string? p1) {}
+			public void SetMarkerEnd (JObject p0, string? p1) {}
+			public void SetMarkerMid (JObject p0, string? p1) {}
+			public void SetMarkerStart (JObject p0, string? p1) {}
+			public void SetMask (JObject p0, string? p1) {}
+			public void SetMatrix (JObject p0, IReadableArray? p1) {}
+			public void SetOpacity (JObject p0, float p1) {}
+			public void SetPointerEvents (JObject p0, string? p1) {}
+			public void SetResponsible (JObject p0, bool p1) {}
+		}
+
 		// J039
 		[Fact]
 		public void SvgViewsAndProps ()
@@ -85,6 +103,15 @@ namespace Parts.Tests
 			JavaHost.CallFromJava (manager, "setD", "(Landroid/view/View;Ljava/lang/String;)V", view, "M0 0L10 10");
 			JavaHost.CallFromJava (manager, "setOpacity", "(Landroid/view/View;F)V", view, 0.5f);
 			Assert.Equal (new (string, object, object?) [] { ("strokeWidth", view, width), ("d", view, "M0 0L10 10"), ("opacity", view, 0.5f) }, manager.Seen);
+
+			var defs = new DefsManager ();
+			JavaHost.CallFromJava (defs, "setName", "(Landroid/view/View;Ljava/lang/String;)V", view, "defs1");
+			Assert.Equal ((view, "defs1"), defs.Named);
+			// A Java ellipse manager comes back to C# as the interface and takes a prop.
+			var ellipse = Peer<IRNSVGEllipseManagerInterface> ("com/rentevan/svg/RenderableViewManager$EllipseViewManager", "com/facebook/react/viewmanagers/RNSVGEllipseManagerInterface");
+			ellipse.SetRx (view, width);
+			var rx = JavaHost.LastCall ("setRx.(Landroid/view/View;Ljava/lang/Double;)V")!;
+			Assert.Equal ((ellipse.Handle, (object?) view, (object?) 2.0), (rx.Target, rx.Arguments [0], rx.Arguments [1]));
 		}
 	}
 }

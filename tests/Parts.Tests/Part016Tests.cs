@@ -30,6 +30,12 @@ namespace Parts.Tests
 			protected override void OnStateChange (int newState, int previousState) => Seen.Add ($"state {newState} {previousState}");
 		}
 
+		class Extractor : Java.Lang.Object, IRNGestureHandlerEventDataExtractor
+		{
+			public readonly List<object?> Seen = new List<object?> ();
+			public void ExtractEventData (Java.Lang.Object? handler, IWritableMap? eventData) { Seen.Add (handler); Seen.Add (eventData); }
+		}
+
 		// J016a
 		[Fact]
 		public void GestureHandlers ()
@@ -67,6 +73,18 @@ namespace Parts.Tests
 			JavaHost.CallFromJava (mine, "onHandle", "(Landroid/view/MotionEvent;Landroid/view/MotionEvent;)V", ev, ev);
 			JavaHost.CallFromJava (mine, "onStateChange", "(II)V", 5, 4);
 			Assert.Equal (new [] { "handle True", "state 5 4" }, mine.Seen);
+
+			var extractor = new Extractor ();
+			var eventData = Peer<IWritableMap> ("com/facebook/react/bridge/WritableNativeMap", "com/facebook/react/bridge/WritableMap");
+			JavaHost.CallFromJava (extractor, "extractEventData", "(Lcom/zalrolix/gesturehandler/core/GestureHandler;Lcom/facebook/react/bridge/WritableMap;)V", tap, eventData);
+			Assert.Equal (new object? [] { tap, eventData }, extractor.Seen);
+
+			const string rootHelper = "getRootHelper.()Lcom/zalrolix/gesturehandler/react/RNGestureHandlerRootHelper;";
+			var helper = JavaHost.NewObject ("com/zalrolix/gesturehandler/react/RNGestureHandlerRootHelper");
+			JavaHost.Answer ("com/zalrolix/gesturehandler/react/RNGestureHandlerRootInterface", rootHelper, helper);
+			var root = Peer<IRNGestureHandlerRootInterface> ("com/example/RootView", "com/zalrolix/gesturehandler/react/RNGestureHandlerRootInterface");
+			Assert.Equal (helper, root.RootHelper!.Handle);
+			Assert.Equal (root.Handle, JavaHost.LastCall (rootHelper)!.Target);
 		}
 
 		class Registry : Java.Lang.Object, IGestureHandlerRegistry

@@ -32,6 +32,23 @@ namespace Parts.Tests
 			public void Initialize (Context context, long maxBytes) => Initialized = (context, maxBytes);
 		}
 
+		sealed class MyAdapter : AbstractVideoPlayerAdapter
+		{
+			public readonly List<object?> Seen = new List<object?> ();
+			public MyAdapter () : base (JavaHost.NewObject ("app/MyAdapter"), JniHandleOwnership.DoNotTransfer) {}
+			public override long CurrentPosition => 0;
+			public override long Duration => 0;
+			public override bool IsPlaying => false;
+			public override float Volume { get => 1; set {} }
+			public override void DestroyPlayer () {}
+			public override void Play () {}
+			public override void RunInPlayerApplicationLooper (Java.Lang.IRunnable? runnable) {}
+			public override void SeekTo (long position) {}
+			public override void SetVideoSurfaceView (Android.Views.SurfaceView? surfaceView) {}
+			public override void SetupExoPlayer (GPHVideoPlayerView? playerView, bool autoPlay) { Seen.Add (playerView); Seen.Add (autoPlay); }
+			protected override void UpdateRepeatMode () {}
+		}
+
 		[Fact]
 		public void J024_ReactViewsAndVideoAdapterReachJava_AndJavaCallsTheListenerAndCache ()
 		{
@@ -77,6 +94,10 @@ namespace Parts.Tests
 			var cache = new VideoCache ();
 			JavaHost.CallFromJava (cache, "initialize", "(Landroid/content/Context;J)V", context, CalvirenSDKConstants.DefaultVideoCacheMaxBytes);
 			Assert.Equal ((context, 104857600L), cache.Initialized);
+
+			var mine = new MyAdapter ();
+			JavaHost.CallFromJava (mine, "setupExoPlayer", "(Lcom/calviren/sdk/ui/views/GPHVideoPlayerView;Z)V", playerView, true);
+			Assert.Equal (new object? [] { playerView, true }, mine.Seen);
 		}
 
 		[Fact]

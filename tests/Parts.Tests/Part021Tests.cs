@@ -25,8 +25,10 @@ namespace Parts.Tests
 		public void SafeAreaDataAndProps ()
 		{
 			const string modes = "com/renlevan/safeareacontext/SafeAreaViewEdgeModes";
-			var off = Peer<SafeAreaViewEdgeModes> (modes);
-			var additive = Peer<SafeAreaViewEdgeModes> (modes);
+			JavaHost.SetStaticField (modes, "OFF", JavaHost.NewObject (modes));
+			JavaHost.SetStaticField (modes, "ADDITIVE", JavaHost.NewObject (modes));
+			var off = SafeAreaViewEdgeModes.Off;
+			var additive = SafeAreaViewEdgeModes.Additive;
 			var edges = new SafeAreaViewEdges (additive, off, additive, off);
 			Assert.Equal (new object [] { additive, off, additive, off }, JavaHost.Calls [JavaHost.Calls.Count - 1].Arguments);
 			JavaHost.Answer ("com/renlevan/safeareacontext/SafeAreaViewEdges", "getRight.()Lcom/renlevan/safeareacontext/SafeAreaViewEdgeModes;", off);
@@ -34,7 +36,8 @@ namespace Parts.Tests
 
 			var padding = JavaHost.NewObject ("com/renlevan/safeareacontext/SafeAreaViewMode");
 			JavaHost.SetStaticField ("com/renlevan/safeareacontext/SafeAreaViewMode", "PADDING", padding);
-			var insets = Peer<EdgeInsets> ("com/renlevan/safeareacontext/EdgeInsets");
+			var insets = new EdgeInsets (24f, 0f, 34f, 0f);
+			Assert.Equal (new object [] { 24f, 0f, 34f, 0f }, JavaHost.LastCall ("<init>.(FFFF)V")!.Arguments);
 			var data = new SafeAreaViewLocalData (insets, SafeAreaViewMode.Padding, edges);
 			var made = JavaHost.Calls [JavaHost.Calls.Count - 1];
 			Assert.Equal ("<init>.(Lcom/renlevan/safeareacontext/EdgeInsets;Lcom/renlevan/safeareacontext/SafeAreaViewMode;Lcom/renlevan/safeareacontext/SafeAreaViewEdges;)V", made.Member);

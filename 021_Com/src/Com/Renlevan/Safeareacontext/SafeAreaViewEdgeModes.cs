@@ -7,6 +7,30 @@ namespace Com.Renlevan.Safeareacontext {
 	[global::Android.Runtime.Register ("com/renlevan/safeareacontext/SafeAreaViewEdgeModes", DoNotGenerateAcw=true)]
 	public sealed class SafeAreaViewEdgeModes : global::Java.Lang.Enum {
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlevan.safeareacontext']/class[@name='SafeAreaViewEdgeModes']/field[@name='ADDITIVE']"
+		[Register ("ADDITIVE")]
+		public static global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes Additive {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes> (_members.StaticFields.GetObjectValue ("ADDITIVE.Lcom/renlevan/safeareacontext/SafeAreaViewEdgeModes;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlevan.safeareacontext']/class[@name='SafeAreaViewEdgeModes']/field[@name='MAXIMUM']"
+		[Register ("MAXIMUM")]
+		public static global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes Maximum {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes> (_members.StaticFields.GetObjectValue ("MAXIMUM.Lcom/renlevan/safeareacontext/SafeAreaViewEdgeModes;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.renlevan.safeareacontext']/class[@name='SafeAreaViewEdgeModes']/field[@name='OFF']"
+		[Register ("OFF")]
+		public static global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes Off {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Renlevan.Safeareacontext.SafeAreaViewEdgeModes> (_members.StaticFields.GetObjectValue ("OFF.Lcom/renlevan/safeareacontext/SafeAreaViewEdgeModes;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -42,6 +42,17 @@ namespace Parts.Tests
 			public bool Equals (Java.Lang.Object o) => o == this;
 		}
 
+		class Supplier : Java.Lang.Object, Com.Facebook.Common.Internal.ISupplier
+		{
+			public Java.Lang.Object? Get () => new Java.Lang.Integer (64);
+		}
+
+		class Releaser : Java.Lang.Object, IResourceReleaser
+		{
+			public Java.Lang.Object? Released;
+			public void Release (Java.Lang.Object? value) => Released = value;
+		}
+
 		class Observer : Java.Lang.Object, ICountingMemoryCacheEntryStateObserver
 		{
 			public Java.Lang.Object? Key;
@@ -99,6 +110,13 @@ namespace Parts.Tests
 			JavaHost.Answer ("com/facebook/cache/common/CacheEvent", "getResourceId.()Ljava/lang/String;", "res-1");
 			Assert.Equal ("res-1", listener.Hit.ResourceId);
 			Assert.Null (listener.Miss);
+
+			// The event's key is Java's own (through its invoker); Java asks the C# key for its URI.
+			JavaHost.Answer ("com/facebook/cache/common/CacheEvent", "getCacheKey.()Lcom/facebook/cache/common/CacheKey;", _ => JavaHost.NewObject ("com/facebook/cache/common/SimpleCacheKey", "com/facebook/cache/common/CacheKey"));
+			var eventKey = listener.Hit.CacheKey;
+			Assert.False (eventKey.IsResourceIdForDebugging);
+			Assert.Equal (eventKey.Handle, JavaHost.LastCall ("isResourceIdForDebugging.()Z")!.Target);
+			Assert.Equal ("https://x/a.png", JavaHost.CallFromJava (key, "getUriString", "()Ljava/lang/String;"));
 		}
 
 		// J004b
@@ -106,8 +124,10 @@ namespace Parts.Tests
 		public void CountingMemoryCacheAndEntryObserver ()
 		{
 			var observer = new Observer ();
-			var cache = new LruCountingMemoryCache (null!, null!, null!, observer, true, false);
+			var supplier = new Supplier ();
+			var cache = new LruCountingMemoryCache (null!, null!, supplier, observer, true, false);
 			Assert.Same (observer, JavaHost.Calls [^1].Arguments [3]);
+			Assert.Equal (64, JavaHost.CallFromJava (supplier, "get", "()Ljava/lang/Object;"));
 			var key = new global::Java.Lang.Integer (7);
 			var value = Java<CloseableReference> ("com/facebook/common/references/CloseableReference");
 			Assert.IsAssignableFrom<CloseableReference> (value);
@@ -183,8 +203,11 @@ namespace Parts.Tests
 			Assert.Equal (640, image.Width);
 
 			var bitmap = Java<Android.Graphics.Bitmap> ("android/graphics/Bitmap");
-			var stat = new CloseableStaticBitmap (bitmap, null, null, 90);
-			Assert.Equal (new object? [] { bitmap, null, null, 90 }, JavaHost.LastCall ("<init>.(Landroid/graphics/Bitmap;Lcom/facebook/common/references/ResourceReleaser;Lcom/facebook/imagepipeline/image/QualityInfo;I)V")!.Arguments);
+			var releaser = new Releaser ();
+			var stat = new CloseableStaticBitmap (bitmap, releaser, null, 90);
+			Assert.Equal (new object? [] { bitmap, releaser, null, 90 }, JavaHost.LastCall ("<init>.(Landroid/graphics/Bitmap;Lcom/facebook/common/references/ResourceReleaser;Lcom/facebook/imagepipeline/image/QualityInfo;I)V")!.Arguments);
+			JavaHost.CallFromJava (releaser, "release", "(Ljava/lang/Object;)V", bitmap);
+			Assert.Same (bitmap, releaser.Released);
 			JavaHost.Answer ("com/facebook/imagepipeline/image/CloseableStaticBitmap", "convertToBitmapReference.()Lcom/facebook/common/references/CloseableReference;", _ => JavaHost.NewObject ("com/facebook/common/references/CloseableReference"));
 			Assert.IsAssignableFrom<CloseableReference> (stat.ConvertToBitmapReference ());
 

@@ -19,6 +19,15 @@ namespace Parts.Tests
 			protected override void OnFailureImpl (IDataSource? dataSource) => Failure = dataSource;
 		}
 
+		class Listener : Java.Lang.Object, IDataSubscriber
+		{
+			public IDataSource? NewResult;
+			public void OnCancellation (IDataSource? dataSource) {}
+			public void OnFailure (IDataSource? dataSource) {}
+			public void OnNewResult (IDataSource? dataSource) => NewResult = dataSource;
+			public void OnProgressUpdate (IDataSource? dataSource) {}
+		}
+
 		class Trimmable : Java.Lang.Object, IMemoryTrimmable
 		{
 			public MemoryTrimType? Got;
@@ -59,6 +68,11 @@ namespace Parts.Tests
 
 			JavaHost.Answer ("com/facebook/datasource/DataSource", "getProgress.()F", 0.5f);
 			Assert.Equal (0.5f, subscriber.NewResult.Progress);
+
+			// A plain C# subscriber is reached through the interface's own handler.
+			var listener = new Listener ();
+			JavaHost.CallFromJava (listener, "onNewResult", "(Lcom/facebook/datasource/DataSource;)V", handle);
+			Assert.Same (java, listener.NewResult);
 		}
 
 		// J034b

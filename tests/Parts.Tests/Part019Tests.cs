@@ -67,6 +67,13 @@ namespace Parts.Tests
 			public void OnSessionFinished (AnalyticsListenerEventTime p0, string p1, bool p2) { Seen += $"finished {p1} {p2};"; }
 		}
 
+		sealed class Wakeup : Java.Lang.Object, IRendererWakeupListener
+		{
+			public string Seen = "";
+			public void OnSleep () { Seen += "sleep;"; }
+			public void OnWakeup () { Seen += "wakeup;"; }
+		}
+
 		// J019b: tracks from a track selection, a bundled chunk extractor, session events from Java.
 		[Fact]
 		public void TrackSelection_ChunkExtractor_SessionEvents ()
@@ -102,6 +109,16 @@ namespace Parts.Tests
 			Assert.Equal ("created s1;ad s1 ad1;finished s1 True;", listener.Seen);
 			Assert.IsType<AnalyticsListenerEventTime> (listener.Time);
 			Assert.Equal (time, listener.Time!.Handle);
+
+			var collector = Peer<IAnalyticsCollector> ("com/google/android/exoplayer2/analytics/DefaultAnalyticsCollector", "com/google/android/exoplayer2/analytics/AnalyticsCollector");
+			collector.OnAudioDecoderInitialized ("c2.audio", 10L, 20L);
+			var init = JavaHost.LastCall ("onAudioDecoderInitialized.(Ljava/lang/String;JJ)V")!;
+			Assert.Equal (collector.Handle, init.Target);
+			Assert.Equal (new object? [] { "c2.audio", 10L, 20L }, init.Arguments);
+
+			var wakeup = new Wakeup ();
+			JavaHost.CallFromJava (wakeup, "onWakeup", "()V");
+			Assert.Equal ("wakeup;", wakeup.Seen);
 		}
 	}
 }

@@ -21,12 +21,44 @@ namespace Com.Google.Android.Exoplayer2.Source {
 		{
 		}
 
+		static Delegate? cb_getPeriodCount;
+#pragma warning disable 0169
+		static Delegate GetGetPeriodCountHandler ()
+		{
+			if (cb_getPeriodCount == null)
+				cb_getPeriodCount = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetPeriodCount));
+			return cb_getPeriodCount;
+		}
+
+		static int n_GetPeriodCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.ForwardingTimeline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.PeriodCount;
+		}
+#pragma warning restore 0169
+
 		public override unsafe int PeriodCount {
 			[Register ("getPeriodCount", "()I", "GetGetPeriodCountHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("getPeriodCount.()I", this, null);
 			}
 		}
+
+		static Delegate? cb_getWindowCount;
+#pragma warning disable 0169
+		static Delegate GetGetWindowCountHandler ()
+		{
+			if (cb_getWindowCount == null)
+				cb_getWindowCount = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_I (n_GetWindowCount));
+			return cb_getWindowCount;
+		}
+
+		static int n_GetWindowCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.ForwardingTimeline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.WindowCount;
+		}
+#pragma warning restore 0169
 
 		public override unsafe int WindowCount {
 			[Register ("getWindowCount", "()I", "GetGetWindowCountHandler")]

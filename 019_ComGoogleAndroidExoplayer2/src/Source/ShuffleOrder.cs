@@ -11,7 +11,7 @@ namespace Com.Google.Android.Exoplayer2.Source {
 			// The Register handler names tie each interface member to a static Get...Handler in
 			// IShuffleOrderInvoker; renaming either side breaks Java-to-managed callbacks for
 			// implementations written in C#.
-			[Register ("getFirstIndex", "()I", "GetGetFirstIndexHandler")]
+			[Register ("getFirstIndex", "()I", "GetGetFirstIndexHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 			get;
 		}
 
@@ -19,7 +19,7 @@ namespace Com.Google.Android.Exoplayer2.Source {
 		int LastIndex {
 			// Like FirstIndex, this getter is bound by JNI name "getLastIndex" and signature
 			// "()I"; both strings must match the Java method exactly.
-			[Register ("getLastIndex", "()I", "GetGetLastIndexHandler")]
+			[Register ("getLastIndex", "()I", "GetGetLastIndexHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 			get;
 		}
 
@@ -27,28 +27,28 @@ namespace Com.Google.Android.Exoplayer2.Source {
 		int Length {
 			// Length is the playlist size this order covers; index arguments elsewhere are meant
 			// to lie in the range 0 to Length - 1.
-			[Register ("getLength", "()I", "GetGetLengthHandler")]
+			[Register ("getLength", "()I", "GetGetLengthHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='ShuffleOrder']/method[@name='cloneAndClear' and count(parameter)=0]"
-		[Register ("cloneAndClear", "()Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndClearHandler")]
+		[Register ("cloneAndClear", "()Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndClearHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 		global::Com.Google.Android.Exoplayer2.Source.IShuffleOrder CloneAndClear ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='ShuffleOrder']/method[@name='cloneAndInsert' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("cloneAndInsert", "(II)Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndInsert_IIHandler")]
+		[Register ("cloneAndInsert", "(II)Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndInsert_IIHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 		global::Com.Google.Android.Exoplayer2.Source.IShuffleOrder CloneAndInsert (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='ShuffleOrder']/method[@name='cloneAndRemove' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("cloneAndRemove", "(II)Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndRemove_IIHandler")]
+		[Register ("cloneAndRemove", "(II)Lcom/google/android/exoplayer2/source/ShuffleOrder;", "GetCloneAndRemove_IIHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 		global::Com.Google.Android.Exoplayer2.Source.IShuffleOrder CloneAndRemove (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='ShuffleOrder']/method[@name='getNextIndex' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getNextIndex", "(I)I", "GetGetNextIndex_IHandler")]
+		[Register ("getNextIndex", "(I)I", "GetGetNextIndex_IHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 		int GetNextIndex (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='ShuffleOrder']/method[@name='getPreviousIndex' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getPreviousIndex", "(I)I", "GetGetPreviousIndex_IHandler")]
+		[Register ("getPreviousIndex", "(I)I", "GetGetPreviousIndex_IHandler:Com.Google.Android.Exoplayer2.Source.IShuffleOrderInvoker, ExoPlayer.Core.Droid")]
 		int GetPreviousIndex (int p0);
 	}
 }

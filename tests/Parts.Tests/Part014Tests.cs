@@ -16,6 +16,13 @@ namespace Parts.Tests
 			public void OnPrimaryPlaylistRefreshed (HlsMediaPlaylist p0) => Refreshed = p0;
 		}
 
+		sealed class EventListener : Java.Lang.Object, IHlsPlaylistTrackerPlaylistEventListener
+		{
+			public Android.Net.Uri? Failed;
+			public void OnPlaylistChanged () { }
+			public bool OnPlaylistError (Android.Net.Uri? p0, Com.Google.Android.Exoplayer2.Upstream.LoadErrorHandlingPolicyLoadErrorInfo? p1, bool p2) { Failed = p0; return !p2; }
+		}
+
 		// J014: a multivariant playlist from Java, a Java playlist tracker driven from C#, and its primary-playlist callback.
 		[Fact]
 		public void MultivariantPlaylist_Tracker_PrimaryListener ()
@@ -53,6 +60,17 @@ namespace Parts.Tests
 			JavaHost.CallFromJava (listener, "onPrimaryPlaylistRefreshed", "(Lcom/google/android/exoplayer2/source/hls/playlist/HlsMediaPlaylist;)V", media);
 			Assert.IsType<HlsMediaPlaylist> (listener.Refreshed);
 			Assert.Equal (media, listener.Refreshed!.Handle);
+
+			var events = new EventListener ();
+			var info = JavaHost.NewObject ("com/google/android/exoplayer2/upstream/LoadErrorHandlingPolicy$LoadErrorInfo");
+			Assert.Equal (true, JavaHost.CallFromJava (events, "onPlaylistError", "(Landroid/net/Uri;Lcom/google/android/exoplayer2/upstream/LoadErrorHandlingPolicy$LoadErrorInfo;Z)Z", uri, info, false));
+			Assert.Same (uri, events.Failed);
+
+			var factory = Java.Lang.Object.GetObject<IHlsPlaylistParserFactory> (JavaHost.NewObject ("com/google/android/exoplayer2/source/hls/playlist/DefaultHlsPlaylistParserFactory", "com/google/android/exoplayer2/source/hls/playlist/HlsPlaylistParserFactory"), JniHandleOwnership.DoNotTransfer)!;
+			factory.CreatePlaylistParser (single, listener.Refreshed);
+			var create = JavaHost.LastCall ("createPlaylistParser.(Lcom/google/android/exoplayer2/source/hls/playlist/HlsMultivariantPlaylist;Lcom/google/android/exoplayer2/source/hls/playlist/HlsMediaPlaylist;)Lcom/google/android/exoplayer2/upstream/ParsingLoadable$Parser;")!;
+			Assert.Equal (factory.Handle, create.Target);
+			Assert.Equal (new object? [] { single, listener.Refreshed }, create.Arguments);
 		}
 	}
 }

@@ -38,6 +38,21 @@ namespace Parts.Tests
 			Assert.Equal (spec, listener.Spec!.Handle);
 		}
 
+		sealed class Metadata : Java.Lang.Object, IContentMetadata
+		{
+			public bool Contains (string p0) => p0 == "exo_len";
+			public byte[] Get (string p0, byte[] p1) => p1;
+			public long Get (string p0, long p1) => Contains (p0) ? 4096L : p1;
+			public string? Get (string p0, string p1) => p1;
+		}
+
+		// J026 In: Java reads a C# ContentMetadata through its handler.
+		[Fact]
+		public void ContentMetadata_JavaReadsCSharp ()
+		{
+			Assert.Equal (4096L, JavaHost.CallFromJava (new Metadata (), "get", "(Ljava/lang/String;J)J", "exo_len", -1L));
+		}
+
 		// J026 Out: a Java ContentMetadata comes back as its invoker; Get reaches Java with its own signature.
 		[Fact]
 		public void ContentMetadata_Get_ReachesJava ()

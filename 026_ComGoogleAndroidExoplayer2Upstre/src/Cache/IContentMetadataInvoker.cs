@@ -20,6 +20,23 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache {
 		{
 		}
 
+		static Delegate? cb_contains_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetContains_Ljava_lang_String_Handler ()
+		{
+			if (cb_contains_Ljava_lang_String_ == null)
+				cb_contains_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_Z (n_Contains_Ljava_lang_String_));
+			return cb_contains_Ljava_lang_String_;
+		}
+
+		static bool n_Contains_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Upstream.Cache.IContentMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.Contains (p0);
+		}
+#pragma warning restore 0169
+
 		public unsafe bool Contains (string p0)
 		{
 			const string __id = "contains.(Ljava/lang/String;)Z";
@@ -33,6 +50,27 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
+
+		static Delegate? cb_get_Ljava_lang_String_arrayB;
+#pragma warning disable 0169
+		static Delegate GetGet_Ljava_lang_String_arrayBHandler ()
+		{
+			if (cb_get_Ljava_lang_String_arrayB == null)
+				cb_get_Ljava_lang_String_arrayB = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_Get_Ljava_lang_String_arrayB));
+			return cb_get_Ljava_lang_String_arrayB;
+		}
+
+		static IntPtr n_Get_Ljava_lang_String_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Upstream.Cache.IContentMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = (byte[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			var __ret = JNIEnv.NewArray (__this.Get (p0, p1));
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_p1);
+			return __ret;
+		}
+#pragma warning restore 0169
 
 		public unsafe byte[] Get (string p0, byte[] p1)
 		{
@@ -54,6 +92,23 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache {
 			}
 		}
 
+		static Delegate? cb_get_Ljava_lang_String_J;
+#pragma warning disable 0169
+		static Delegate GetGet_Ljava_lang_String_JHandler ()
+		{
+			if (cb_get_Ljava_lang_String_J == null)
+				cb_get_Ljava_lang_String_J = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLJ_J (n_Get_Ljava_lang_String_J));
+			return cb_get_Ljava_lang_String_J;
+		}
+
+		static long n_Get_Ljava_lang_String_J (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Upstream.Cache.IContentMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.Get (p0, p1);
+		}
+#pragma warning restore 0169
+
 		public unsafe long Get (string p0, long p1)
 		{
 			const string __id = "get.(Ljava/lang/String;J)J";
@@ -68,6 +123,24 @@ namespace Com.Google.Android.Exoplayer2.Upstream.Cache {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
+
+		static Delegate? cb_get_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGet_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_get_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_get_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_Get_Ljava_lang_String_Ljava_lang_String_));
+			return cb_get_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static IntPtr n_Get_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Upstream.Cache.IContentMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Get (p0, p1));
+		}
+#pragma warning restore 0169
 
 		public unsafe string? Get (string p0, string p1)
 		{

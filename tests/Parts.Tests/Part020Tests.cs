@@ -37,6 +37,18 @@ namespace Parts.Tests
 			public override void Process (Android.Graphics.Bitmap? bitmap) => Got = bitmap;
 		}
 
+		class Repeated : BasePostprocessor, IRepeatedPostprocessor
+		{
+			public IRepeatedPostprocessorRunner? Runner;
+			public void SetCallback (IRepeatedPostprocessorRunner? runner) => Runner = runner;
+		}
+
+		class Producer : global::Java.Lang.Object, Com.Facebook.Imagepipeline.Producers.IProducer
+		{
+			public Com.Facebook.Imagepipeline.Producers.IConsumer? Consumer;
+			public void ProduceResults (Com.Facebook.Imagepipeline.Producers.IConsumer? consumer, Com.Facebook.Imagepipeline.Producers.IProducerContext? context) => Consumer = consumer;
+		}
+
 		class Listener2 : global::Java.Lang.Object, IRequestListener2
 		{
 			public Com.Facebook.Imagepipeline.Producers.IProducerContext? Started;
@@ -142,6 +154,17 @@ namespace Parts.Tests
 			var bitmap = Java<Android.Graphics.Bitmap> ("android/graphics/Bitmap");
 			JavaHost.CallFromJava (post, "process", "(Landroid/graphics/Bitmap;)V", bitmap);
 			Assert.Same (bitmap, post.Got);
+
+			// Java hands a C# repeated postprocessor its runner (an Invoker), and calls a C# producer.
+			var repeated = new Repeated ();
+			var runner = JavaHost.NewObject ("a/Runner", "com/facebook/imagepipeline/request/RepeatedPostprocessorRunner");
+			JavaHost.CallFromJava (repeated, "setCallback", "(Lcom/facebook/imagepipeline/request/RepeatedPostprocessorRunner;)V", runner);
+			repeated.Runner!.Update ();
+			Assert.Equal (runner, JavaHost.LastCall ("update.()V")!.Target);
+			var producer = new Producer ();
+			var consumer = JavaHost.NewObject ("a/Consumer", "com/facebook/imagepipeline/producers/Consumer");
+			JavaHost.CallFromJava (producer, "produceResults", "(Lcom/facebook/imagepipeline/producers/Consumer;Lcom/facebook/imagepipeline/producers/ProducerContext;)V", consumer, null);
+			Assert.Equal (consumer, producer.Consumer!.Handle);
 		}
 	}
 }

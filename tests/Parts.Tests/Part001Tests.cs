@@ -37,6 +37,13 @@ namespace Parts.Tests
 			public void OnAnimationStop (AnimatedDrawable2 drawable) => Stopped = drawable;
 		}
 
+		class Draws : Java.Lang.Object, AnimatedDrawable2.IDrawListener
+		{
+			public AnimatedDrawable2? Drawable;
+			public long Scheduled;
+			public void OnDraw (AnimatedDrawable2? d, IFrameScheduler? s, int frame, bool drawn, bool running, long t0, long t1, long t2, long t3, long t4, long t5, long t6) { Drawable = d; Scheduled = t6; }
+		}
+
 		class CacheListener : Java.Lang.Object, FrameCacheListener
 		{
 			public FrameCache? Cache;
@@ -85,6 +92,10 @@ namespace Parts.Tests
 			var stops = new Stops ();
 			JavaHost.CallFromJava (stops, "onAnimationStop", "(Lcom/facebook/evrimex/animation/drawable/AnimatedDrawable2;)V", drawable);
 			Assert.Equal (drawable, stops.Stopped!.Handle);
+
+			var draws = new Draws ();
+			JavaHost.CallFromJava (draws, "onDraw", "(Lcom/facebook/evrimex/animation/drawable/AnimatedDrawable2;Lcom/facebook/evrimex/animation/frame/FrameScheduler;IZZJJJJJJJ)V", drawable, null, 3, true, true, 0L, 1L, 2L, 3L, 4L, 5L, 60L);
+			Assert.Equal ((drawable, 60L), (draws.Drawable!.Handle, draws.Scheduled));
 		}
 
 		// J001c

@@ -65,6 +65,12 @@ namespace Parts.Tests
 			JavaHost.CallFromJava (device, "onDeviceIdReady", "(Ljava/lang/String;)V", "dev-42");
 			Assert.Equal (new [] { ("Amplitude", "upload failed") }, log.Errors);
 			Assert.Equal ("dev-42", device.Id);
+
+			var javaLog = Java.Lang.Object.GetObject<IAmplitudeLogCallback> (JavaHost.NewObject ("a/Log", "com/amplitude/api/AmplitudeLogCallback"), JniHandleOwnership.DoNotTransfer)!;
+			javaLog.OnError ("Amplitude", "retry");
+			var onError = JavaHost.LastCall ("onError.(Ljava/lang/String;Ljava/lang/String;)V")!;
+			Assert.Equal (javaLog.Handle, onError.Target);
+			Assert.Equal (new object? [] { "Amplitude", "retry" }, onError.Arguments);
 		}
 
 		[Fact]
@@ -82,6 +88,7 @@ namespace Parts.Tests
 
 			var identify = new Identify ();
 			Assert.Same (identify, identify.Set ("plan", "pro")!.Add ("logins", 1)!.Unset ("trial"));
+			identify.Append ("visits", 5);
 			client.Identify (identify);
 			var revenue = new Revenue ().SetProductId ("sku-1")!.SetPrice (2.5)!;
 			client.LogRevenueV2 (revenue);
@@ -91,6 +98,7 @@ namespace Parts.Tests
 			Assert.Equal (new object? [] { "plan", "pro" }, JavaHost.LastCall ("set.(Ljava/lang/String;Ljava/lang/String;)Lcom/amplitude/api/Identify;")!.Arguments);
 			Assert.Equal (new object? [] { "logins", 1 }, JavaHost.LastCall ("add.(Ljava/lang/String;I)Lcom/amplitude/api/Identify;")!.Arguments);
 			Assert.Equal (new object? [] { "trial" }, JavaHost.LastCall ("unset.(Ljava/lang/String;)Lcom/amplitude/api/Identify;")!.Arguments);
+			Assert.Equal (new object? [] { "visits", 5 }, JavaHost.LastCall ("append.(Ljava/lang/String;I)Lcom/amplitude/api/Identify;")!.Arguments);
 			var sent = JavaHost.LastCall ("identify.(Lcom/amplitude/api/Identify;)V")!;
 			Assert.Equal ((Client, client.Handle), (sent.Class, sent.Target));
 			Assert.Same (identify, sent.Arguments [0]);

@@ -645,5 +645,471 @@ namespace Com.Amplitude.Api
                 GC.KeepAlive(values);
             }
         }
+
+        private static Delegate GetAppend_Ljava_lang_String_FHandler()
+        {
+            if (cb_append_Ljava_lang_String_F == null)
+                cb_append_Ljava_lang_String_F = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLF_L(n_Append_Ljava_lang_String_F));
+            return cb_append_Ljava_lang_String_F;
+        }
+
+        private static nint n_Append_Ljava_lang_String_F(nint jnienv, nint native__this, nint native_property, float value)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, value));
+        }
+
+        [Register("append", "(Ljava/lang/String;F)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_FHandler")]
+        public virtual unsafe Identify Append(string property, float value)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(value);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;F)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_arrayFHandler()
+        {
+            if (cb_append_Ljava_lang_String_arrayF == null)
+                cb_append_Ljava_lang_String_arrayF = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_arrayF));
+            return cb_append_Ljava_lang_String_arrayF;
+        }
+
+        private static nint n_Append_Ljava_lang_String_arrayF(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            float[] values = (float[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(float));
+            nint result = JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("append", "(Ljava/lang/String;[F)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_arrayFHandler")]
+        public virtual unsafe Identify Append(string property, float[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;[F)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_IHandler()
+        {
+            if (cb_append_Ljava_lang_String_I == null)
+                cb_append_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLI_L(n_Append_Ljava_lang_String_I));
+            return cb_append_Ljava_lang_String_I;
+        }
+
+        private static nint n_Append_Ljava_lang_String_I(nint jnienv, nint native__this, nint native_property, int value)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, value));
+        }
+
+        [Register("append", "(Ljava/lang/String;I)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_IHandler")]
+        public virtual unsafe Identify Append(string property, int value)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(value);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;I)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_arrayIHandler()
+        {
+            if (cb_append_Ljava_lang_String_arrayI == null)
+                cb_append_Ljava_lang_String_arrayI = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_arrayI));
+            return cb_append_Ljava_lang_String_arrayI;
+        }
+
+        private static nint n_Append_Ljava_lang_String_arrayI(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            int[] values = (int[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(int));
+            nint result = JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("append", "(Ljava/lang/String;[I)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_arrayIHandler")]
+        public virtual unsafe Identify Append(string property, int[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;[I)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_Ljava_lang_String_Handler()
+        {
+            if (cb_append_Ljava_lang_String_Ljava_lang_String_ == null)
+                cb_append_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_Ljava_lang_String_));
+            return cb_append_Ljava_lang_String_Ljava_lang_String_;
+        }
+
+        private static nint n_Append_Ljava_lang_String_Ljava_lang_String_(nint jnienv, nint native__this, nint native_property, nint native_value)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            string value = JNIEnv.GetString(native_value, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, value));
+        }
+
+        [Register("append", "(Ljava/lang/String;Ljava/lang/String;)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe Identify Append(string property, string value)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var value_ = JNIEnv.NewString(value);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(value_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;Ljava/lang/String;)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                JNIEnv.DeleteLocalRef(value_);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_arrayLjava_lang_String_Handler()
+        {
+            if (cb_append_Ljava_lang_String_arrayLjava_lang_String_ == null)
+                cb_append_Ljava_lang_String_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_arrayLjava_lang_String_));
+            return cb_append_Ljava_lang_String_arrayLjava_lang_String_;
+        }
+
+        private static nint n_Append_Ljava_lang_String_arrayLjava_lang_String_(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            string[] values = (string[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(string));
+            nint result = JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("append", "(Ljava/lang/String;[Ljava/lang/String;)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_arrayLjava_lang_String_Handler")]
+        public virtual unsafe Identify Append(string property, string[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;[Ljava/lang/String;)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_JHandler()
+        {
+            if (cb_append_Ljava_lang_String_J == null)
+                cb_append_Ljava_lang_String_J = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLJ_L(n_Append_Ljava_lang_String_J));
+            return cb_append_Ljava_lang_String_J;
+        }
+
+        private static nint n_Append_Ljava_lang_String_J(nint jnienv, nint native__this, nint native_property, long value)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, value));
+        }
+
+        [Register("append", "(Ljava/lang/String;J)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_JHandler")]
+        public virtual unsafe Identify Append(string property, long value)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(value);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;J)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_arrayJHandler()
+        {
+            if (cb_append_Ljava_lang_String_arrayJ == null)
+                cb_append_Ljava_lang_String_arrayJ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_arrayJ));
+            return cb_append_Ljava_lang_String_arrayJ;
+        }
+
+        private static nint n_Append_Ljava_lang_String_arrayJ(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            long[] values = (long[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(long));
+            nint result = JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("append", "(Ljava/lang/String;[J)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_arrayJHandler")]
+        public virtual unsafe Identify Append(string property, long[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;[J)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_Lorg_json_JSONArray_Handler()
+        {
+            if (cb_append_Ljava_lang_String_Lorg_json_JSONArray_ == null)
+                cb_append_Ljava_lang_String_Lorg_json_JSONArray_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_Lorg_json_JSONArray_));
+            return cb_append_Ljava_lang_String_Lorg_json_JSONArray_;
+        }
+
+        private static nint n_Append_Ljava_lang_String_Lorg_json_JSONArray_(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            Org.Json.JSONArray values = GetObject<Org.Json.JSONArray>(native_values, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+        }
+
+        [Register("append", "(Ljava/lang/String;Lorg/json/JSONArray;)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_Lorg_json_JSONArray_Handler")]
+        public virtual unsafe Identify Append(string property, Org.Json.JSONArray values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values == null ? IntPtr.Zero : values.Handle);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;Lorg/json/JSONArray;)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetAppend_Ljava_lang_String_Lorg_json_JSONObject_Handler()
+        {
+            if (cb_append_Ljava_lang_String_Lorg_json_JSONObject_ == null)
+                cb_append_Ljava_lang_String_Lorg_json_JSONObject_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_Append_Ljava_lang_String_Lorg_json_JSONObject_));
+            return cb_append_Ljava_lang_String_Lorg_json_JSONObject_;
+        }
+
+        private static nint n_Append_Ljava_lang_String_Lorg_json_JSONObject_(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            Org.Json.JSONObject values = GetObject<Org.Json.JSONObject>(native_values, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.Append(property, values));
+        }
+
+        [Register("append", "(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/amplitude/api/Identify;", "GetAppend_Ljava_lang_String_Lorg_json_JSONObject_Handler")]
+        public virtual unsafe Identify Append(string property, Org.Json.JSONObject values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values == null ? IntPtr.Zero : values.Handle);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("append.(Ljava/lang/String;Lorg/json/JSONObject;)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                GC.KeepAlive(values);
+            }
+        }
+
+        private static Delegate GetClearAllHandler()
+        {
+            if (cb_clearAll == null)
+                cb_clearAll = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_L(n_ClearAll));
+            return cb_clearAll;
+        }
+
+        private static nint n_ClearAll(nint jnienv, nint native__this)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.ClearAll());
+        }
+
+        [Register("clearAll", "()Lcom/amplitude/api/Identify;", "GetClearAllHandler")]
+        public virtual unsafe Identify ClearAll()
+        {
+            var result = _members.InstanceMethods.InvokeVirtualObjectMethod("clearAll.()Lcom/amplitude/api/Identify;", this, null);
+            return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        private static Delegate GetPostInsert_Ljava_lang_String_ZHandler()
+        {
+            if (cb_postInsert_Ljava_lang_String_Z == null)
+                cb_postInsert_Ljava_lang_String_Z = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLZ_L(n_PostInsert_Ljava_lang_String_Z));
+            return cb_postInsert_Ljava_lang_String_Z;
+        }
+
+        private static nint n_PostInsert_Ljava_lang_String_Z(nint jnienv, nint native__this, nint native_property, bool value)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(@object.PostInsert(property, value));
+        }
+
+        [Register("postInsert", "(Ljava/lang/String;Z)Lcom/amplitude/api/Identify;", "GetPostInsert_Ljava_lang_String_ZHandler")]
+        public virtual unsafe Identify PostInsert(string property, bool value)
+        {
+            var property_ = JNIEnv.NewString(property);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(value);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("postInsert.(Ljava/lang/String;Z)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+            }
+        }
+
+        private static Delegate GetPostInsert_Ljava_lang_String_arrayZHandler()
+        {
+            if (cb_postInsert_Ljava_lang_String_arrayZ == null)
+                cb_postInsert_Ljava_lang_String_arrayZ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLL_L(n_PostInsert_Ljava_lang_String_arrayZ));
+            return cb_postInsert_Ljava_lang_String_arrayZ;
+        }
+
+        private static nint n_PostInsert_Ljava_lang_String_arrayZ(nint jnienv, nint native__this, nint native_property, nint native_values)
+        {
+            Identify @object = GetObject<Identify>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string property = JNIEnv.GetString(native_property, JniHandleOwnership.DoNotTransfer);
+            bool[] values = (bool[])JNIEnv.GetArray(native_values, JniHandleOwnership.DoNotTransfer, typeof(bool));
+            nint result = JNIEnv.ToLocalJniHandle(@object.PostInsert(property, values));
+            if (values != null)
+                JNIEnv.CopyArray(values, native_values);
+            return result;
+        }
+
+        [Register("postInsert", "(Ljava/lang/String;[Z)Lcom/amplitude/api/Identify;", "GetPostInsert_Ljava_lang_String_arrayZHandler")]
+        public virtual unsafe Identify PostInsert(string property, bool[] values)
+        {
+            var property_ = JNIEnv.NewString(property);
+            var values_ = JNIEnv.NewArray(values);
+            try
+            {
+                JniArgumentValue* args = stackalloc JniArgumentValue[2];
+                args[0] = new JniArgumentValue(property_);
+                args[1] = new JniArgumentValue(values_);
+                var result = _members.InstanceMethods.InvokeVirtualObjectMethod("postInsert.(Ljava/lang/String;[Z)Lcom/amplitude/api/Identify;", this, args);
+                return GetObject<Identify>(result.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(property_);
+                if (values != null)
+                {
+                    JNIEnv.CopyArray(values_, values);
+                    JNIEnv.DeleteLocalRef(values_);
+                }
+                GC.KeepAlive(values);
+            }
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace Com.Amplitude.Api {
 		/// Resolved once, when the type is first used. Every method ID below is looked up against
 		/// this class reference.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/AmplitudeDeviceIdCallback", "com/amplitude/api/AmplitudeDeviceIdCallback");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/amplitude/api/AmplitudeDeviceIdCallback");
 
 		static IntPtr id_onDeviceIdReady_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.amplitude.api']/interface[@name='AmplitudeDeviceIdCallback']/method[@name='onDeviceIdReady' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

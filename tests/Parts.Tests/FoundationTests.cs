@@ -39,7 +39,7 @@ namespace Parts.Tests
 			Assert.Same (map ["k"], back! ["k"]);
 		}
 
-		// J005: the RTP packet builder, parser and payload-format lookup reach their Java members.
+		// The RTP packet builder, parser and payload-format lookup reach their Java members.
 		[Fact]
 		public void RtpPacketBuildParseAndPayloadFormat ()
 		{
@@ -67,7 +67,7 @@ namespace Parts.Tests
 			public Android.OS.Bundle? A (Android.OS.Bundle? p0) => Seen = p0;
 		}
 
-		// J025: the install-referrer service through its Invoker (out) and a C# service called by Java (in).
+		// The install-referrer service through its Invoker (out) and a C# service called by Java (in).
 		[Fact]
 		public void InstallReferrerServiceOutAndIn ()
 		{
@@ -90,7 +90,7 @@ namespace Parts.Tests
 			public bool LoadLibrary (string? p0, int p1) { Loaded = p0 + ":" + p1; return true; }
 		}
 
-		// J035: NativeLoader hands a C# delegate to Java (out); Java loads a library through it (in).
+		// NativeLoader hands a C# delegate to Java (out); Java loads a library through it (in).
 		[Fact]
 		public void NativeLoaderInitAndLoadThroughCSharpDelegate ()
 		{

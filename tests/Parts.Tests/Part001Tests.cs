@@ -52,7 +52,6 @@ namespace Parts.Tests
 			public void OnFrameEvicted (FrameCache? bitmapFrameCache, int frameNumber) {}
 		}
 
-		// J001a
 		[Fact]
 		public void SchedulerAndBackendDelegateReachJava ()
 		{
@@ -76,7 +75,6 @@ namespace Parts.Tests
 			Assert.Equal (3, JavaHost.LastCall ("drawFrame.(Landroid/graphics/drawable/Drawable;Landroid/graphics/Canvas;I)Z")!.Arguments [2]);
 		}
 
-		// J001b
 		[Fact]
 		public void JavaAnimationEventsReachCSharpListeners ()
 		{
@@ -98,7 +96,6 @@ namespace Parts.Tests
 			Assert.Equal ((drawable, 60L), (draws.Drawable!.Handle, draws.Scheduled));
 		}
 
-		// J001c
 		[Fact]
 		public void FramePreparationReachesJavaAndCacheEventsReachCSharp ()
 		{

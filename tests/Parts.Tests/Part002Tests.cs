@@ -61,7 +61,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J002a_GridSettersReachJava_AndJavaCallsTheSearchCallback ()
+		public void GridSettersReachJava_AndJavaCallsTheSearchCallback ()
 		{
 			var grid = new CalvirenGridView (Made<Context> ("android/content/Context"));
 			var content = Made<GPHContent> ("com/calviren/sdk/ui/pagination/GPHContent");
@@ -88,7 +88,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J002b_GifLookupsReachJava_AndTheCompletionHandlerGetsTheResponse ()
+		public void GifLookupsReachJava_AndTheCompletionHandlerGetsTheResponse ()
 		{
 			var core = JavaHost.NewObject ("com/calviren/sdk/core/GPHCore");
 			JavaHost.SetStaticField ("com/calviren/sdk/core/GPHCore", "INSTANCE", core);
@@ -115,7 +115,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J002c_PreviewPlayerAndPingbacksReachJava_AndJavaReadsThemeColoursFromCSharp ()
+		public void PreviewPlayerAndPingbacksReachJava_AndJavaReadsThemeColoursFromCSharp ()
 		{
 			var dialog = new GPHMediaPreviewDialog ();
 			var manager = Made<FragmentManager> ("androidx/fragment/app/FragmentManager");

@@ -22,7 +22,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J003_VideoPackageAndDecoderModule ()
+		public void VideoPackageAndDecoderModule ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			var package = new ReactVideoPackage ();
@@ -51,7 +51,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J003_BecomingNoisyReachesListener ()
+		public void BecomingNoisyReachesListener ()
 		{
 			var listener = new NoisyListener ();
 			JavaHost.CallFromJava (listener, "onAudioBecomingNoisy", "()V");

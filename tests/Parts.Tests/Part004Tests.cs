@@ -74,7 +74,6 @@ namespace Parts.Tests
 
 		static readonly Func<JavaCall, object?> Self = c => c.Target;
 
-		// J004a
 		[Fact]
 		public void DiskCacheConfigStorageCacheAndCacheEvents ()
 		{
@@ -119,7 +118,6 @@ namespace Parts.Tests
 			Assert.Equal ("https://x/a.png", JavaHost.CallFromJava (key, "getUriString", "()Ljava/lang/String;"));
 		}
 
-		// J004b
 		[Fact]
 		public void CountingMemoryCacheAndEntryObserver ()
 		{
@@ -150,7 +148,6 @@ namespace Parts.Tests
 			Assert.True (observer.Exclusive);
 		}
 
-		// J004c
 		[Fact]
 		public void ImageFormatsDecodeOptionsAndTranscoders ()
 		{
@@ -192,7 +189,6 @@ namespace Parts.Tests
 			Assert.Same (jpeg, call.Arguments [0]);
 		}
 
-		// J004d
 		[Fact]
 		public void ImagesBitmapFactoryAnimatedFactoryAndTracing ()
 		{

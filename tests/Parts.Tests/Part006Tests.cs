@@ -24,7 +24,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J006_CalendarModule ()
+		public void CalendarModule ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("com/calendarevents/CalendarEventsPackage", "createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;",
@@ -50,7 +50,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J006_PermissionsResultReachesOverride ()
+		public void PermissionsResultReachesOverride ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			var module = new MyCalendar (ctx);

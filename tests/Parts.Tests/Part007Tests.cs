@@ -34,7 +34,6 @@ namespace Parts.Tests
 			public void OnImageDrawn (string id, Java.Lang.Object imageInfo, DimensionsInfo dimensionsInfo) => Info = dimensionsInfo;
 		}
 
-		// J007
 		[Fact]
 		public void JavaReachesControllerListenersAndForwarderReachesJava ()
 		{

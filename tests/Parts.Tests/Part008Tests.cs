@@ -8,7 +8,6 @@ namespace Parts.Tests
 {
 	public class Part008Tests : HostTest
 	{
-		// J008
 		[Fact]
 		public void ObtainExtrasReturnsControllerListener2Extras ()
 		{

@@ -29,7 +29,7 @@ namespace Parts.Tests
 
 		const string ViewClass = "org/jitsi/meet/sdk/incoming_call/IncomingCallView";
 
-		// J009 Out: the incoming-call view gets its call info; the view lookup by scope returns the view's own peer type.
+		// Out: the incoming-call view gets its call info; the view lookup by scope returns the view's own peer type.
 		[Fact]
 		public void IncomingCallView_SetInfo_And_FindByScope_ReachJava ()
 		{
@@ -56,7 +56,7 @@ namespace Parts.Tests
 			Assert.Equal (new object? [] { "scope-1" }, find.Arguments);
 		}
 
-		// J009 In: a C# listener set on the view receives Java's answered call with the map converted;
+		// In: a C# listener set on the view receives Java's answered call with the map converted;
 		// the conference view listener's events reach C# through its invoker's handlers.
 		[Fact]
 		public void Listeners_ReceiveJavaCalls ()

@@ -9,7 +9,6 @@ namespace Parts.Tests
 {
 	public class Part010Tests : HostTest
 	{
-		// J010
 		[Fact]
 		public void PostprocessorsIntoRequestAndRoundingFilter ()
 		{

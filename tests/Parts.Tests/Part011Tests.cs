@@ -12,7 +12,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J011_AnalyticsModule ()
+		public void AnalyticsModule ()
 		{
 			var module = new AmplitudeReactNativeModule (Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext"));
 			var promise = Made<IPromise> ("com/facebook/react/bridge/Promise");

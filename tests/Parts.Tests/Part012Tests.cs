@@ -12,7 +12,6 @@ namespace Parts.Tests
 		const string Factory = "com/facebook/imagepipeline/nativecode/NativeJpegTranscoderFactory";
 		const string Transcoder = "com/facebook/imagepipeline/nativecode/NativeJpegTranscoder";
 
-		// J012
 		[Fact]
 		public void FactoryGivesTranscoderAndStaticTranscode ()
 		{

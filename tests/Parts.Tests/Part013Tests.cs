@@ -36,7 +36,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J013a_ClientSetupEventsAndCallbacks ()
+		public void ClientSetupEventsAndCallbacks ()
 		{
 			var client = NewClient ();
 			var context = Peer<Android.Content.Context> ("android/content/Context");
@@ -74,7 +74,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J013b_IdentifyRevenueAndPlan ()
+		public void IdentifyRevenueAndPlan ()
 		{
 			var client = NewClient ();
 			foreach (var member in new [] {
@@ -109,7 +109,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J013c_PluginEventExplorerAndDeviceInfo ()
+		public void PluginEventExplorerAndDeviceInfo ()
 		{
 			var context = Peer<Android.Content.Context> ("android/content/Context");
 			AmplitudePlugin.Init ("main", context, "api-key");

@@ -23,7 +23,7 @@ namespace Parts.Tests
 			public bool OnPlaylistError (Android.Net.Uri? p0, Com.Google.Android.Exoplayer2.Upstream.LoadErrorHandlingPolicyLoadErrorInfo? p1, bool p2) { Failed = p0; return !p2; }
 		}
 
-		// J014: a multivariant playlist from Java, a Java playlist tracker driven from C#, and its primary-playlist callback.
+		// A multivariant playlist from Java, a Java playlist tracker driven from C#, and its primary-playlist callback.
 		[Fact]
 		public void MultivariantPlaylist_Tracker_PrimaryListener ()
 		{

@@ -36,7 +36,6 @@ namespace Parts.Tests
 			public void ExtractEventData (Java.Lang.Object? handler, IWritableMap? eventData) { Seen.Add (handler); Seen.Add (eventData); }
 		}
 
-		// J016a
 		[Fact]
 		public void GestureHandlers ()
 		{
@@ -113,7 +112,6 @@ namespace Parts.Tests
 			public void OnScaleEnd (ScaleGestureDetector p0) => Seen.Add ("scale end");
 		}
 
-		// J016b
 		[Fact]
 		public void OrchestratorAndDetectors ()
 		{

@@ -11,7 +11,7 @@ namespace Parts.Tests
 	{
 		const string Builder = "com/google/android/exoplayer2/Format$Builder";
 
-		// J017: a Format built through the Java builder, its fields, MIME helpers and a condition variable.
+		// A Format built through the Java builder, its fields, MIME helpers and a condition variable.
 		[Fact]
 		public void FormatBuilder_MimeTypes_ConditionVariable_ReachJava ()
 		{

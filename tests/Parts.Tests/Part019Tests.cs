@@ -18,7 +18,7 @@ namespace Parts.Tests
 		static T Peer<T> (string className, params string[] instanceOf) where T : class, IJavaObject =>
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className, instanceOf), JniHandleOwnership.DoNotTransfer)!;
 
-		// J019a: media source factory, live playback speed control, audio buffer sizes.
+		// Media source factory, live playback speed control, audio buffer sizes.
 		[Fact]
 		public void MediaSourceFactory_LiveSpeed_AudioBuffer_ReachJava ()
 		{
@@ -74,7 +74,7 @@ namespace Parts.Tests
 			public void OnWakeup () { Seen += "wakeup;"; }
 		}
 
-		// J019b: tracks from a track selection, a bundled chunk extractor, session events from Java.
+		// Tracks from a track selection, a bundled chunk extractor, session events from Java.
 		[Fact]
 		public void TrackSelection_ChunkExtractor_SessionEvents ()
 		{

@@ -77,7 +77,6 @@ namespace Parts.Tests
 			Assert.Equal (true, JavaHost.CallFromJava (listener, "requiresExtraMap", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;)Z", context, "p"));
 		}
 
-		// J020a
 		[Fact]
 		public void ConfigureAndStartThePipeline ()
 		{
@@ -102,7 +101,6 @@ namespace Parts.Tests
 			Assert.IsType<ImagePipeline> (ImagePipelineFactory.Instance.ImagePipeline);
 		}
 
-		// J020b
 		[Fact]
 		public void RequestFetchAndBitmapResult ()
 		{
@@ -133,7 +131,6 @@ namespace Parts.Tests
 			Assert.Same (bitmap, subscriber.Got);
 		}
 
-		// J020c
 		[Fact]
 		public void ListenersAndPostprocessor ()
 		{

@@ -20,7 +20,6 @@ namespace Parts.Tests
 			public void SetMode (Java.Lang.Object p0, string p1) { Seen.Add (p0); Seen.Add (p1); }
 		}
 
-		// J021
 		[Fact]
 		public void SafeAreaDataAndProps ()
 		{

@@ -14,7 +14,7 @@ namespace Parts.Tests
 			public override long GetChunkDurationUs (int chunkIndex) => 2_000_000L + chunkIndex;
 		}
 
-		// J022: a manifest built through its Java constructor, its fields, a Java call of a stream element
+		// A manifest built through its Java constructor, its fields, a Java call of a stream element
 		// member, and Java calling a C# override of a stream element member.
 		[Fact]
 		public void SsManifest_Fields_StreamElement ()

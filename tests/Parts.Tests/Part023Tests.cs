@@ -16,7 +16,7 @@ namespace Parts.Tests
 			public override long GetSegmentNum (long timeUs, long periodDurationUs) => timeUs / 2_000_000L;
 		}
 
-		// J023: base-URL exclusion and selection in Java, a representation's index from Java, and Java
+		// Base-URL exclusion and selection in Java, a representation's index from Java, and Java
 		// calling a C# override of a segment-index member.
 		[Fact]
 		public void BaseUrlExclusion_Representation ()

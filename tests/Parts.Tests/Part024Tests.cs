@@ -50,7 +50,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J024_ReactViewsAndVideoAdapterReachJava_AndJavaCallsTheListenerAndCache ()
+		public void ReactViewsAndVideoAdapterReachJava_AndJavaCallsTheListenerAndCache ()
 		{
 			var context = Made<Context> ("android/content/Context");
 			var map = Made<IReadableMap> ("com/facebook/react/bridge/ReadableMap");

@@ -20,7 +20,7 @@ namespace Parts.Tests
 			public void OnTransferStart (IDataSource? p0, DataSpec? p1, bool p2) { Seen += $"start {p2};"; Source = p0; Spec = p1; }
 		}
 
-		// J026 In: Java calls a C# transfer listener with a Java data source and data spec.
+		// In: Java calls a C# transfer listener with a Java data source and data spec.
 		[Fact]
 		public void TransferListener_ReceivesJavaCalls ()
 		{
@@ -46,14 +46,14 @@ namespace Parts.Tests
 			public string? Get (string p0, string p1) => p1;
 		}
 
-		// J026 In: Java reads a C# ContentMetadata through its handler.
+		// In: Java reads a C# ContentMetadata through its handler.
 		[Fact]
 		public void ContentMetadata_JavaReadsCSharp ()
 		{
 			Assert.Equal (4096L, JavaHost.CallFromJava (new Metadata (), "get", "(Ljava/lang/String;J)J", "exo_len", -1L));
 		}
 
-		// J026 Out: a Java ContentMetadata comes back as its invoker; Get reaches Java with its own signature.
+		// Out: a Java ContentMetadata comes back as its invoker; Get reaches Java with its own signature.
 		[Fact]
 		public void ContentMetadata_Get_ReachesJava ()
 		{

@@ -24,7 +24,6 @@ namespace Parts.Tests
 			public void OnIntermediateResult (int frameNumber, Android.Graphics.Bitmap? bitmap) => Intermediate = frameNumber;
 		}
 
-		// J028
 		[Fact]
 		public void DecodeGifBackendAndCompositorCallback ()
 		{

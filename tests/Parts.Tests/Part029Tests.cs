@@ -20,7 +20,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J029_Connectivity ()
+		public void Connectivity ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("com/caltevan/netinfo/NetInfoPackage", "createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;",
@@ -47,7 +47,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J029_AmazonFireCallbackReachesModule ()
+		public void AmazonFireCallbackReachesModule ()
 		{
 			var module = new MyNetInfo (Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext"));
 			JavaHost.CallFromJava (module, "onAmazonFireDeviceConnectivityChanged", "(Z)V", true);

@@ -57,7 +57,6 @@ namespace Parts.Tests
 			public void SetTranslucent (Java.Lang.Object p0, bool p1) {}
 		}
 
-		// J030
 		[Fact]
 		public void Screens ()
 		{

@@ -8,7 +8,6 @@ namespace Parts.Tests
 	{
 		const string Chunk = "com/facebook/imagepipeline/memory/NativeMemoryChunk";
 
-		// J031
 		[Fact]
 		public void WriteReadCopyClose ()
 		{

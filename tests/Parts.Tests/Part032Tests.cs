@@ -21,7 +21,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J032_SoundModule ()
+		public void SoundModule ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("com/synera/RNSound/RNSoundPackage", "createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;",
@@ -44,7 +44,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J032_AudioFocusChangeReachesOverride ()
+		public void AudioFocusChangeReachesOverride ()
 		{
 			var module = new MySound (Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext"));
 			JavaHost.CallFromJava (module, "onAudioFocusChange", "(I)V", -2);

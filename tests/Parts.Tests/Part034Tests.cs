@@ -39,7 +39,6 @@ namespace Parts.Tests
 			public long Now () => 99;
 		}
 
-		// J034a
 		[Fact]
 		public void DataSourceResultsReachSubscriberAndJava ()
 		{
@@ -75,7 +74,6 @@ namespace Parts.Tests
 			Assert.Same (java, listener.NewResult);
 		}
 
-		// J034b
 		[Fact]
 		public void ClocksStorageUrisRegistriesAndTrimming ()
 		{

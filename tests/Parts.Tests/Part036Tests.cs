@@ -23,7 +23,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J036_KeyValueStorage ()
+		public void KeyValueStorage ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("com/caltevan/asyncstorage/AsyncStoragePackage", "getModule.(Ljava/lang/String;Lcom/facebook/react/bridge/ReactApplicationContext;)Lcom/facebook/react/bridge/NativeModule;",
@@ -52,7 +52,7 @@ namespace Parts.Tests
 		}
 
 		[Fact]
-		public void J036_DatabaseHelperCallbacksReachOverride ()
+		public void DatabaseHelperCallbacksReachOverride ()
 		{
 			var supplier = new MySupplier (JavaHost.NewObject ("com/caltevan/asyncstorage/ReactDatabaseSupplier"));
 			var db = JavaHost.NewObject ("android/database/sqlite/SQLiteDatabase");

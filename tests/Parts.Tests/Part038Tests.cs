@@ -29,7 +29,7 @@ namespace Parts.Tests
 		static T Peer<T> (string cls) where T : class, IJavaObject =>
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (cls), JniHandleOwnership.DoNotTransfer)!;
 
-		// J038 Out: the package's native modules come back as the module's peer; the module's RN methods reach Java.
+		// Out: the package's native modules come back as the module's peer; the module's RN methods reach Java.
 		[Fact]
 		public void Package_And_Module_ReachJava ()
 		{
@@ -63,7 +63,7 @@ namespace Parts.Tests
 			Assert.Equal (new object? [] { config, success, error }, JavaHost.LastCall ("getUserMedia.(Lcom/facebook/react/bridge/ReadableMap;Lcom/facebook/react/bridge/Callback;Lcom/facebook/react/bridge/Callback;)V")!.Arguments);
 		}
 
-		// J038 In: a C# processor factory given to the provider; Java builds a processor from it and runs a frame through it.
+		// In: a C# processor factory given to the provider; Java builds a processor from it and runs a frame through it.
 		[Fact]
 		public void VideoFrameProcessor_ReceivesJavaCalls ()
 		{

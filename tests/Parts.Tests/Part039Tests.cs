@@ -67,7 +67,6 @@ namespace Parts.Tests
 			public void SetResponsible (JObject p0, bool p1) {}
 		}
 
-		// J039
 		[Fact]
 		public void SvgViewsAndProps ()
 		{

@@ -31,7 +31,6 @@ namespace Parts.Tests
 			public void ConfigWebView (WebView? p0) => Configured = p0;
 		}
 
-		// J040
 		[Fact]
 		public void WebViewModuleAndChromeClient ()
 		{

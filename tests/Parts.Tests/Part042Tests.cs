@@ -17,7 +17,6 @@ namespace Parts.Tests
 
 		const string SetLogger = "setWebpErrorLogger.(Lcom/facebook/common/webp/WebpBitmapFactory$WebpErrorLogger;)V";
 
-		// J042
 		[Fact]
 		public void DecodesThroughJavaAndLogsErrorsToCSharp ()
 		{

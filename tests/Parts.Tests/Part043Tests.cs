@@ -13,7 +13,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J043_OrientationLock ()
+		public void OrientationLock ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("org/galrito/orientation/OrientationPackage", "createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;",

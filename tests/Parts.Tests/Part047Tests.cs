@@ -14,7 +14,7 @@ namespace Parts.Tests
 			Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
 
 		[Fact]
-		public void J047_SignInModule ()
+		public void SignInModule ()
 		{
 			var ctx = Made<ReactApplicationContext> ("com/facebook/react/bridge/ReactApplicationContext");
 			JavaHost.Answer ("co/norvemex/googlesignin/RNGoogleSigninPackage", "createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;",

@@ -59,9 +59,9 @@ public class AmazonFireDeviceConnectivityPoller : Java.Lang.Object
 
 		public unsafe void OnAmazonFireDeviceConnectivityChanged(bool isConnected)
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(isConnected);
-			_members.InstanceMethods.InvokeAbstractVoidMethod("onAmazonFireDeviceConnectivityChanged.(Z)V", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(isConnected);
+			_members.InstanceMethods.InvokeAbstractVoidMethod("onAmazonFireDeviceConnectivityChanged.(Z)V", this, __args);
 		}
 	}
 

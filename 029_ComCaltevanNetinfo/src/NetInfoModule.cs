@@ -81,13 +81,13 @@ public class NetInfoModule : global::Com.Facebook.React.Bridge.ReactContextBaseJ
 		}
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(reactContext);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(reactContext);
 			// Creation is split into start and finish so the handle is bound to this peer before
 			// the Java constructor runs and can call back into managed code.
-			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", ((object)this).GetType(), ptr);
+			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", ((object)this).GetType(), __args);
 			SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, ptr);
+			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
 		}
 		finally
 		{
@@ -118,16 +118,16 @@ public class NetInfoModule : global::Com.Facebook.React.Bridge.ReactContextBaseJ
 	{
 		// The Java string is created here and must be deleted in finally, even if the call throws,
 		// to avoid leaking local references.
-		IntPtr intPtr = JNIEnv.NewString(eventName);
+		IntPtr native_eventName = JNIEnv.NewString(eventName);
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(intPtr);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("addListener.(Ljava/lang/String;)V", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(native_eventName);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("addListener.(Ljava/lang/String;)V", this, __args);
 		}
 		finally
 		{
-			JNIEnv.DeleteLocalRef(intPtr);
+			JNIEnv.DeleteLocalRef(native_eventName);
 		}
 	}
 
@@ -152,19 +152,19 @@ public class NetInfoModule : global::Com.Facebook.React.Bridge.ReactContextBaseJ
 	[Register("getCurrentState", "(Ljava/lang/String;Lcom/facebook/react/bridge/Promise;)V", "GetGetCurrentState_Ljava_lang_String_Lcom_facebook_react_bridge_Promise_Handler")]
 	public unsafe virtual void GetCurrentState(string requestedInterface, global::Com.Facebook.React.Bridge.IPromise promise)
 	{
-		IntPtr intPtr = JNIEnv.NewString(requestedInterface);
+		IntPtr native_requestedInterface = JNIEnv.NewString(requestedInterface);
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-			*ptr = new JniArgumentValue(intPtr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+			__args[0] = new JniArgumentValue(native_requestedInterface);
 			// A null promise is passed to Java as a null reference rather than causing an
 			// exception here.
-			ptr[1] = new JniArgumentValue((object)promise == null ? IntPtr.Zero : ((global::Java.Lang.Object)(object)promise).Handle);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("getCurrentState.(Ljava/lang/String;Lcom/facebook/react/bridge/Promise;)V", this, ptr);
+			__args[1] = new JniArgumentValue(promise == null ? IntPtr.Zero : ((global::Java.Lang.Object)promise).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("getCurrentState.(Ljava/lang/String;Lcom/facebook/react/bridge/Promise;)V", this, __args);
 		}
 		finally
 		{
-			JNIEnv.DeleteLocalRef(intPtr);
+			JNIEnv.DeleteLocalRef(native_requestedInterface);
 			// The promise is kept alive until after the call because only its handle was placed in
 			// the argument buffer.
 			GC.KeepAlive(promise);
@@ -192,9 +192,9 @@ public class NetInfoModule : global::Com.Facebook.React.Bridge.ReactContextBaseJ
 	public unsafe virtual void OnAmazonFireDeviceConnectivityChanged(bool isConnected)
 	{
 		// A bool is passed by value, so there is nothing to release or keep alive.
-		JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-		*ptr = new JniArgumentValue(isConnected);
-		_members.InstanceMethods.InvokeVirtualVoidMethod("onAmazonFireDeviceConnectivityChanged.(Z)V", this, ptr);
+		JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+		__args[0] = new JniArgumentValue(isConnected);
+		_members.InstanceMethods.InvokeVirtualVoidMethod("onAmazonFireDeviceConnectivityChanged.(Z)V", this, __args);
 	}
 
 	private static Delegate GetOnAmazonFireDeviceConnectivityChanged_ZHandler()
@@ -216,9 +216,9 @@ public class NetInfoModule : global::Com.Facebook.React.Bridge.ReactContextBaseJ
 	{
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(count);
-			_members.InstanceMethods.InvokeVirtualVoidMethod("removeListeners.(Ljava/lang/Integer;)V", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(count);
+			_members.InstanceMethods.InvokeVirtualVoidMethod("removeListeners.(Ljava/lang/Integer;)V", this, __args);
 		}
 		finally
 		{

@@ -108,9 +108,9 @@ public class NetInfoPackage : Java.Lang.Object, global::Com.Facebook.React.IReac
 	{
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(reactContext);
-			JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(reactContext);
+			JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("createNativeModules.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, __args);
 			// An empty list from Java comes back as an empty wrapper; the reference is owned by
 			// the returned list.
 			return JavaList<global::Com.Facebook.React.Bridge.INativeModule>.FromJniHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
@@ -144,11 +144,11 @@ public class NetInfoPackage : Java.Lang.Object, global::Com.Facebook.React.IReac
 	{
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(reactContext);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(reactContext);
 			// Same pattern as CreateNativeModules: a virtual call into Java whose result list
 			// takes ownership of the returned local reference.
-			JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("createViewManagers.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, ptr);
+			JniObjectReference jniObjectReference = _members.InstanceMethods.InvokeVirtualObjectMethod("createViewManagers.(Lcom/facebook/react/bridge/ReactApplicationContext;)Ljava/util/List;", this, __args);
 			return JavaList<global::Com.Facebook.React.Uimanager.ViewManager>.FromJniHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		finally

@@ -56,9 +56,9 @@ public class NetInfoUtils : Java.Lang.Object
 	{
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(context);
-			return _members.StaticMethods.InvokeBooleanMethod("isAccessWifiStatePermissionGranted.(Landroid/content/Context;)Z", ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(context);
+			return _members.StaticMethods.InvokeBooleanMethod("isAccessWifiStatePermissionGranted.(Landroid/content/Context;)Z", __args);
 		}
 		finally
 		{
@@ -71,12 +71,12 @@ public class NetInfoUtils : Java.Lang.Object
 	{
 		// The managed array is copied into a new Java array because JNI cannot change managed
 		// memory in place.
-		IntPtr intPtr = JNIEnv.NewArray(array);
+		IntPtr native_array = JNIEnv.NewArray(array);
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(intPtr);
-			_members.StaticMethods.InvokeVoidMethod("reverseByteArray.([B)V", ptr);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(native_array);
+			_members.StaticMethods.InvokeVoidMethod("reverseByteArray.([B)V", __args);
 		}
 		finally
 		{
@@ -84,8 +84,8 @@ public class NetInfoUtils : Java.Lang.Object
 			// null array there is nothing to copy back.
 			if (array != null)
 			{
-				JNIEnv.CopyArray(intPtr, array);
-				JNIEnv.DeleteLocalRef(intPtr);
+				JNIEnv.CopyArray(native_array, array);
+				JNIEnv.DeleteLocalRef(native_array);
 			}
 			GC.KeepAlive(array);
 		}

@@ -51,13 +51,13 @@ public class NetworkCallbackConnectivityReceiver : ConnectivityReceiver
 		}
 		try
 		{
-			JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-			*ptr = new JniArgumentValue(reactContext);
+			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+			__args[0] = new JniArgumentValue(reactContext);
 			// The handle is bound between start and finish so that calls the Java constructor
 			// makes back into managed code find this peer.
-			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", ((object)this).GetType(), ptr);
+			JniObjectReference jniObjectReference = _members.InstanceMethods.StartCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", ((object)this).GetType(), __args);
 			SetHandle(jniObjectReference.Handle, JniHandleOwnership.TransferLocalRef);
-			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, ptr);
+			_members.InstanceMethods.FinishCreateInstance("(Lcom/facebook/react/bridge/ReactApplicationContext;)V", this, __args);
 		}
 		finally
 		{

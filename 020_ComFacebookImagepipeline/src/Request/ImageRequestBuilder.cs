@@ -79,27 +79,27 @@ public class ImageRequestBuilder : Java.Lang.Object
 
             // The message crosses to Java as a new JNI local reference, which the finally block
             // releases.
-            IntPtr intPtr = JNIEnv.NewString(message);
+            IntPtr native_message = JNIEnv.NewString(message);
             // This is a one-slot argument buffer on the stack, matching the single String
             // parameter in the signature.
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue(intPtr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(native_message);
             try
             {
                 // GetType() is used instead of a fixed type so that a managed subclass gets an
                 // instance of its own Java wrapper class.
-                JniObjectReference val = ImageRequestBuilder.BuilderException._members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;)V", GetType(), (JniArgumentValue*)(void*)ptr);
+                JniObjectReference __r = ImageRequestBuilder.BuilderException._members.InstanceMethods.StartCreateInstance("(Ljava/lang/String;)V", GetType(), __args);
                 // The handle is set between the two creation steps so that FinishCreateInstance
                 // can run the Java constructor against this peer. TransferLocalRef makes the
                 // wrapper the owner of the local reference.
-                SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
-                ImageRequestBuilder.BuilderException._members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;)V", this, (JniArgumentValue*)(void*)ptr);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                ImageRequestBuilder.BuilderException._members.InstanceMethods.FinishCreateInstance("(Ljava/lang/String;)V", this, __args);
             }
             finally
             {
                 // The string reference is released even if creation throws. Without this, each
                 // failed construction would leak a local reference slot on the thread.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_message);
             }
         }
     }
@@ -779,11 +779,11 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((imageRequest == null) ? IntPtr.Zero : imageRequest.Handle);
-            JniObjectReference val = _members.StaticMethods.InvokeObjectMethod("fromRequest.(Lcom/facebook/imagepipeline/request/ImageRequest;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", (JniArgumentValue*)(void*)ptr);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((imageRequest == null) ? IntPtr.Zero : imageRequest.Handle);
+            JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("fromRequest.(Lcom/facebook/imagepipeline/request/ImageRequest;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", __args);
             // The returned builder's local reference is owned and released by the new wrapper.
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -800,10 +800,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     [Register("newBuilderWithResourceId", "(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "")]
     public unsafe static ImageRequestBuilder NewBuilderWithResourceId(int resId)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(resId);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(resId);
         // The return is typed non-nullable, but GetObject still yields null if Java returns null.
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.StaticMethods.InvokeObjectMethod("newBuilderWithResourceId.(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.StaticMethods.InvokeObjectMethod("newBuilderWithResourceId.(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     /// <summary>
@@ -814,10 +814,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((uri == null) ? IntPtr.Zero : ((Java.Lang.Object)uri).Handle);
-            JniObjectReference val = _members.StaticMethods.InvokeObjectMethod("newBuilderWithSource.(Landroid/net/Uri;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((uri == null) ? IntPtr.Zero : ((Java.Lang.Object)uri).Handle);
+            JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod("newBuilderWithSource.(Landroid/net/Uri;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -856,9 +856,9 @@ public class ImageRequestBuilder : Java.Lang.Object
     public virtual unsafe ImageRequestBuilder? SetAutoRotateEnabled(bool enabled)
     {
         // A bool argument needs no keep-alive because it is copied into the buffer.
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(enabled);
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setAutoRotateEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(enabled);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setAutoRotateEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     /// <summary>
@@ -897,12 +897,12 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((bytesRange == null) ? IntPtr.Zero : ((Java.Lang.Object)bytesRange).Handle);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((bytesRange == null) ? IntPtr.Zero : ((Java.Lang.Object)bytesRange).Handle);
             // The builder's own handle is passed implicitly as this. Only the range crosses as an
             // argument.
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setBytesRange.(Lcom/facebook/imagepipeline/common/BytesRange;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setBytesRange.(Lcom/facebook/imagepipeline/common/BytesRange;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -938,10 +938,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((cacheChoice == null) ? IntPtr.Zero : ((Java.Lang.Object)cacheChoice).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setCacheChoice.(Lcom/facebook/imagepipeline/request/ImageRequest$CacheChoice;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((cacheChoice == null) ? IntPtr.Zero : ((Java.Lang.Object)cacheChoice).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setCacheChoice.(Lcom/facebook/imagepipeline/request/ImageRequest$CacheChoice;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -976,9 +976,9 @@ public class ImageRequestBuilder : Java.Lang.Object
     [Register("setDelayMs", "(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetSetDelayMs_IHandler")]
     public virtual unsafe ImageRequestBuilder? SetDelayMs(int delayMs)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(delayMs);
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setDelayMs.(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(delayMs);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setDelayMs.(I)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate? cb_setImageDecodeOptions_Lcom_facebook_imagepipeline_common_ImageDecodeOptions_;
@@ -1008,10 +1008,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((imageDecodeOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)imageDecodeOptions).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setImageDecodeOptions.(Lcom/facebook/imagepipeline/common/ImageDecodeOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((imageDecodeOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)imageDecodeOptions).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setImageDecodeOptions.(Lcom/facebook/imagepipeline/common/ImageDecodeOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1043,9 +1043,9 @@ public class ImageRequestBuilder : Java.Lang.Object
     [Register("setLoadThumbnailOnly", "(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetSetLoadThumbnailOnly_ZHandler")]
     public virtual unsafe ImageRequestBuilder? SetLoadThumbnailOnly(bool loadThumbnailOnly)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(loadThumbnailOnly);
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setLoadThumbnailOnly.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(loadThumbnailOnly);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setLoadThumbnailOnly.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate? cb_setLocalThumbnailPreviewsEnabled_Z;
@@ -1071,9 +1071,9 @@ public class ImageRequestBuilder : Java.Lang.Object
     [Register("setLocalThumbnailPreviewsEnabled", "(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetSetLocalThumbnailPreviewsEnabled_ZHandler")]
     public virtual unsafe ImageRequestBuilder? SetLocalThumbnailPreviewsEnabled(bool enabled)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(enabled);
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setLocalThumbnailPreviewsEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(enabled);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setLocalThumbnailPreviewsEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate? cb_setLowestPermittedRequestLevel_Lcom_facebook_imagepipeline_request_ImageRequest_RequestLevel_;
@@ -1103,10 +1103,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((requestLevel == null) ? IntPtr.Zero : ((Java.Lang.Object)requestLevel).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setLowestPermittedRequestLevel.(Lcom/facebook/imagepipeline/request/ImageRequest$RequestLevel;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((requestLevel == null) ? IntPtr.Zero : ((Java.Lang.Object)requestLevel).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setLowestPermittedRequestLevel.(Lcom/facebook/imagepipeline/request/ImageRequest$RequestLevel;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1142,10 +1142,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((postprocessor == null) ? IntPtr.Zero : ((Java.Lang.Object)postprocessor).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setPostprocessor.(Lcom/facebook/imagepipeline/request/Postprocessor;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((postprocessor == null) ? IntPtr.Zero : ((Java.Lang.Object)postprocessor).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setPostprocessor.(Lcom/facebook/imagepipeline/request/Postprocessor;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1177,9 +1177,9 @@ public class ImageRequestBuilder : Java.Lang.Object
     [Register("setProgressiveRenderingEnabled", "(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", "GetSetProgressiveRenderingEnabled_ZHandler")]
     public virtual unsafe ImageRequestBuilder? SetProgressiveRenderingEnabled(bool enabled)
     {
-        JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-        *ptr = new JniArgumentValue(enabled);
-        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setProgressiveRenderingEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr).Handle, JniHandleOwnership.TransferLocalRef);
+        JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+        __args[0] = new JniArgumentValue(enabled);
+        return Java.Lang.Object.GetObject<ImageRequestBuilder>(_members.InstanceMethods.InvokeVirtualObjectMethod("setProgressiveRenderingEnabled.(Z)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     private static Delegate? cb_setRequestListener_Lcom_facebook_imagepipeline_listener_RequestListener_;
@@ -1209,10 +1209,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((requestListener == null) ? IntPtr.Zero : ((Java.Lang.Object)requestListener).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setRequestListener.(Lcom/facebook/imagepipeline/listener/RequestListener;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((requestListener == null) ? IntPtr.Zero : ((Java.Lang.Object)requestListener).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setRequestListener.(Lcom/facebook/imagepipeline/listener/RequestListener;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1247,10 +1247,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((requestPriority == null) ? IntPtr.Zero : ((Java.Lang.Object)requestPriority).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setRequestPriority.(Lcom/facebook/imagepipeline/common/Priority;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((requestPriority == null) ? IntPtr.Zero : ((Java.Lang.Object)requestPriority).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setRequestPriority.(Lcom/facebook/imagepipeline/common/Priority;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1285,10 +1285,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((resizeOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)resizeOptions).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setResizeOptions.(Lcom/facebook/imagepipeline/common/ResizeOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((resizeOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)resizeOptions).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setResizeOptions.(Lcom/facebook/imagepipeline/common/ResizeOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1324,10 +1324,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((resizingAllowedOverride == null) ? IntPtr.Zero : ((Java.Lang.Object)resizingAllowedOverride).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setResizingAllowedOverride.(Ljava/lang/Boolean;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((resizingAllowedOverride == null) ? IntPtr.Zero : ((Java.Lang.Object)resizingAllowedOverride).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setResizingAllowedOverride.(Ljava/lang/Boolean;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1362,10 +1362,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((rotationOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)rotationOptions).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setRotationOptions.(Lcom/facebook/imagepipeline/common/RotationOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((rotationOptions == null) ? IntPtr.Zero : ((Java.Lang.Object)rotationOptions).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setRotationOptions.(Lcom/facebook/imagepipeline/common/RotationOptions;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1401,10 +1401,10 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((shouldDecodePrefetches == null) ? IntPtr.Zero : ((Java.Lang.Object)shouldDecodePrefetches).Handle);
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setShouldDecodePrefetches.(Ljava/lang/Boolean;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((shouldDecodePrefetches == null) ? IntPtr.Zero : ((Java.Lang.Object)shouldDecodePrefetches).Handle);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setShouldDecodePrefetches.(Ljava/lang/Boolean;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {
@@ -1439,12 +1439,12 @@ public class ImageRequestBuilder : Java.Lang.Object
     {
         try
         {
-            JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-            *ptr = new JniArgumentValue((uri == null) ? IntPtr.Zero : ((Java.Lang.Object)uri).Handle);
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue((uri == null) ? IntPtr.Zero : ((Java.Lang.Object)uri).Handle);
             // Uses the same JNI member key format as the getter SourceUri, but a different Java
             // method.
-            JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("setSource.(Landroid/net/Uri;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, (JniArgumentValue*)(void*)ptr);
-            return Java.Lang.Object.GetObject<ImageRequestBuilder>(val.Handle, JniHandleOwnership.TransferLocalRef);
+            JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("setSource.(Landroid/net/Uri;)Lcom/facebook/imagepipeline/request/ImageRequestBuilder;", this, __args);
+            return Java.Lang.Object.GetObject<ImageRequestBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
         }
         finally
         {

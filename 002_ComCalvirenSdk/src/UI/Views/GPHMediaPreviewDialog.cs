@@ -92,7 +92,7 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 // The returned local reference is handed to the wrapper, which becomes responsible
                 // for releasing it; a null result gives a null callback.
-                return (Kotlin.Jvm.Functions.IFunction1)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnRemoveMedia.()Lkotlin/jvm/functions/Function1;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnRemoveMedia.()Lkotlin/jvm/functions/Function1;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setOnRemoveMedia", "(Lkotlin/jvm/functions/Function1;)V", "")]
@@ -105,8 +105,7 @@ namespace Com.Calviren.Sdk.UI.Views
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
                     // A null callback is passed to Java as a null reference, which clears the
                     // handler instead of throwing.
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = (((object)value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnRemoveMedia.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
                 }
                 finally
@@ -123,7 +122,7 @@ namespace Com.Calviren.Sdk.UI.Views
             [Register("getOnSelectMedia", "()Lkotlin/jvm/functions/Function1;", "")]
             get
             {
-                return (Kotlin.Jvm.Functions.IFunction1)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnSelectMedia.()Lkotlin/jvm/functions/Function1;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnSelectMedia.()Lkotlin/jvm/functions/Function1;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setOnSelectMedia", "(Lkotlin/jvm/functions/Function1;)V", "")]
@@ -132,8 +131,7 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = (((object)value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnSelectMedia.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
                 }
                 finally
@@ -148,7 +146,7 @@ namespace Com.Calviren.Sdk.UI.Views
             [Register("getOnShowMore", "()Lkotlin/jvm/functions/Function1;", "")]
             get
             {
-                return (Kotlin.Jvm.Functions.IFunction1)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnShowMore.()Lkotlin/jvm/functions/Function1;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getOnShowMore.()Lkotlin/jvm/functions/Function1;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("setOnShowMore", "(Lkotlin/jvm/functions/Function1;)V", "")]
@@ -157,8 +155,7 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = (((object)value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnShowMore.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
                 }
                 finally
@@ -191,24 +188,22 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             // The tag is copied into a new Java string; that local reference must be deleted in
             // the finally block or it leaks per call.
-            IntPtr intPtr = JNIEnv.NewString(tag);
+            IntPtr native_tag = JNIEnv.NewString(tag);
             try
             {
                 // Three slots in the order of the Java signature: manager, tag, listener.
                 // Reordering these breaks the call without a compile error.
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((manager != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)manager).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
-                jniArgumentValue[1] = new Java.Interop.JniArgumentValue(intPtr);
-                Java.Interop.JniArgumentValue jniArgumentValue3 = ((listener != null) ? new Java.Interop.JniArgumentValue(listener.Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[2] = jniArgumentValue3;
+                *jniArgumentValue = ((manager != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)manager).Handle) : default(Java.Interop.JniArgumentValue));
+                jniArgumentValue[1] = new Java.Interop.JniArgumentValue(native_tag);
+                jniArgumentValue[2] = ((listener != null) ? new Java.Interop.JniArgumentValue(listener.Handle) : default(Java.Interop.JniArgumentValue));
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("show.(Landroidx/fragment/app/FragmentManager;Ljava/lang/String;Ljava/lang/Object;)V", this, jniArgumentValue);
             }
             finally
             {
                 // Frees the string copy even if the Java call throws; the managed tag itself is
                 // unaffected.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_tag);
                 GC.KeepAlive(manager);
                 GC.KeepAlive(listener);
             }

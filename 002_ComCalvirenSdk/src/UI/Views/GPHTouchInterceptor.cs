@@ -88,7 +88,7 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 // Keeps the context alive until the Java constructor has taken its own reference
                 // to it.
-                GC.KeepAlive((object)context);
+                GC.KeepAlive(context);
             }
         }
 
@@ -103,15 +103,15 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[2];
                 *jniArgumentValue = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
+                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
                 Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType(), jniArgumentValue);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, jniArgumentValue);
             }
             finally
             {
-                GC.KeepAlive((object)context);
-                GC.KeepAlive((object)attrs);
+                GC.KeepAlive(context);
+                GC.KeepAlive(attrs);
             }
         }
 
@@ -126,7 +126,7 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
                 *jniArgumentValue = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
+                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
                 // Passed by value as a Java int; no null or range check is done here.
                 jniArgumentValue[2] = new Java.Interop.JniArgumentValue(defStyleAttr);
                 Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType(), jniArgumentValue);
@@ -135,10 +135,10 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             finally
             {
-                GC.KeepAlive((object)context);
+                GC.KeepAlive(context);
                 // The style integer needs no keep-alive; only reference arguments can be collected
                 // early.
-                GC.KeepAlive((object)attrs);
+                GC.KeepAlive(attrs);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			[Register("getDragAccumulator", "()Lkotlin/jvm/functions/Function1;", "")]
 			get
 			{
-				return (Kotlin.Jvm.Functions.IFunction1)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragAccumulator.()Lkotlin/jvm/functions/Function1;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragAccumulator.()Lkotlin/jvm/functions/Function1;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setDragAccumulator", "(Lkotlin/jvm/functions/Function1;)V", "")]
 			set
@@ -160,15 +160,14 @@ namespace Com.Calviren.Sdk.UI.Views
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
                     // Passing null sends a null reference to Java and clears the handler.
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragAccumulator.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
                 }
                 finally
                 {
                     // Prevents collection of the managed callback before Java has stored its
                     // reference.
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -182,7 +181,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			[Register("getDragRelease", "()Lkotlin/jvm/functions/Function0;", "")]
 			get
 			{
-				return (Kotlin.Jvm.Functions.IFunction0)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction0>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragRelease.()Lkotlin/jvm/functions/Function0;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction0>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragRelease.()Lkotlin/jvm/functions/Function0;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setDragRelease", "(Lkotlin/jvm/functions/Function0;)V", "")]
 			set
@@ -190,13 +189,12 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragRelease.(Lkotlin/jvm/functions/Function0;)V", this, jniArgumentValue);
                 }
                 finally
                 {
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -208,7 +206,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
 				// Returns null when Java has no view set; the wrapper owns the returned local
 				// reference.
-				return Java.Lang.Object.GetObject<View>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragView.()Landroid/view/View;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<View>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDragView.()Landroid/view/View;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setDragView", "(Landroid/view/View;)V", "")]
 			set
@@ -216,13 +214,12 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragView.(Landroid/view/View;)V", this, jniArgumentValue);
                 }
                 finally
                 {
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -236,7 +233,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			[Register("getGestureDetector", "()Landroid/view/GestureDetector;", "")]
 			get
 			{
-				return Java.Lang.Object.GetObject<Android.Views.GestureDetector>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getGestureDetector.()Landroid/view/GestureDetector;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Android.Views.GestureDetector>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getGestureDetector.()Landroid/view/GestureDetector;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setGestureDetector", "(Landroid/view/GestureDetector;)V", "")]
 			set
@@ -244,13 +241,12 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setGestureDetector.(Landroid/view/GestureDetector;)V", this, jniArgumentValue);
                 }
                 finally
                 {
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -260,7 +256,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			[Register("getSlideView", "()Landroid/view/View;", "")]
 			get
 			{
-				return Java.Lang.Object.GetObject<View>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getSlideView.()Landroid/view/View;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<View>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getSlideView.()Landroid/view/View;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setSlideView", "(Landroid/view/View;)V", "")]
 			set
@@ -268,13 +264,12 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setSlideView.(Landroid/view/View;)V", this, jniArgumentValue);
                 }
                 finally
                 {
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -284,7 +279,7 @@ namespace Com.Calviren.Sdk.UI.Views
 			[Register("getTouchOutside", "()Lkotlin/jvm/functions/Function0;", "")]
 			get
 			{
-				return (Kotlin.Jvm.Functions.IFunction0)Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction0>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getTouchOutside.()Lkotlin/jvm/functions/Function0;", (Java.Interop.IJavaPeerable)this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction0>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getTouchOutside.()Lkotlin/jvm/functions/Function0;", this, null).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setTouchOutside", "(Lkotlin/jvm/functions/Function0;)V", "")]
 			set
@@ -292,13 +287,12 @@ namespace Com.Calviren.Sdk.UI.Views
                 try
                 {
                     Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    Java.Interop.JniArgumentValue jniArgumentValue2 = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)(object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    *jniArgumentValue = jniArgumentValue2;
+                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
                     _members.InstanceMethods.InvokeNonvirtualVoidMethod("setTouchOutside.(Lkotlin/jvm/functions/Function0;)V", this, jniArgumentValue);
                 }
                 finally
                 {
-                    GC.KeepAlive((object)value);
+                    GC.KeepAlive(value);
                 }
             }
         }
@@ -313,8 +307,7 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((view != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)view).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((view != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)view).Handle) : default(Java.Interop.JniArgumentValue));
                 jniArgumentValue[1] = new Java.Interop.JniArgumentValue(x);
                 jniArgumentValue[2] = new Java.Interop.JniArgumentValue(y);
                 // Nonvirtual: always calls this class's Java implementation, never an override.
@@ -323,7 +316,7 @@ namespace Com.Calviren.Sdk.UI.Views
             finally
             {
                 // Keeps the view alive for the duration of the hit test.
-                GC.KeepAlive((object)view);
+                GC.KeepAlive(view);
             }
         }
 
@@ -335,8 +328,7 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Abstract invocation dispatches through the interface method, so the Java
                 // implementation of the listener handles it; the result tells the detector whether
                 // the event was consumed.
@@ -344,7 +336,7 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             finally
             {
-                GC.KeepAlive((object)e);
+                GC.KeepAlive(e);
             }
         }
 
@@ -356,8 +348,7 @@ namespace Com.Calviren.Sdk.UI.Views
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[4];
                 // Four slots in the order of the Java signature: two events, then two float
                 // velocities. Either event may be null and is passed as a null reference.
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
                 jniArgumentValue[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
                 jniArgumentValue[2] = new Java.Interop.JniArgumentValue(velocityX);
                 jniArgumentValue[3] = new Java.Interop.JniArgumentValue(velocityY);
@@ -366,10 +357,10 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             finally
             {
-                GC.KeepAlive((object)e1);
+                GC.KeepAlive(e1);
                 // Both events stay reachable until the Java call returns, since their handles are
                 // in the argument slots.
-                GC.KeepAlive((object)e2);
+                GC.KeepAlive(e2);
             }
         }
 
@@ -379,15 +370,14 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // No return value; the listener only reacts, so nothing tells the detector whether
                 // the long press was consumed.
                 _members.InstanceMethods.InvokeAbstractVoidMethod("onLongPress.(Landroid/view/MotionEvent;)V", this, jniArgumentValue);
             }
             finally
             {
-                GC.KeepAlive((object)e);
+                GC.KeepAlive(e);
             }
         }
 
@@ -397,8 +387,7 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[4];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
                 jniArgumentValue[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
                 // Distances are passed as floats in the order of the descriptor; swapping x and y
                 // would be accepted silently.
@@ -408,8 +397,8 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             finally
             {
-                GC.KeepAlive((object)e1);
-                GC.KeepAlive((object)e2);
+                GC.KeepAlive(e1);
+                GC.KeepAlive(e2);
             }
         }
 
@@ -419,14 +408,13 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Void like the long press callback; only the event's handle is passed.
                 _members.InstanceMethods.InvokeAbstractVoidMethod("onShowPress.(Landroid/view/MotionEvent;)V", this, jniArgumentValue);
             }
             finally
             {
-                GC.KeepAlive((object)e);
+                GC.KeepAlive(e);
             }
         }
 
@@ -436,14 +424,13 @@ namespace Com.Calviren.Sdk.UI.Views
             try
             {
                 Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                Java.Interop.JniArgumentValue jniArgumentValue2 = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
-                *jniArgumentValue = jniArgumentValue2;
+                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Returns whether the single tap was consumed by the Java listener.
                 return _members.InstanceMethods.InvokeAbstractBooleanMethod("onSingleTapUp.(Landroid/view/MotionEvent;)Z", this, jniArgumentValue);
             }
             finally
             {
-                GC.KeepAlive((object)e);
+                GC.KeepAlive(e);
             }
         }
     }

@@ -214,7 +214,7 @@ namespace Parts.Tests
 
 			const string get = "getAnimatedFactory.(Lcom/facebook/imagepipeline/bitmaps/PlatformBitmapFactory;Lcom/facebook/imagepipeline/core/ExecutorSupplier;Lcom/facebook/imagepipeline/cache/CountingMemoryCache;ZLjava/util/concurrent/ExecutorService;)Lcom/facebook/imagepipeline/animated/factory/AnimatedFactory;";
 			JavaHost.Answer ("com/facebook/imagepipeline/animated/factory/AnimatedFactoryProvider", get,
-				_ => JavaHost.NewObject ("com/facebook/fresco/animation/factory/AnimatedFactoryV2Impl", "com/facebook/imagepipeline/animated/factory/AnimatedFactory"));
+				_ => JavaHost.NewObject ("com/facebook/evrimex/animation/factory/AnimatedFactoryV2Impl", "com/facebook/imagepipeline/animated/factory/AnimatedFactory"));
 			var animated = AnimatedFactoryProvider.GetAnimatedFactory (bitmaps, null!, null!, true, null!);
 			Assert.IsAssignableFrom<IAnimatedFactory> (animated);
 			Assert.Equal (new object? [] { bitmaps, null, null, true, null }, JavaHost.LastCall (get)!.Arguments);

@@ -222,13 +222,16 @@ namespace Com.Facebook.Imagepipeline.Transcoder
 			__args [4] = new JValue ((outputFormat == null) ? IntPtr.Zero : ((global::Java.Lang.Object) outputFormat).Handle);
 			// Quality is a boxed Integer, so null is a valid value to pass.
 			__args [5] = new JValue ((quality == null) ? IntPtr.Zero : ((global::Java.Lang.Object) quality).Handle);
-			// TransferLocalRef hands the returned local reference to the wrapper, so it is not
-			// deleted again here.
-			var __ret = global::Java.Lang.Object.GetObject<ImageTranscodeResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_transcode_Lcom_facebook_imagepipeline_image_EncodedImage_Ljava_io_OutputStream_Lcom_facebook_imagepipeline_common_RotationOptions_Lcom_facebook_imagepipeline_common_ResizeOptions_Lcom_facebook_imageformat_ImageFormat_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
-			// Runs only when CallObjectMethod returns normally; if the call throws, this local
-			// reference is left for the JNI frame to reclaim.
-			JNIEnv.DeleteLocalRef (native_outputStream);
-			return __ret;
+			try {
+				// TransferLocalRef hands the returned local reference to the wrapper, so it is not
+				// deleted again here.
+				var __ret = global::Java.Lang.Object.GetObject<ImageTranscodeResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_transcode_Lcom_facebook_imagepipeline_image_EncodedImage_Ljava_io_OutputStream_Lcom_facebook_imagepipeline_common_RotationOptions_Lcom_facebook_imagepipeline_common_ResizeOptions_Lcom_facebook_imageformat_ImageFormat_Ljava_lang_Integer_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Runs whether CallObjectMethod returns normally or throws, so this local reference
+				// is always released.
+				JNIEnv.DeleteLocalRef (native_outputStream);
+			}
 		}
 	}
 }

@@ -341,11 +341,14 @@ namespace Com.Google.Android.Exoplayer2.Drm {
 			// Java. Deleting it right after the call keeps repeated calls from filling the local
 			// reference table.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_requiresSecureDecoder_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_requiresSecureDecoder_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -145,16 +145,18 @@ namespace Com.Facebook.Evrimex.UI.Common {
 			// table.
 			IntPtr native_id = JNIEnv.NewString (id);
 			IntPtr native_imageInfo = JNIEnv.ToLocalJniHandle (imageInfo);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_id);
-			__args [1] = new JValue (native_imageInfo);
-			// DimensionsInfo is passed by its existing handle rather than a new local reference,
-			// so it is not deleted afterwards; a null value is sent to Java as a null reference.
-			__args [2] = new JValue (dimensionsInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) dimensionsInfo).Handle);
-			// If the Java call throws, the two local references above are not deleted here.
-			JNIEnv.CallVoidMethod (Handle, id_onImageDrawn_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_DimensionsInfo_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
-			JNIEnv.DeleteLocalRef (native_imageInfo);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_id);
+				__args [1] = new JValue (native_imageInfo);
+				// DimensionsInfo is passed by its existing handle rather than a new local reference,
+				// so it is not deleted afterwards; a null value is sent to Java as a null reference.
+				__args [2] = new JValue (dimensionsInfo == null ? IntPtr.Zero : ((global::Java.Lang.Object) dimensionsInfo).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onImageDrawn_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_DimensionsInfo_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+				JNIEnv.DeleteLocalRef (native_imageInfo);
+			}
 		}
 	}
 

@@ -158,14 +158,16 @@ namespace Com.Facebook.Evrimex.UI.Common
                 id_onFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID(class_ref, "onFailure", "(Ljava/lang/String;Ljava/lang/Throwable;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
             // A null id yields a null Java reference.
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[3];
-            __args [0] = new JValue(native_id);
-            __args [1] = new JValue(throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
-            __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-            JNIEnv.CallVoidMethod(Handle, id_onFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-            // Freed only after CallVoidMethod returns. If the Java call throws, this line is
-            // skipped and the reference stays until the JNI frame ends.
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[3];
+                __args [0] = new JValue(native_id);
+                __args [1] = new JValue(throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+                __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+                JNIEnv.CallVoidMethod(Handle, id_onFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+            } finally {
+                // Freed after CallVoidMethod returns or throws.
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
         static Delegate? cb_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -203,13 +205,16 @@ namespace Com.Facebook.Evrimex.UI.Common
                 id_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID(class_ref, "onFinalImageSet", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
             IntPtr native_id = JNIEnv.NewString(id);
             IntPtr native_imageInfo = JNIEnv.ToLocalJniHandle(imageInfo);
-            JValue* __args = stackalloc JValue[3];
-            __args [0] = new JValue(native_id);
-            __args [1] = new JValue(native_imageInfo);
-            __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-            JNIEnv.CallVoidMethod(Handle, id_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
-            JNIEnv.DeleteLocalRef(native_imageInfo);
+            try {
+                JValue* __args = stackalloc JValue[3];
+                __args [0] = new JValue(native_id);
+                __args [1] = new JValue(native_imageInfo);
+                __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+                JNIEnv.CallVoidMethod(Handle, id_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+                JNIEnv.DeleteLocalRef(native_imageInfo);
+            }
         }
 
         static Delegate? cb_onIntermediateImageFailed_Ljava_lang_String_;
@@ -238,10 +243,13 @@ namespace Com.Facebook.Evrimex.UI.Common
             if (id_onIntermediateImageFailed_Ljava_lang_String_ == IntPtr.Zero)
                 id_onIntermediateImageFailed_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onIntermediateImageFailed", "(Ljava/lang/String;)V");
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[1];
-            __args [0] = new JValue(native_id);
-            JNIEnv.CallVoidMethod(Handle, id_onIntermediateImageFailed_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[1];
+                __args [0] = new JValue(native_id);
+                JNIEnv.CallVoidMethod(Handle, id_onIntermediateImageFailed_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
         static Delegate? cb_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_;
@@ -273,12 +281,15 @@ namespace Com.Facebook.Evrimex.UI.Common
                 id_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID(class_ref, "onIntermediateImageSet", "(Ljava/lang/String;Ljava/lang/Object;)V");
             IntPtr native_id = JNIEnv.NewString(id);
             IntPtr native_imageInfo = JNIEnv.ToLocalJniHandle(imageInfo);
-            JValue* __args = stackalloc JValue[2];
-            __args [0] = new JValue(native_id);
-            __args [1] = new JValue(native_imageInfo);
-            JNIEnv.CallVoidMethod(Handle, id_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
-            JNIEnv.DeleteLocalRef(native_imageInfo);
+            try {
+                JValue* __args = stackalloc JValue[2];
+                __args [0] = new JValue(native_id);
+                __args [1] = new JValue(native_imageInfo);
+                JNIEnv.CallVoidMethod(Handle, id_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+                JNIEnv.DeleteLocalRef(native_imageInfo);
+            }
         }
 
         static Delegate? cb_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -308,11 +319,14 @@ namespace Com.Facebook.Evrimex.UI.Common
             if (id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ == IntPtr.Zero)
                 id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID(class_ref, "onRelease", "(Ljava/lang/String;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[2];
-            __args [0] = new JValue(native_id);
-            __args [1] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-            JNIEnv.CallVoidMethod(Handle, id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[2];
+                __args [0] = new JValue(native_id);
+                __args [1] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+                JNIEnv.CallVoidMethod(Handle, id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
         static Delegate? cb_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -348,12 +362,15 @@ namespace Com.Facebook.Evrimex.UI.Common
             if (id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ == IntPtr.Zero)
                 id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID(class_ref, "onSubmit", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[3];
-            __args [0] = new JValue(native_id);
-            __args [1] = new JValue(callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
-            __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-            JNIEnv.CallVoidMethod(Handle, id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[3];
+                __args [0] = new JValue(native_id);
+                __args [1] = new JValue(callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
+                __args [2] = new JValue(extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+                JNIEnv.CallVoidMethod(Handle, id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
     }

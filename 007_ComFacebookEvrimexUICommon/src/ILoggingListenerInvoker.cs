@@ -122,17 +122,20 @@ namespace Com.Facebook.Evrimex.UI.Common
         IntPtr id_onFadeFinished_Ljava_lang_String_;
         /// <summary>
         /// Sends the fade-finished notice to the Java object. The id local reference is released
-        /// after the call, or at frame end if the call throws.
+        /// after the call, whether it returns or throws.
         /// </summary>
         public unsafe void OnFadeFinished(string? id)
         {
             if (id_onFadeFinished_Ljava_lang_String_ == IntPtr.Zero)
                 id_onFadeFinished_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onFadeFinished", "(Ljava/lang/String;)V");
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[1];
-            __args [0] = new JValue(native_id);
-            JNIEnv.CallVoidMethod(Handle, id_onFadeFinished_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[1];
+                __args [0] = new JValue(native_id);
+                JNIEnv.CallVoidMethod(Handle, id_onFadeFinished_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
         static Delegate? cb_onFadeStarted_Ljava_lang_String_;
@@ -161,10 +164,13 @@ namespace Com.Facebook.Evrimex.UI.Common
             if (id_onFadeStarted_Ljava_lang_String_ == IntPtr.Zero)
                 id_onFadeStarted_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onFadeStarted", "(Ljava/lang/String;)V");
             IntPtr native_id = JNIEnv.NewString(id);
-            JValue* __args = stackalloc JValue[1];
-            __args [0] = new JValue(native_id);
-            JNIEnv.CallVoidMethod(Handle, id_onFadeStarted_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef(native_id);
+            try {
+                JValue* __args = stackalloc JValue[1];
+                __args [0] = new JValue(native_id);
+                JNIEnv.CallVoidMethod(Handle, id_onFadeStarted_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_id);
+            }
         }
 
     }

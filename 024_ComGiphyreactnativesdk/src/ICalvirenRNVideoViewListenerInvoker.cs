@@ -88,10 +88,13 @@ namespace Com.Giphyreactnativesdk
             if (id_onError_Ljava_lang_String_ == IntPtr.Zero)
                 id_onError_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onError", "(Ljava/lang/String;)V");
             IntPtr native_details = JNIEnv.NewString(details);
-            JValue* __args = stackalloc JValue[1];
-            __args[0] = new JValue(native_details);
-            JNIEnv.CallVoidMethod(Handle, id_onError_Ljava_lang_String_, __args);
-            JNIEnv.DeleteLocalRef(native_details);
+            try {
+                JValue* __args = stackalloc JValue[1];
+                __args[0] = new JValue(native_details);
+                JNIEnv.CallVoidMethod(Handle, id_onError_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_details);
+            }
         }
 
         static Delegate? cb_onMute;

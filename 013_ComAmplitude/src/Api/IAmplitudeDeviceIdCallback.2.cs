@@ -33,12 +33,15 @@ namespace Com.Amplitude.Api {
 			if (id_onDeviceIdReady_Ljava_lang_String_ == IntPtr.Zero)
 				id_onDeviceIdReady_Ljava_lang_String_ = JNIEnv.GetMethodID (java_class_ref, "onDeviceIdReady", "(Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (  Handle, id_onDeviceIdReady_Ljava_lang_String_, __args);
-			// The string was made as a local reference just above. Freeing it after the call keeps
-			// local references from piling up on threads that call often.
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (  Handle, id_onDeviceIdReady_Ljava_lang_String_, __args);
+			} finally {
+				// The string was made as a local reference just above. Freeing it after the call keeps
+				// local references from piling up on threads that call often.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -121,10 +121,13 @@ internal class IAmplitudeDeviceIdCallbackInvoker : global::Java.Lang.Object, IAm
 		// The local string reference is created here and deleted after the call. Without that,
 		// repeated calls would fill the local reference table.
 		IntPtr native_p0 = JNIEnv.NewString (p0);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_p0);
-		JNIEnv.CallVoidMethod (Handle, id_onDeviceIdReady_Ljava_lang_String_, __args);
-		JNIEnv.DeleteLocalRef (native_p0);
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_onDeviceIdReady_Ljava_lang_String_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 }

@@ -104,14 +104,17 @@ namespace Com.Amplitude.Api {
 			// Both strings must stay alive until the call returns. For this reason they are freed
 			// only after CallVoidMethod.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (  Handle, id_onError_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			// Each NewString above has a matching DeleteLocalRef here. Dropping one would leak a
-			// local reference on every error report.
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (  Handle, id_onError_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				// Each NewString above has a matching DeleteLocalRef here. Dropping one would leak a
+				// local reference on every error report.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 	}

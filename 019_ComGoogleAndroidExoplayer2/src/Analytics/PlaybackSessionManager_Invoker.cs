@@ -156,14 +156,17 @@ namespace Com.Google.Android.Exoplayer2.Analytics {
 			// The managed string is copied into a new Java string whose local reference must be
 			// freed after the call.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			// A null event time is passed to Java as a null reference.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
-			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_belongsToSession_Lcom_google_android_exoplayer2_analytics_AnalyticsListener_EventTime_Ljava_lang_String_, __args);
-			// Freed only after the call returns, because Java reads the string during the call.
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				// A null event time is passed to Java as a null reference.
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue (native_p1);
+				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_belongsToSession_Lcom_google_android_exoplayer2_analytics_AnalyticsListener_EventTime_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				// Freed only after the call returns, because Java reads the string during the call.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate cb_finishAllSessions_Lcom_google_android_exoplayer2_analytics_AnalyticsListener_EventTime_;

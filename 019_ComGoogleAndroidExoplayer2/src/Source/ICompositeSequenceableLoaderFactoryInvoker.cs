@@ -106,15 +106,18 @@ namespace Com.Google.Android.Exoplayer2.Source
 			if (id_createCompositeSequenceableLoader_arrayLcom_google_android_exoplayer2_source_SequenceableLoader_ == IntPtr.Zero)
 				id_createCompositeSequenceableLoader_arrayLcom_google_android_exoplayer2_source_SequenceableLoader_ = JNIEnv.GetMethodID (class_ref, "createCompositeSequenceableLoader", "([Lcom/google/android/exoplayer2/source/SequenceableLoader;)Lcom/google/android/exoplayer2/source/SequenceableLoader;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			// The returned reference is handed over, so the resulting wrapper owns it.
-			global::Com.Google.Android.Exoplayer2.Source.ISequenceableLoader __ret = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.ISequenceableLoader> (JNIEnv.CallObjectMethod (Handle, id_createCompositeSequenceableLoader_arrayLcom_google_android_exoplayer2_source_SequenceableLoader_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
-			// Copies the Java array back so element changes made on the Java side appear in p0,
-			// then frees its local reference.
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				// The returned reference is handed over, so the resulting wrapper owns it.
+				global::Com.Google.Android.Exoplayer2.Source.ISequenceableLoader __ret = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Exoplayer2.Source.ISequenceableLoader> (JNIEnv.CallObjectMethod (Handle, id_createCompositeSequenceableLoader_arrayLcom_google_android_exoplayer2_source_SequenceableLoader_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Copies the Java array back so element changes made on the Java side appear in p0,
+				// then frees its local reference.
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
-			return __ret;
 		}
 
 	}

@@ -132,8 +132,11 @@ namespace Com.Google.Android.Exoplayer2.Source
 			// A fresh local reference is made for the call and freed right after, so repeated
 			// calls do not build up local references.
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JNIEnv.CallVoidMethod (Handle, id_onContinueLoadingRequested_Lcom_google_android_exoplayer2_source_SequenceableLoader_, new JValue (native_p0));
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onContinueLoadingRequested_Lcom_google_android_exoplayer2_source_SequenceableLoader_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -79,13 +79,16 @@ namespace Com.Facebook.Imagepipeline.Cache {
 			if (id_onCacheHit_Ljava_lang_Object_ == IntPtr.Zero)
 				id_onCacheHit_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCacheHit", "(Ljava/lang/Object;)V");
 			IntPtr native_cacheKey = JNIEnv.ToLocalJniHandle (cacheKey);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_cacheKey);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCacheHit_Ljava_lang_Object_, __args);
-			// The local reference made above is freed here after the call returns; without it,
-			// repeated calls from a long-running native frame could exhaust the JNI local
-			// reference table.
-			JNIEnv.DeleteLocalRef (native_cacheKey);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_cacheKey);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCacheHit_Ljava_lang_Object_, __args);
+			} finally {
+				// The local reference made above is freed here after the call returns; without it,
+				// repeated calls from a long-running native frame could exhaust the JNI local
+				// reference table.
+				JNIEnv.DeleteLocalRef (native_cacheKey);
+			}
 		}
 
 		static Delegate? cb_onCacheMiss_Ljava_lang_Object_;
@@ -110,10 +113,13 @@ namespace Com.Facebook.Imagepipeline.Cache {
 			if (id_onCacheMiss_Ljava_lang_Object_ == IntPtr.Zero)
 				id_onCacheMiss_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCacheMiss", "(Ljava/lang/Object;)V");
 			IntPtr native_cacheKey = JNIEnv.ToLocalJniHandle (cacheKey);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_cacheKey);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCacheMiss_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_cacheKey);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_cacheKey);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCacheMiss_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_cacheKey);
+			}
 		}
 
 		static Delegate? cb_onCachePut_Ljava_lang_Object_;
@@ -138,10 +144,13 @@ namespace Com.Facebook.Imagepipeline.Cache {
 			if (id_onCachePut_Ljava_lang_Object_ == IntPtr.Zero)
 				id_onCachePut_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onCachePut", "(Ljava/lang/Object;)V");
 			IntPtr native_cacheKey = JNIEnv.ToLocalJniHandle (cacheKey);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_cacheKey);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCachePut_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_cacheKey);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_cacheKey);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCachePut_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_cacheKey);
+			}
 		}
 
 		/// <summary>

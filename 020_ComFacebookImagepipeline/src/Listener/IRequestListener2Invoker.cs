@@ -257,15 +257,18 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			// released only after CallVoidMethod returns.
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_eventName = JNIEnv.NewString (eventName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_eventName);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
-			// Without these deletes, every event would leak two local references. On a thread that
-			// never returns to Java, this can eventually overflow the local reference table.
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_eventName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_eventName);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				// Without these deletes, every event would leak two local references. On a thread that
+				// never returns to Java, this can eventually overflow the local reference table.
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_eventName);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -298,15 +301,18 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			// ToLocalJniHandle yields a local reference to a Java map built from or backing
 			// extraMap. That reference is deleted after the call, just like the string.
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			// This deletes the map reference produced just above. It must stay paired with the
-			// ToLocalJniHandle call, or each stage completion leaks a reference.
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				// This deletes the map reference produced just above. It must stay paired with the
+				// ToLocalJniHandle call, or each stage completion leaks a reference.
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_;
@@ -338,18 +344,21 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			// The argument order must follow the Java signature: context, name, throwable, map. A
 			// JValue array in a different order would be read against the wrong parameter types.
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			// The throwable goes into slot 2, between the name and the map, as the signature
-			// string requires.
-			__args [2] = new JValue (t);
-			__args [3] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			// Both locals are created before the call and deleted after it. The throwable and the
-			// context are not deleted because this method did not create them.
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				// The throwable goes into slot 2, between the name and the map, as the signature
+				// string requires.
+				__args [2] = new JValue (t);
+				__args [3] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				// Both locals are created before the call and deleted after it. The throwable and the
+				// context are not deleted because this method did not create them.
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -380,13 +389,16 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			// The same ownership rule applies as for the other stage outcomes: the map handle is
 			// local to this call and freed after it.
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -415,11 +427,14 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			// The producer name is the only reference allocated here, so it is the only one
 			// deleted after the call.
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate? cb_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z;
@@ -450,13 +465,16 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			if (id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z == IntPtr.Zero)
 				id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onUltimateProducerReached", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;Z)V");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			// The bool is packed as a JNI boolean to match the trailing Z in the signature.
-			__args [2] = new JValue (successful);
-			JNIEnv.CallVoidMethod  (Handle, id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				// The bool is packed as a JNI boolean to match the trailing Z in the signature.
+				__args [2] = new JValue (successful);
+				JNIEnv.CallVoidMethod  (Handle, id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate? cb_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -486,14 +504,17 @@ namespace Com.Facebook.Imagepipeline.Listener {
 			if (id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ == IntPtr.Zero)
 				id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requiresExtraMap", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;)Z");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (producerContext);
-			__args [1] = new JValue (native_producerName);
-			// The result is read before the string reference is deleted, and it is returned only
-			// after that cleanup, so no local reference outlives the call.
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (producerContext);
+				__args [1] = new JValue (native_producerName);
+				// The result is read before the string reference is deleted, and it is returned only
+				// after that cleanup, so no local reference outlives the call.
+				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 		
 	}

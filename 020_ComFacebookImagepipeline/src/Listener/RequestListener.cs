@@ -122,13 +122,16 @@ namespace Com.Facebook.Imagepipeline.Listener
 			if (id_onRequestCancellation_Ljava_lang_String_ == IntPtr.Zero)
 				id_onRequestCancellation_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onRequestCancellation", "(Ljava/lang/String;)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			JNIEnv.CallVoidMethod  (Handle, id_onRequestCancellation_Ljava_lang_String_, __args);
-			// This delete comes only after CallVoidMethod returns, because Java reads the string
-			// during the call. Without it, each call from a thread that never returns to Java
-			// would leave one more local reference behind.
-			JNIEnv.DeleteLocalRef (native_requestId);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				JNIEnv.CallVoidMethod  (Handle, id_onRequestCancellation_Ljava_lang_String_, __args);
+			} finally {
+				// This delete comes only after CallVoidMethod returns, because Java reads the string
+				// during the call. Without it, each call from a thread that never returns to Java
+				// would leave one more local reference behind.
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate? cb_onRequestFailure_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Ljava_lang_Throwable_Z;
@@ -160,18 +163,21 @@ namespace Com.Facebook.Imagepipeline.Listener
 			if (id_onRequestFailure_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Ljava_lang_Throwable_Z == IntPtr.Zero)
 				id_onRequestFailure_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Ljava_lang_Throwable_Z = JNIEnv.GetMethodID (class_ref, "onRequestFailure", "(Lcom/facebook/imagepipeline/request/ImageRequest;Ljava/lang/String;Ljava/lang/Throwable;Z)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			// The array length and slot order must match the descriptor: request, requestId,
-			// throwable, isPrefetch. A reordered slot would reach Java as the wrong argument.
-			JValue* __args = stackalloc JValue [4];
-			// Wrapped objects are passed by their existing Handle, so no new reference is created
-			// and none is deleted afterward. A null argument becomes a Java null.
-			__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
-			__args [1] = new JValue (native_requestId);
-			__args [2] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
-			// The bool fills the slot that the trailing Z in the descriptor expects.
-			__args [3] = new JValue (isPrefetch);
-			JNIEnv.CallVoidMethod  (Handle, id_onRequestFailure_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Ljava_lang_Throwable_Z, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
+			try {
+				// The array length and slot order must match the descriptor: request, requestId,
+				// throwable, isPrefetch. A reordered slot would reach Java as the wrong argument.
+				JValue* __args = stackalloc JValue [4];
+				// Wrapped objects are passed by their existing Handle, so no new reference is created
+				// and none is deleted afterward. A null argument becomes a Java null.
+				__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
+				__args [1] = new JValue (native_requestId);
+				__args [2] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				// The bool fills the slot that the trailing Z in the descriptor expects.
+				__args [3] = new JValue (isPrefetch);
+				JNIEnv.CallVoidMethod  (Handle, id_onRequestFailure_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Ljava_lang_Throwable_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate? cb_onRequestStart_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_Object_Ljava_lang_String_Z;
@@ -203,13 +209,16 @@ namespace Com.Facebook.Imagepipeline.Listener
 			if (id_onRequestStart_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_Object_Ljava_lang_String_Z == IntPtr.Zero)
 				id_onRequestStart_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_Object_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onRequestStart", "(Lcom/facebook/imagepipeline/request/ImageRequest;Ljava/lang/Object;Ljava/lang/String;Z)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
-			__args [1] = new JValue (callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
-			__args [2] = new JValue (native_requestId);
-			__args [3] = new JValue (isPrefetch);
-			JNIEnv.CallVoidMethod  (Handle, id_onRequestStart_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_Object_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
+				__args [1] = new JValue (callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
+				__args [2] = new JValue (native_requestId);
+				__args [3] = new JValue (isPrefetch);
+				JNIEnv.CallVoidMethod  (Handle, id_onRequestStart_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_Object_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate? cb_onRequestSuccess_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Z;
@@ -236,14 +245,17 @@ namespace Com.Facebook.Imagepipeline.Listener
 			if (id_onRequestSuccess_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Z == IntPtr.Zero)
 				id_onRequestSuccess_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onRequestSuccess", "(Lcom/facebook/imagepipeline/request/ImageRequest;Ljava/lang/String;Z)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			// Three slots go in descriptor order: the request object, the request ID string, then
-			// the prefetch flag.
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
-			__args [1] = new JValue (native_requestId);
-			__args [2] = new JValue (isPrefetch);
-			JNIEnv.CallVoidMethod  (Handle, id_onRequestSuccess_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
+			try {
+				// Three slots go in descriptor order: the request object, the request ID string, then
+				// the prefetch flag.
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (request == null ? IntPtr.Zero : ((global::Java.Lang.Object) request).Handle);
+				__args [1] = new JValue (native_requestId);
+				__args [2] = new JValue (isPrefetch);
+				JNIEnv.CallVoidMethod  (Handle, id_onRequestSuccess_Lcom_facebook_imagepipeline_request_ImageRequest_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		static Delegate? cb_onProducerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -275,16 +287,19 @@ namespace Com.Facebook.Imagepipeline.Listener
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_eventName = JNIEnv.NewString (eventName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_eventName);
-			// All three strings must stay alive until this call returns, so they are deleted only
-			// after it.
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_eventName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_eventName);
+				// All three strings must stay alive until this call returns, so they are deleted only
+				// after it.
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_eventName);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithCancellation_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_;
@@ -318,16 +333,19 @@ namespace Com.Facebook.Imagepipeline.Listener
 			// ToLocalJniHandle yields a local reference that this method owns. That is why it is
 			// deleted along with the strings after the call.
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			// A null extraMap is passed through as whatever handle ToLocalJniHandle returns for
-			// it. The Java side receives that handle unchanged.
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithCancellation_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				// A null extraMap is passed through as whatever handle ToLocalJniHandle returns for
+				// it. The Java side receives that handle unchanged.
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithCancellation_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithFailure_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_;
@@ -358,17 +376,20 @@ namespace Com.Facebook.Imagepipeline.Listener
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			// The Throwable goes across as its existing handle, so it needs no delete below,
-			// unlike the strings and the map.
-			__args [2] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
-			__args [3] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithFailure_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				// The Throwable goes across as its existing handle, so it needs no delete below,
+				// unlike the strings and the map.
+				__args [2] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [3] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithFailure_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerFinishWithSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_;
@@ -398,14 +419,17 @@ namespace Com.Facebook.Imagepipeline.Listener
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerFinishWithSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate? cb_onProducerStart_Ljava_lang_String_Ljava_lang_String_;
@@ -433,12 +457,15 @@ namespace Com.Facebook.Imagepipeline.Listener
 				id_onProducerStart_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProducerStart", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			JNIEnv.CallVoidMethod  (Handle, id_onProducerStart_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				JNIEnv.CallVoidMethod  (Handle, id_onProducerStart_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate? cb_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z;
@@ -466,15 +493,18 @@ namespace Com.Facebook.Imagepipeline.Listener
 				id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onUltimateProducerReached", "(Ljava/lang/String;Ljava/lang/String;Z)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (successful);
-			// The boolean needs no cleanup; only the two strings created above hold local
-			// references.
-			JNIEnv.CallVoidMethod  (Handle, id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (successful);
+				// The boolean needs no cleanup; only the two strings created above hold local
+				// references.
+				JNIEnv.CallVoidMethod  (Handle, id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate? cb_requiresExtraMap_Ljava_lang_String_;
@@ -506,13 +536,16 @@ namespace Com.Facebook.Imagepipeline.Listener
 			if (id_requiresExtraMap_Ljava_lang_String_ == IntPtr.Zero)
 				id_requiresExtraMap_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requiresExtraMap", "(Ljava/lang/String;)Z");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			// CallBooleanMethod matches the Z at the end of the descriptor. The result is held in
-			// __ret so the string reference can be freed before returning.
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requiresExtraMap_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				// CallBooleanMethod matches the Z at the end of the descriptor. The result is held in
+				// __ret so the string reference can be freed before returning.
+				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_requiresExtraMap_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 		/// <summary>

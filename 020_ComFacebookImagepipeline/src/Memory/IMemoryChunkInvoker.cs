@@ -349,19 +349,22 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			// NewArray copies the managed buffer into a new Java array, and the Java side fills
 			// that copy, not the managed one. A null buffer is passed as a null reference.
 			IntPtr native_byteArray = JNIEnv.NewArray (byteArray);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (memoryOffset);
-			__args [1] = new JValue (native_byteArray);
-			__args [2] = new JValue (byteArrayOffset);
-			__args [3] = new JValue (count);
-			int __ret = JNIEnv.CallIntMethod (Handle, id_read_IarrayBII, __args);
-			// The copy-back must come before DeleteLocalRef; once the ref is deleted, its handle
-			// can no longer be read.
-			if (byteArray != null) {
-				JNIEnv.CopyArray (native_byteArray, byteArray);
-				JNIEnv.DeleteLocalRef (native_byteArray);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (memoryOffset);
+				__args [1] = new JValue (native_byteArray);
+				__args [2] = new JValue (byteArrayOffset);
+				__args [3] = new JValue (count);
+				int __ret = JNIEnv.CallIntMethod (Handle, id_read_IarrayBII, __args);
+				return __ret;
+			} finally {
+				// The copy-back must come before DeleteLocalRef; once the ref is deleted, its handle
+				// can no longer be read.
+				if (byteArray != null) {
+					JNIEnv.CopyArray (native_byteArray, byteArray);
+					JNIEnv.DeleteLocalRef (native_byteArray);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_write_IarrayBII;
@@ -396,17 +399,20 @@ namespace Com.Facebook.Imagepipeline.Memory {
 			// The managed bytes are copied into a new Java array before the call, and that array
 			// is copied back afterward, in the same way as in Read.
 			IntPtr native_byteArray = JNIEnv.NewArray (byteArray);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (memoryOffset);
-			__args [1] = new JValue (native_byteArray);
-			__args [2] = new JValue (byteArrayOffset);
-			__args [3] = new JValue (count);
-			int __ret = JNIEnv.CallIntMethod (Handle, id_write_IarrayBII, __args);
-			if (byteArray != null) {
-				JNIEnv.CopyArray (native_byteArray, byteArray);
-				JNIEnv.DeleteLocalRef (native_byteArray);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (memoryOffset);
+				__args [1] = new JValue (native_byteArray);
+				__args [2] = new JValue (byteArrayOffset);
+				__args [3] = new JValue (count);
+				int __ret = JNIEnv.CallIntMethod (Handle, id_write_IarrayBII, __args);
+				return __ret;
+			} finally {
+				if (byteArray != null) {
+					JNIEnv.CopyArray (native_byteArray, byteArray);
+					JNIEnv.DeleteLocalRef (native_byteArray);
+				}
 			}
-			return __ret;
 		}
 
 	}

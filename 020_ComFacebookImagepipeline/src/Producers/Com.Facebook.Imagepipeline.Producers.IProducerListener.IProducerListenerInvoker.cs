@@ -246,16 +246,19 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_eventName = JNIEnv.NewString (eventName);
-			// The array length must equal the parameter count in the signature, three strings
-			// here. Its entries must follow the signature's order.
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_eventName);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_eventName);
+			try {
+				// The array length must equal the parameter count in the signature, three strings
+				// here. Its entries must follow the signature's order.
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_eventName);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_eventName);
+			}
 		}
 
 		public unsafe void OnProducerFinishWithCancellation (string requestId, string producerName, global::System.Collections.Generic.IDictionary<string, string>? extraMap)
@@ -267,14 +270,17 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// The map handle is a local reference owned here and deleted after the call, like the
 			// strings.
 			IntPtr native_extraMap = Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithCancellation_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithCancellation_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		public unsafe void OnProducerFinishWithFailure (string requestId, string producerName, global::Java.Lang.Throwable? t, global::System.Collections.Generic.IDictionary<string, string>? extraMap)
@@ -284,18 +290,21 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			// A null Throwable is passed as a Java null. Its handle belongs to the managed
-			// Throwable, not to this method, so unlike the strings and the map it is not deleted
-			// below.
-			__args [2] = new JValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
-			__args [3] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithFailure_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				// A null Throwable is passed as a Java null. Its handle belongs to the managed
+				// Throwable, not to this method, so unlike the strings and the map it is not deleted
+				// below.
+				__args [2] = new JValue ((t == null) ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [3] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithFailure_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		public unsafe void OnProducerFinishWithSuccess (string requestId, string producerName, global::System.Collections.Generic.IDictionary<string, string>? extraMap)
@@ -305,14 +314,17 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerFinishWithSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		public unsafe void OnProducerStart (string requestId, string producerName)
@@ -321,12 +333,15 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				id_onProducerStart_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProducerStart", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerStart_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onProducerStart_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		public unsafe void OnUltimateProducerReached (string requestId, string producerName, bool successful)
@@ -335,15 +350,18 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onUltimateProducerReached", "(Ljava/lang/String;Ljava/lang/String;Z)V");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_requestId);
-			__args [1] = new JValue (native_producerName);
-			// The bool is passed as a primitive, matching the Z in the signature, so there is no
-			// reference to release for it.
-			__args [2] = new JValue (successful);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_requestId);
+				__args [1] = new JValue (native_producerName);
+				// The bool is passed as a primitive, matching the Z in the signature, so there is no
+				// reference to release for it.
+				__args [2] = new JValue (successful);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUltimateProducerReached_Ljava_lang_String_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		public unsafe bool RequiresExtraMap (string requestId)
@@ -351,12 +369,15 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			if (id_requiresExtraMap_Ljava_lang_String_ == IntPtr.Zero)
 				id_requiresExtraMap_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requiresExtraMap", "(Ljava/lang/String;)Z");
 			IntPtr native_requestId = JNIEnv.NewString (requestId);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_requestId);
-			// The Java result is captured before the string reference is released, then returned.
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requiresExtraMap_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_requestId);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_requestId);
+				// The Java result is captured before the string reference is released, then returned.
+				bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requiresExtraMap_Ljava_lang_String_, __args);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_requestId);
+			}
 		}
 
 	}

@@ -509,13 +509,16 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// NewString creates a local reference that this method owns. It has to be deleted
 			// after the call because managed callers may run many calls within one JNI frame.
 			IntPtr native_key = JNIEnv.NewString (key);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_key);
-			// The result is wrapped before native_key is deleted. Deleting the key does not affect
-			// the returned reference.
-			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getExtra_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_key);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_key);
+				// The result is wrapped before native_key is deleted. Deleting the key does not affect
+				// the returned reference.
+				global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getExtra_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 
 		static Delegate? cb_getExtra_Ljava_lang_String_Ljava_lang_Object_;
@@ -547,15 +550,18 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// Unlike the callbacks argument, the default value is converted to a new local
 			// reference. That is why it is deleted at the end of this method.
 			IntPtr native_valueIfNotFound = JNIEnv.ToLocalJniHandle (valueIfNotFound);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_key);
-			__args [1] = new JValue (native_valueIfNotFound);
-			global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getExtra_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_key);
-			// Both arguments were local references created here, so both are released. The wrapped
-			// result keeps its own reference.
-			JNIEnv.DeleteLocalRef (native_valueIfNotFound);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_key);
+				__args [1] = new JValue (native_valueIfNotFound);
+				global::Java.Lang.Object? __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getExtra_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+				// Both arguments were local references created here, so both are released. The wrapped
+				// result keeps its own reference.
+				JNIEnv.DeleteLocalRef (native_valueIfNotFound);
+			}
 		}
 
 		static Delegate? cb_putExtras_Ljava_util_Map_;
@@ -588,10 +594,13 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// deleted once putExtras returns. Whether Java keeps the map itself or copies its
 			// entries depends on the Java implementation.
 			IntPtr native_extras = global::Android.Runtime.JavaDictionary<string, object>.ToLocalJniHandle (extras);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_extras);
-			JNIEnv.CallVoidMethod (Handle, id_putExtras_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_extras);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_extras);
+				JNIEnv.CallVoidMethod (Handle, id_putExtras_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_extras);
+			}
 		}
 
 		static Delegate? cb_putOriginExtra_Ljava_lang_String_;
@@ -618,10 +627,13 @@ namespace Com.Facebook.Imagepipeline.Producers {
 				id_putOriginExtra_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putOriginExtra", "(Ljava/lang/String;)V");
 			// Passing a null origin gives a zero handle, so Java receives null.
 			IntPtr native_origin = JNIEnv.NewString (origin);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_origin);
-			JNIEnv.CallVoidMethod (Handle, id_putOriginExtra_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_origin);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_origin);
+				JNIEnv.CallVoidMethod (Handle, id_putOriginExtra_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_origin);
+			}
 		}
 
 		static Delegate? cb_putOriginExtra_Ljava_lang_String_Ljava_lang_String_;
@@ -651,12 +663,15 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// Each string gets its own local reference. Both are deleted after the call, whichever
 			// of them was null.
 			IntPtr native_subcategory = JNIEnv.NewString (subcategory);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_origin);
-			__args [1] = new JValue (native_subcategory);
-			JNIEnv.CallVoidMethod (Handle, id_putOriginExtra_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_origin);
-			JNIEnv.DeleteLocalRef (native_subcategory);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_origin);
+				__args [1] = new JValue (native_subcategory);
+				JNIEnv.CallVoidMethod (Handle, id_putOriginExtra_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_origin);
+				JNIEnv.DeleteLocalRef (native_subcategory);
+			}
 		}
 
 		static Delegate? cb_setExtra_Ljava_lang_String_Ljava_lang_Object_;
@@ -688,14 +703,17 @@ namespace Com.Facebook.Imagepipeline.Producers {
 			// Converting the value creates a new local reference. It is released below together
 			// with the key.
 			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_key);
-			__args [1] = new JValue (native_value);
-			// Both references must stay alive until this call returns, which is why the deletes
-			// come after it.
-			JNIEnv.CallVoidMethod (Handle, id_setExtra_Ljava_lang_String_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_key);
-			JNIEnv.DeleteLocalRef (native_value);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_key);
+				__args [1] = new JValue (native_value);
+				// Both references must stay alive until this call returns, which is why the deletes
+				// come after it.
+				JNIEnv.CallVoidMethod (Handle, id_setExtra_Ljava_lang_String_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 	}
 }

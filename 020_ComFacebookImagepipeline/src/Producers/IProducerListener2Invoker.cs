@@ -132,16 +132,19 @@ namespace Com.Facebook.Imagepipeline.Producers
 			// call.
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_eventName = JNIEnv.NewString (eventName);
-			JValue* __args = stackalloc JValue [3];
-			// A null context is sent to Java as a zero handle, which Java sees as null.
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_eventName);
-			// Java reads the arguments during this call, so the local references may only be freed
-			// after it returns.
-			JNIEnv.CallVoidMethod (Handle, id_onProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_eventName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				// A null context is sent to Java as a zero handle, which Java sees as null.
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_eventName);
+				// Java reads the arguments during this call, so the local references may only be freed
+				// after it returns.
+				JNIEnv.CallVoidMethod (Handle, id_onProducerEvent_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_eventName);
+			}
 		}
 
 		static Delegate cb_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -176,13 +179,16 @@ namespace Com.Facebook.Imagepipeline.Producers
 			// ToLocalJniHandle creates a local reference to a Java map. This method owns that
 			// reference and deletes it after the call.
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithCancellation_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate cb_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_;
@@ -216,18 +222,21 @@ namespace Com.Facebook.Imagepipeline.Producers
 				id_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onProducerFinishWithFailure", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;Ljava/lang/Throwable;Ljava/util/Map;)V");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			// The four slots must follow the order of the JNI signature: context, name, throwable,
-			// map.
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			// A null throwable is passed as a zero handle. No local reference is made for it, so
-			// there is nothing to delete after the call.
-			__args [2] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
-			__args [3] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				// The four slots must follow the order of the JNI signature: context, name, throwable,
+				// map.
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				// A null throwable is passed as a zero handle. No local reference is made for it, so
+				// there is nothing to delete after the call.
+				__args [2] = new JValue (t == null ? IntPtr.Zero : ((global::Java.Lang.Object) t).Handle);
+				__args [3] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithFailure_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_lang_Throwable_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate cb_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_;
@@ -260,13 +269,16 @@ namespace Com.Facebook.Imagepipeline.Producers
 				id_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onProducerFinishWithSuccess", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;Ljava/util/Map;)V");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
 			IntPtr native_extraMap = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (extraMap);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			__args [2] = new JValue (native_extraMap);
-			JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			JNIEnv.DeleteLocalRef (native_extraMap);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				__args [2] = new JValue (native_extraMap);
+				JNIEnv.CallVoidMethod (Handle, id_onProducerFinishWithSuccess_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+				JNIEnv.DeleteLocalRef (native_extraMap);
+			}
 		}
 
 		static Delegate cb_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -297,11 +309,14 @@ namespace Com.Facebook.Imagepipeline.Producers
 			if (id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ == IntPtr.Zero)
 				id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProducerStart", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;)V");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			JNIEnv.CallVoidMethod (Handle, id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				JNIEnv.CallVoidMethod (Handle, id_onProducerStart_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate cb_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z;
@@ -331,14 +346,17 @@ namespace Com.Facebook.Imagepipeline.Producers
 			if (id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z == IntPtr.Zero)
 				id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onUltimateProducerReached", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;Z)V");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			// A bool is placed directly in the JValue. No reference is created, so only the name
-			// string needs cleanup.
-			__args [2] = new JValue (successful);
-			JNIEnv.CallVoidMethod (Handle, id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				// A bool is placed directly in the JValue. No reference is created, so only the name
+				// string needs cleanup.
+				__args [2] = new JValue (successful);
+				JNIEnv.CallVoidMethod (Handle, id_onUltimateProducerReached_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 		static Delegate cb_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_;
@@ -370,14 +388,17 @@ namespace Com.Facebook.Imagepipeline.Producers
 			if (id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ == IntPtr.Zero)
 				id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requiresExtraMap", "(Lcom/facebook/imagepipeline/producers/ProducerContext;Ljava/lang/String;)Z");
 			IntPtr native_producerName = JNIEnv.NewString (producerName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
-			__args [1] = new JValue (native_producerName);
-			// The result is stored before the string reference is deleted, so the cleanup cannot
-			// change the value returned.
-			bool __rm = JNIEnv.CallBooleanMethod (Handle, id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_producerName);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (producerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) producerContext).Handle);
+				__args [1] = new JValue (native_producerName);
+				// The result is stored before the string reference is deleted, so the cleanup cannot
+				// change the value returned.
+				bool __rm = JNIEnv.CallBooleanMethod (Handle, id_requiresExtraMap_Lcom_facebook_imagepipeline_producers_ProducerContext_Ljava_lang_String_, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_producerName);
+			}
 		}
 
 	}

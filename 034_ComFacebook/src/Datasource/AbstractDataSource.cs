@@ -820,14 +820,17 @@ namespace Com.Facebook.Datasource {
 				// The tag is copied into a new Java string as a local reference. It is deleted
 				// after the call, once Java no longer needs it.
 				IntPtr native_tag = JNIEnv.NewString (tag);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
-				__args [1] = new JValue (native_tag);
-				// The returned local reference is transferred to the managed wrapper, which
-				// releases it.
-				var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (JNIEnv.CallObjectMethod  (this.Handle, id_decorateRunnable_Ljava_lang_Runnable_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_tag);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue ((runnable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) runnable).Handle);
+					__args [1] = new JValue (native_tag);
+					// The returned local reference is transferred to the managed wrapper, which
+					// releases it.
+					var __rm = global::Java.Lang.Object.GetObject<global::Java.Lang.IRunnable> (JNIEnv.CallObjectMethod  (this.Handle, id_decorateRunnable_Ljava_lang_Runnable_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_tag);
+				}
 			}
 #pragma warning restore 0169
 		}

@@ -108,10 +108,13 @@ namespace Com.Calviren.Sdk.UI.Views {
 			if (id_didTapUsername_Ljava_lang_String_ == IntPtr.Zero)
 				id_didTapUsername_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "didTapUsername", "(Ljava/lang/String;)V");
 			IntPtr native_username = JNIEnv.NewString (username);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_username);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_didTapUsername_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_username);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_username);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_didTapUsername_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_username);
+			}
 		}
 	}
 }

@@ -80,10 +80,13 @@ namespace Com.Facebook.Cache.Common {
 			if (id_write_Ljava_io_OutputStream_ == IntPtr.Zero)
 				id_write_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "write", "(Ljava/io/OutputStream;)V");
 			IntPtr native_os = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (os);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_os);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_Ljava_io_OutputStream_, __args);
-			JNIEnv.DeleteLocalRef (native_os);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_os);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_Ljava_io_OutputStream_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_os);
+			}
 		}
 
 	}

@@ -289,15 +289,18 @@ internal class IDiskStorageInvoker : global::Java.Lang.Object, global::Com.Faceb
 		// NewString makes a local ref that must be deleted after the call, since this thread may
 		// run many calls without returning to Java.
 		IntPtr native_resourceId = JNIEnv.NewString (resourceId);
-		// Arguments are built on the stack in the order given by the JNI signature; changing the
-		// order or count breaks the call.
-		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue (native_resourceId);
-		__args [1] = new JValue (debugInfo);
-		var __rsval = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_String_Ljava_lang_Object_, __args);
-		// Deleted only after the call returns, because Java reads the string during the call.
-		JNIEnv.DeleteLocalRef (native_resourceId);
-		return __rsval;
+		try {
+			// Arguments are built on the stack in the order given by the JNI signature; changing the
+			// order or count breaks the call.
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_resourceId);
+			__args [1] = new JValue (debugInfo);
+			var __rsval = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_String_Ljava_lang_Object_, __args);
+			return __rsval;
+		} finally {
+			// Deleted only after the call returns, because Java reads the string during the call.
+			JNIEnv.DeleteLocalRef (native_resourceId);
+		}
 	}
 
 	static Delegate? cb_getResource_Ljava_lang_String_Ljava_lang_Object_;
@@ -325,14 +328,17 @@ internal class IDiskStorageInvoker : global::Java.Lang.Object, global::Com.Faceb
 		if (id_getResource_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 			id_getResource_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getResource", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/binaryresource/BinaryResource;");
 		IntPtr native_resourceId = JNIEnv.NewString (resourceId);
-		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue (native_resourceId);
-		__args [1] = new JValue (debugInfo);
-		// The result is wrapped before the string ref is freed; the two refs are independent, so
-		// the order only matters for the string's lifetime.
-		var __rsval = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod (Handle, id_getResource_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-		JNIEnv.DeleteLocalRef (native_resourceId);
-		return __rsval;
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_resourceId);
+			__args [1] = new JValue (debugInfo);
+			// The result is wrapped before the string ref is freed; the two refs are independent, so
+			// the order only matters for the string's lifetime.
+			var __rsval = global::Java.Lang.Object.GetObject<global::Com.Facebook.Binaryresource.IBinaryResource> (JNIEnv.CallObjectMethod (Handle, id_getResource_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+			return __rsval;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_resourceId);
+		}
 	}
 
 	static Delegate? cb_insert_Ljava_lang_String_Ljava_lang_Object_;
@@ -360,13 +366,16 @@ internal class IDiskStorageInvoker : global::Java.Lang.Object, global::Com.Faceb
 		if (id_insert_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 			id_insert_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "insert", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/cache/disk/DiskStorage$Inserter;");
 		IntPtr native_resourceId = JNIEnv.NewString (resourceId);
-		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue (native_resourceId);
-		__args [1] = new JValue (debugInfo);
-		// The return type is non-nullable, so a null Inserter from Java is passed on unchecked.
-		var __rsval = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorageInserter> (JNIEnv.CallObjectMethod (Handle, id_insert_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef)!;
-		JNIEnv.DeleteLocalRef (native_resourceId);
-		return __rsval;
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_resourceId);
+			__args [1] = new JValue (debugInfo);
+			// The return type is non-nullable, so a null Inserter from Java is passed on unchecked.
+			var __rsval = global::Java.Lang.Object.GetObject<global::Com.Facebook.Cache.Disk.IDiskStorageInserter> (JNIEnv.CallObjectMethod (Handle, id_insert_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return __rsval;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_resourceId);
+		}
 	}
 
 	static Delegate? cb_purgeUnexpectedResources;
@@ -454,11 +463,14 @@ internal class IDiskStorageInvoker : global::Java.Lang.Object, global::Com.Faceb
 		// Remove by key owns a temporary string ref, unlike Remove by entry, which passes an
 		// existing object.
 		IntPtr native_resourceId = JNIEnv.NewString (resourceId);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_resourceId);
-		var __rsval = JNIEnv.CallLongMethod (Handle, id_remove_Ljava_lang_String_, __args);
-		JNIEnv.DeleteLocalRef (native_resourceId);
-		return __rsval;
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_resourceId);
+			var __rsval = JNIEnv.CallLongMethod (Handle, id_remove_Ljava_lang_String_, __args);
+			return __rsval;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_resourceId);
+		}
 	}
 
 	static Delegate? cb_touch_Ljava_lang_String_Ljava_lang_Object_;
@@ -486,12 +498,15 @@ internal class IDiskStorageInvoker : global::Java.Lang.Object, global::Com.Faceb
 		if (id_touch_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 			id_touch_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "touch", "(Ljava/lang/String;Ljava/lang/Object;)Z");
 		IntPtr native_resourceId = JNIEnv.NewString (resourceId);
-		JValue* __args = stackalloc JValue [2];
-		__args [0] = new JValue (native_resourceId);
-		__args [1] = new JValue (debugInfo);
-		var __rsval = JNIEnv.CallBooleanMethod (Handle, id_touch_Ljava_lang_String_Ljava_lang_Object_, __args);
-		JNIEnv.DeleteLocalRef (native_resourceId);
-		return __rsval;
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_resourceId);
+			__args [1] = new JValue (debugInfo);
+			var __rsval = JNIEnv.CallBooleanMethod (Handle, id_touch_Ljava_lang_String_Ljava_lang_Object_, __args);
+			return __rsval;
+		} finally {
+			JNIEnv.DeleteLocalRef (native_resourceId);
+		}
 	}
 
 }

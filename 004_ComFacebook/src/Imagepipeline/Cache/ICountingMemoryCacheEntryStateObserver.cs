@@ -89,11 +89,14 @@ namespace Com.Facebook.Imagepipeline.Cache {
 			if (id_onExclusivityChanged_Ljava_lang_Object_Z == IntPtr.Zero)
 				id_onExclusivityChanged_Ljava_lang_Object_Z = JNIEnv.GetMethodID (class_ref, "onExclusivityChanged", "(Ljava/lang/Object;Z)V");
 			IntPtr native_key = JNIEnv.ToLocalJniHandle (key);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_key);
-			__args [1] = new JValue (isExclusive);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onExclusivityChanged_Ljava_lang_Object_Z, __args);
-			JNIEnv.DeleteLocalRef (native_key);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_key);
+				__args [1] = new JValue (isExclusive);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onExclusivityChanged_Ljava_lang_Object_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
 		}
 	}
 }

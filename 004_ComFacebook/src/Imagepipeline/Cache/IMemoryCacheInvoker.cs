@@ -168,17 +168,20 @@ namespace Com.Facebook.Imagepipeline.Cache
             // ToLocalJniHandle creates a new local reference for the key, which this method owns
             // and deletes after the call; a null key yields a zero handle.
             nint native_key = JNIEnv.ToLocalJniHandle (key);
-            JValue* __args = stackalloc JValue [2];
-            __args [0] = new JValue (native_key);
-            // The value is passed by its existing handle, not a new local reference, so nothing
-            // extra needs deleting; a null value is sent to Java as a zero handle.
-            __args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-            var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
-            // The returned reference is read before the key's local reference is deleted, so the
-            // key stays valid for the whole Java call; the result handle is owned by the wrapper
-            // through TransferLocalRef and must not be deleted here.
-            JNIEnv.DeleteLocalRef (native_key);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_key);
+                // The value is passed by its existing handle, not a new local reference, so nothing
+                // extra needs deleting; a null value is sent to Java as a zero handle.
+                __args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_cache_Ljava_lang_Object_Lcom_facebook_common_references_CloseableReference_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                // The returned reference is read before the key's local reference is deleted, so the
+                // key stays valid for the whole Java call; the result handle is owned by the wrapper
+                // through TransferLocalRef and must not be deleted here.
+                JNIEnv.DeleteLocalRef (native_key);
+            }
         }
 
         static Delegate cb_contains_Lcom_facebook_common_internal_Predicate_;
@@ -239,13 +242,16 @@ namespace Com.Facebook.Imagepipeline.Cache
             if (id_contains_Ljava_lang_Object_ == IntPtr.Zero)
                 id_contains_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/Object;)Z");
             nint native_key = JNIEnv.ToLocalJniHandle (key);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_key);
-            // The result is held until the key's local reference is freed, so the reference is
-            // deleted even though the value is returned afterwards.
-            var __ret = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_Object_, __args);
-            JNIEnv.DeleteLocalRef (native_key);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_key);
+                // The result is held until the key's local reference is freed, so the reference is
+                // deleted even though the value is returned afterwards.
+                var __ret = JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_Object_, __args);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_key);
+            }
         }
 
         static Delegate cb_get_Ljava_lang_Object_;
@@ -269,12 +275,15 @@ namespace Com.Facebook.Imagepipeline.Cache
             if (id_get_Ljava_lang_Object_ == IntPtr.Zero)
                 id_get_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Object;)Lcom/facebook/common/references/CloseableReference;");
             nint native_key = JNIEnv.ToLocalJniHandle (key);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_key);
-            // A missing entry comes back as a zero handle, which the wrapper turns into null.
-            var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_key);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_key);
+                // A missing entry comes back as a zero handle, which the wrapper turns into null.
+                var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.References.CloseableReference> (JNIEnv.CallObjectMethod (Handle, id_get_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_key);
+            }
         }
 
         static Delegate cb_inspect_Ljava_lang_Object_;
@@ -298,13 +307,16 @@ namespace Com.Facebook.Imagepipeline.Cache
             if (id_inspect_Ljava_lang_Object_ == IntPtr.Zero)
                 id_inspect_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "inspect", "(Ljava/lang/Object;)Ljava/lang/Object;");
             nint native_key = JNIEnv.ToLocalJniHandle (key);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_key);
-            // Inspect returns a plain Java object rather than a CloseableReference, so the result
-            // is wrapped as Java.Lang.Object.
-            var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_inspect_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_key);
-            return __ret;
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_key);
+                // Inspect returns a plain Java object rather than a CloseableReference, so the result
+                // is wrapped as Java.Lang.Object.
+                var __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_inspect_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+                return __ret;
+            } finally {
+                JNIEnv.DeleteLocalRef (native_key);
+            }
         }
 
         static Delegate cb_probe_Ljava_lang_Object_;
@@ -328,11 +340,14 @@ namespace Com.Facebook.Imagepipeline.Cache
             if (id_probe_Ljava_lang_Object_ == IntPtr.Zero)
                 id_probe_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "probe", "(Ljava/lang/Object;)V");
             nint native_key = JNIEnv.ToLocalJniHandle (key);
-            JValue* __args = stackalloc JValue [1];
-            __args [0] = new JValue (native_key);
-            JNIEnv.CallVoidMethod (Handle, id_probe_Ljava_lang_Object_, __args);
-            // Probe has no result, so the key's local reference is freed straight after the call.
-            JNIEnv.DeleteLocalRef (native_key);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_key);
+                JNIEnv.CallVoidMethod (Handle, id_probe_Ljava_lang_Object_, __args);
+            } finally {
+                // Probe has no result, so the key's local reference is freed straight after the call.
+                JNIEnv.DeleteLocalRef (native_key);
+            }
         }
 
         static Delegate cb_removeAll_Lcom_facebook_common_internal_Predicate_;

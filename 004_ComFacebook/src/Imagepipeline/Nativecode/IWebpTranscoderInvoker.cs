@@ -140,14 +140,17 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 			// once the call returns.
 			IntPtr native_inputStream = Android.Runtime.InputStreamAdapter.ToLocalJniHandle (inputStream);
 			IntPtr native_outputStream = Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (outputStream);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_inputStream);
-			__args [1] = new JValue (native_outputStream);
-			// Quality is passed through unchanged, with no range check on this side.
-			__args [2] = new JValue (quality);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_transcodeWebpToJpeg_Ljava_io_InputStream_Ljava_io_OutputStream_I, __args);
-			JNIEnv.DeleteLocalRef (native_inputStream);
-			JNIEnv.DeleteLocalRef (native_outputStream);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_inputStream);
+				__args [1] = new JValue (native_outputStream);
+				// Quality is passed through unchanged, with no range check on this side.
+				__args [2] = new JValue (quality);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_transcodeWebpToJpeg_Ljava_io_InputStream_Ljava_io_OutputStream_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_inputStream);
+				JNIEnv.DeleteLocalRef (native_outputStream);
+			}
 		}
 
 		static Delegate cb_transcodeWebpToPng_Ljava_io_InputStream_Ljava_io_OutputStream_;
@@ -175,12 +178,15 @@ namespace Com.Facebook.Imagepipeline.Nativecode {
 				id_transcodeWebpToPng_Ljava_io_InputStream_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "transcodeWebpToPng", "(Ljava/io/InputStream;Ljava/io/OutputStream;)V");
 			IntPtr native_inputStream = Android.Runtime.InputStreamAdapter.ToLocalJniHandle (inputStream);
 			IntPtr native_outputStream = Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (outputStream);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_inputStream);
-			__args [1] = new JValue (native_outputStream);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_transcodeWebpToPng_Ljava_io_InputStream_Ljava_io_OutputStream_, __args);
-			JNIEnv.DeleteLocalRef (native_inputStream);
-			JNIEnv.DeleteLocalRef (native_outputStream);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_inputStream);
+				__args [1] = new JValue (native_outputStream);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_transcodeWebpToPng_Ljava_io_InputStream_Ljava_io_OutputStream_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_inputStream);
+				JNIEnv.DeleteLocalRef (native_outputStream);
+			}
 		}
 	}
 }

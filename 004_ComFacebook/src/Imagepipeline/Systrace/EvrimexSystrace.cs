@@ -253,18 +253,21 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				if (id_arg_Ljava_lang_String_D == IntPtr.Zero)
 					id_arg_Ljava_lang_String_D = JNIEnv.GetMethodID (class_ref, "arg", "(Ljava/lang/String;D)Lcom/facebook/imagepipeline/systrace/EvrimexSystrace$ArgsBuilder;");
 				IntPtr native_key = JNIEnv.NewString (key);
-				// There are two slots, key and value, in the order of the Java signature
-				// "(Ljava/lang/String;D)".
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (native_key);
-				__args [1] = new JValue (value);
-				// TransferLocalRef gives the returned wrapper ownership of the local reference
-				// from CallObjectMethod, so no separate delete is needed for it.
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_D, __args), JniHandleOwnership.TransferLocalRef)!;
-				// The key string is a local reference created by NewString. It is released only
-				// after the call, because Java reads it during the call.
-				JNIEnv.DeleteLocalRef (native_key);
-				return __rm;
+				try {
+					// There are two slots, key and value, in the order of the Java signature
+					// "(Ljava/lang/String;D)".
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_key);
+					__args [1] = new JValue (value);
+					// TransferLocalRef gives the returned wrapper ownership of the local reference
+					// from CallObjectMethod, so no separate delete is needed for it.
+					var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_D, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					// The key string is a local reference created by NewString. It is released only
+					// after the call, because Java reads it during the call.
+					JNIEnv.DeleteLocalRef (native_key);
+				}
 			}
 
 			static Delegate? cb_arg_Ljava_lang_String_I;
@@ -294,12 +297,15 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				if (id_arg_Ljava_lang_String_I == IntPtr.Zero)
 					id_arg_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "arg", "(Ljava/lang/String;I)Lcom/facebook/imagepipeline/systrace/EvrimexSystrace$ArgsBuilder;");
 				IntPtr native_key = JNIEnv.NewString (key);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (native_key);
-				__args [1] = new JValue (value);
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_key);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_key);
+					__args [1] = new JValue (value);
+					var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_key);
+				}
 			}
 
 			static Delegate? cb_arg_Ljava_lang_String_Ljava_lang_Object_;
@@ -326,14 +332,17 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				if (id_arg_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
 					id_arg_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "arg", "(Ljava/lang/String;Ljava/lang/Object;)Lcom/facebook/imagepipeline/systrace/EvrimexSystrace$ArgsBuilder;");
 				IntPtr native_key = JNIEnv.NewString (key);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (native_key);
-				// A null value is passed to Java as a null reference. Otherwise the handle of the
-				// existing peer is passed without copying.
-				__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_key);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_key);
+					// A null value is passed to Java as a null reference. Otherwise the handle of the
+					// existing peer is passed without copying.
+					__args [1] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_key);
+				}
 			}
 
 			static Delegate? cb_arg_Ljava_lang_String_J;
@@ -359,12 +368,15 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				if (id_arg_Ljava_lang_String_J == IntPtr.Zero)
 					id_arg_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "arg", "(Ljava/lang/String;J)Lcom/facebook/imagepipeline/systrace/EvrimexSystrace$ArgsBuilder;");
 				IntPtr native_key = JNIEnv.NewString (key);
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (native_key);
-				__args [1] = new JValue (value);
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_key);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_key);
+					__args [1] = new JValue (value);
+					var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_arg_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_key);
+				}
 			}
 
 			static Delegate? cb_flush;
@@ -508,10 +520,13 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				// The name reference is created before the call and released after it. A null name
 				// is passed through as given.
 				IntPtr native_name = JNIEnv.NewString (name);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_name);
-				JNIEnv.CallVoidMethod (Handle, id_beginSection_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_name);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					JNIEnv.CallVoidMethod (Handle, id_beginSection_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
 			}
 
 			static Delegate? cb_beginSectionWithArgs_Ljava_lang_String_;
@@ -537,13 +552,16 @@ namespace Com.Facebook.Imagepipeline.Systrace {
 				if (id_beginSectionWithArgs_Ljava_lang_String_ == IntPtr.Zero)
 					id_beginSectionWithArgs_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "beginSectionWithArgs", "(Ljava/lang/String;)Lcom/facebook/imagepipeline/systrace/EvrimexSystrace$ArgsBuilder;");
 				IntPtr native_name = JNIEnv.NewString (name);
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_name);
-				// TransferLocalRef gives the returned builder ownership of the call's local
-				// reference.
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_beginSectionWithArgs_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-				JNIEnv.DeleteLocalRef (native_name);
-				return __rm;
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
+					// TransferLocalRef gives the returned builder ownership of the call's local
+					// reference.
+					var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Imagepipeline.Systrace.EvrimexSystrace.IArgsBuilder> (JNIEnv.CallObjectMethod (Handle, id_beginSectionWithArgs_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+					return __rm;
+				} finally {
+					JNIEnv.DeleteLocalRef (native_name);
+				}
 			}
 
 			static Delegate? cb_endSection;

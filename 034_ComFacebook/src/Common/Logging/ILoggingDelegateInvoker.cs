@@ -131,12 +131,15 @@ namespace Com.Facebook.Common.Logging {
 				id_d_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "d", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_d_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_d_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -165,13 +168,16 @@ namespace Com.Facebook.Common.Logging {
 				id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "d", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_d_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_e_Ljava_lang_String_Ljava_lang_String_;
@@ -199,12 +205,15 @@ namespace Com.Facebook.Common.Logging {
 				id_e_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "e", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_e_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_e_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -233,13 +242,16 @@ namespace Com.Facebook.Common.Logging {
 				id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "e", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_e_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_i_Ljava_lang_String_Ljava_lang_String_;
@@ -267,12 +279,15 @@ namespace Com.Facebook.Common.Logging {
 				id_i_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "i", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_i_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_i_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -301,13 +316,16 @@ namespace Com.Facebook.Common.Logging {
 				id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "i", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_i_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_isLoggable_I;
@@ -361,13 +379,16 @@ namespace Com.Facebook.Common.Logging {
 				id_log_ILjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(ILjava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (priority);
-			__args [1] = new JValue (native_tag);
-			__args [2] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_log_ILjava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (priority);
+				__args [1] = new JValue (native_tag);
+				__args [2] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_log_ILjava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_v_Ljava_lang_String_Ljava_lang_String_;
@@ -395,12 +416,15 @@ namespace Com.Facebook.Common.Logging {
 				id_v_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "v", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_v_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_v_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -429,13 +453,16 @@ namespace Com.Facebook.Common.Logging {
 				id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "v", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_v_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_w_Ljava_lang_String_Ljava_lang_String_;
@@ -463,12 +490,15 @@ namespace Com.Facebook.Common.Logging {
 				id_w_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "w", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_w_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_w_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -497,13 +527,16 @@ namespace Com.Facebook.Common.Logging {
 				id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "w", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_w_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_wtf_Ljava_lang_String_Ljava_lang_String_;
@@ -531,12 +564,15 @@ namespace Com.Facebook.Common.Logging {
 				id_wtf_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "wtf", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_wtf_Ljava_lang_String_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_wtf_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 		static Delegate? cb_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_;
@@ -565,13 +601,16 @@ namespace Com.Facebook.Common.Logging {
 				id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "wtf", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Throwable;)V");
 			IntPtr native_tag = JNIEnv.NewString (tag);
 			IntPtr native_msg = JNIEnv.NewString (msg);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_tag);
-			__args [1] = new JValue (native_msg);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
-			JNIEnv.DeleteLocalRef (native_tag);
-			JNIEnv.DeleteLocalRef (native_msg);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_msg);
+				__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_wtf_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_msg);
+			}
 		}
 
 	}

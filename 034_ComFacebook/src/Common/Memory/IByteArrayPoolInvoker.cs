@@ -132,10 +132,13 @@ namespace Com.Facebook.Common.Memory
 			// This local ref is created only for the call and is deleted right after it, so
 			// repeated releases do not fill the local reference table.
 			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_release_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_value);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_value);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_release_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 
 		static Delegate cb_trim_Lcom_facebook_common_memory_MemoryTrimType_;

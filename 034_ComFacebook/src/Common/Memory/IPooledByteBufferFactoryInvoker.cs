@@ -121,18 +121,21 @@ namespace Com.Facebook.Common.Memory {
 				id_newByteBuffer_arrayB = JNIEnv.GetMethodID (class_ref, "newByteBuffer", "([B)Lcom/facebook/common/memory/PooledByteBuffer;");
 			// Makes a new Java array from the managed bytes, so the Java side works on a copy.
 			IntPtr native_bytes = JNIEnv.NewArray (bytes);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_bytes);
-			// CallObjectMethod returns a new local reference. TransferLocalRef hands it to the
-			// returned wrapper, which frees it.
-			Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_arrayB, __args), JniHandleOwnership.TransferLocalRef);
-			// Writes back any changes the Java method made to the array, then frees the local
-			// array. With null bytes no copy-back or delete is done here.
-			if (bytes != null) {
-				JNIEnv.CopyArray (native_bytes, bytes);
-				JNIEnv.DeleteLocalRef (native_bytes);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_bytes);
+				// CallObjectMethod returns a new local reference. TransferLocalRef hands it to the
+				// returned wrapper, which frees it.
+				Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Writes back any changes the Java method made to the array, then frees the local
+				// array. With null bytes no copy-back or delete is done here.
+				if (bytes != null) {
+					JNIEnv.CopyArray (native_bytes, bytes);
+					JNIEnv.DeleteLocalRef (native_bytes);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_newByteBuffer_I;
@@ -194,11 +197,14 @@ namespace Com.Facebook.Common.Memory {
 			if (id_newByteBuffer_Ljava_io_InputStream_ == IntPtr.Zero)
 				id_newByteBuffer_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "newByteBuffer", "(Ljava/io/InputStream;)Lcom/facebook/common/memory/PooledByteBuffer;");
 			IntPtr native_inputStream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (inputStream);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_inputStream);
-			global::Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_inputStream);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_inputStream);
+				global::Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_Ljava_io_InputStream_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_inputStream);
+			}
 		}
 
 		static Delegate? cb_newByteBuffer_Ljava_io_InputStream_I;
@@ -228,12 +234,15 @@ namespace Com.Facebook.Common.Memory {
 			if (id_newByteBuffer_Ljava_io_InputStream_I == IntPtr.Zero)
 				id_newByteBuffer_Ljava_io_InputStream_I = JNIEnv.GetMethodID (class_ref, "newByteBuffer", "(Ljava/io/InputStream;I)Lcom/facebook/common/memory/PooledByteBuffer;");
 			IntPtr native_inputStream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (inputStream);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_inputStream);
-			__args [1] = new JValue (initialCapacity);
-			global::Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_Ljava_io_InputStream_I, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_inputStream);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_inputStream);
+				__args [1] = new JValue (initialCapacity);
+				global::Com.Facebook.Common.Memory.IPooledByteBuffer __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Common.Memory.IPooledByteBuffer> (JNIEnv.CallObjectMethod (Handle, id_newByteBuffer_Ljava_io_InputStream_I, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_inputStream);
+			}
 		}
 
 		static Delegate? cb_newOutputStream;

@@ -208,17 +208,20 @@ namespace Com.Facebook.Common.Memory {
 			if (id_read_IarrayBII == IntPtr.Zero)
 				id_read_IarrayBII = JNIEnv.GetMethodID (class_ref, "read", "(I[BII)I");
 			IntPtr native_buffer = JNIEnv.NewArray (buffer);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (offset);
-			__args [1] = new JValue (native_buffer);
-			__args [2] = new JValue (bufferOffset);
-			__args [3] = new JValue (length);
-			var __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_read_IarrayBII, __args);
-			if (buffer != null) {
-				JNIEnv.CopyArray (native_buffer, buffer);
-				JNIEnv.DeleteLocalRef (native_buffer);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (offset);
+				__args [1] = new JValue (native_buffer);
+				__args [2] = new JValue (bufferOffset);
+				__args [3] = new JValue (length);
+				var __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_read_IarrayBII, __args);
+				return __ret;
+			} finally {
+				if (buffer != null) {
+					JNIEnv.CopyArray (native_buffer, buffer);
+					JNIEnv.DeleteLocalRef (native_buffer);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate? cb_size;

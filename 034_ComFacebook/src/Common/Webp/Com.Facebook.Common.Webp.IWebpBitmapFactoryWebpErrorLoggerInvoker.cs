@@ -94,14 +94,17 @@ namespace Com.Facebook.Common.Webp {
 				id_onWebpErrorLog_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onWebpErrorLog", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_message = JNIEnv.NewString (message);
 			IntPtr native_extra = JNIEnv.NewString (extra);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_message);
-			__args [1] = new JValue (native_extra);
-			JNIEnv.CallVoidMethod (Handle, id_onWebpErrorLog_Ljava_lang_String_Ljava_lang_String_, __args);
-			// Local refs are freed right after the call; without this, repeated calls from a
-			// managed loop could fill the JNI local reference table.
-			JNIEnv.DeleteLocalRef (native_message);
-			JNIEnv.DeleteLocalRef (native_extra);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_message);
+				__args [1] = new JValue (native_extra);
+				JNIEnv.CallVoidMethod (Handle, id_onWebpErrorLog_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				// Local refs are freed right after the call; without this, repeated calls from a
+				// managed loop could fill the JNI local reference table.
+				JNIEnv.DeleteLocalRef (native_message);
+				JNIEnv.DeleteLocalRef (native_extra);
+			}
 		}
 
 	}

@@ -117,23 +117,26 @@ namespace Com.Facebook.Common.Webp {
 			if (id_decodeByteArray_arrayBIILandroid_graphics_BitmapFactory_Options_ == IntPtr.Zero)
 				id_decodeByteArray_arrayBIILandroid_graphics_BitmapFactory_Options_ = JNIEnv.GetMethodID (class_ref, "decodeByteArray", "([BIILandroid/graphics/BitmapFactory$Options;)Landroid/graphics/Bitmap;");
 			IntPtr native_array = JNIEnv.NewArray (array);
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (native_array);
-			__args [1] = new JValue (offset);
-			__args [2] = new JValue (length);
-			__args [3] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
-			// TransferLocalRef hands the returned local reference to the wrapper, which then owns
-			// it and releases it. A null Java result becomes a null Bitmap even though the
-			// declared return type is not nullable.
-			global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeByteArray_arrayBIILandroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
-			// The Java array is copied back and released only when the caller passed an array. A
-			// null array is sent to Java as a null reference, and there is nothing to copy or
-			// delete.
-			if (array != null) {
-				JNIEnv.CopyArray (native_array, array);
-				JNIEnv.DeleteLocalRef (native_array);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_array);
+				__args [1] = new JValue (offset);
+				__args [2] = new JValue (length);
+				__args [3] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
+				// TransferLocalRef hands the returned local reference to the wrapper, which then owns
+				// it and releases it. A null Java result becomes a null Bitmap even though the
+				// declared return type is not nullable.
+				global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeByteArray_arrayBIILandroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// The Java array is copied back and released only when the caller passed an array. A
+				// null array is sent to Java as a null reference, and there is nothing to copy or
+				// delete.
+				if (array != null) {
+					JNIEnv.CopyArray (native_array, array);
+					JNIEnv.DeleteLocalRef (native_array);
+				}
 			}
-			return __ret;
 		}
 
 		static Delegate cb_decodeFile_Ljava_lang_String_Landroid_graphics_BitmapFactory_Options_;
@@ -165,12 +168,15 @@ namespace Com.Facebook.Common.Webp {
 			// The Java string is created before the call and deleted after it. A null path is
 			// passed to Java as a null reference.
 			IntPtr native_pathName = JNIEnv.NewString (pathName);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_pathName);
-			__args [1] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
-			global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeFile_Ljava_lang_String_Landroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_pathName);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_pathName);
+				__args [1] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
+				global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeFile_Ljava_lang_String_Landroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pathName);
+			}
 		}
 
 		static Delegate cb_decodeFileDescriptor_Ljava_io_FileDescriptor_Landroid_graphics_Rect_Landroid_graphics_BitmapFactory_Options_;
@@ -239,13 +245,16 @@ namespace Com.Facebook.Common.Webp {
 			// deleted after the call, so the decode must finish reading the stream before it
 			// returns.
 			IntPtr native_inputStream = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (inputStream);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_inputStream);
-			__args [1] = new JValue (outPadding == null ? IntPtr.Zero : ((global::Java.Lang.Object) outPadding).Handle);
-			__args [2] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
-			global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeStream_Ljava_io_InputStream_Landroid_graphics_Rect_Landroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_inputStream);
-			return __ret;
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_inputStream);
+				__args [1] = new JValue (outPadding == null ? IntPtr.Zero : ((global::Java.Lang.Object) outPadding).Handle);
+				__args [2] = new JValue (opts == null ? IntPtr.Zero : ((global::Java.Lang.Object) opts).Handle);
+				global::Android.Graphics.Bitmap __ret = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod  (Handle, id_decodeStream_Ljava_io_InputStream_Landroid_graphics_Rect_Landroid_graphics_BitmapFactory_Options_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_inputStream);
+			}
 		}
 
 		static Delegate cb_setBitmapCreator_Lcom_facebook_common_webp_BitmapCreator_;

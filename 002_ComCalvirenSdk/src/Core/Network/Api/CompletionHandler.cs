@@ -116,15 +116,16 @@ namespace Com.Calviren.Sdk.Core.Network.Api {
 				id_onComplete_Ljava_lang_Object_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/lang/Object;Ljava/lang/Throwable;)V");
 			// This creates a local reference for result, which must be deleted after the call.
 			IntPtr native_result = JNIEnv.ToLocalJniHandle (result);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_result);
-			// e is passed by its existing handle without creating a new reference, so it needs no
-			// cleanup.
-			__args [1] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onComplete_Ljava_lang_Object_Ljava_lang_Throwable_, __args);
-			// This is not in a finally block, so if CallVoidMethod throws, this local reference is
-			// not released here.
-			JNIEnv.DeleteLocalRef (native_result);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_result);
+				// e is passed by its existing handle without creating a new reference, so it needs no
+				// cleanup.
+				__args [1] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onComplete_Ljava_lang_Object_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_result);
+			}
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/calviren/sdk/core/network/api/CompletionHandler", typeof (ICompletionHandlerInvoker));

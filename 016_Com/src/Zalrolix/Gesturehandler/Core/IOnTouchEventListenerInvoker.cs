@@ -107,14 +107,17 @@ namespace Com.Zalrolix.Gesturehandler.Core {
 			// A fresh local reference is made for the handler, so it must be deleted after the
 			// call; the motion event's existing handle is passed directly and needs no cleanup.
 			IntPtr native_handler = JNIEnv.ToLocalJniHandle (handler);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_handler);
-			// A null event is sent to Java as a null reference.
-			__args [1] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_onHandlerUpdate_Lcom_zalrolix_gesturehandler_core_GestureHandler_Landroid_view_MotionEvent_, __args);
-			// Local references are released right away because this may run on a long-lived thread
-			// that never returns to Java to free them.
-			JNIEnv.DeleteLocalRef (native_handler);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_handler);
+				// A null event is sent to Java as a null reference.
+				__args [1] = new JValue (e == null ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onHandlerUpdate_Lcom_zalrolix_gesturehandler_core_GestureHandler_Landroid_view_MotionEvent_, __args);
+			} finally {
+				// Local references are released right away because this may run on a long-lived thread
+				// that never returns to Java to free them.
+				JNIEnv.DeleteLocalRef (native_handler);
+			}
 		}
 		static Delegate? cb_onStateChange_Lcom_zalrolix_gesturehandler_core_GestureHandler_II;
 #pragma warning disable 0169
@@ -147,12 +150,15 @@ namespace Com.Zalrolix.Gesturehandler.Core {
 				id_onStateChange_Lcom_zalrolix_gesturehandler_core_GestureHandler_II = JNIEnv.GetMethodID (class_ref, "onStateChange", "(Lcom/zalrolix/gesturehandler/core/GestureHandler;II)V");
 			// The handler needs a temporary local reference; the ints travel by value.
 			IntPtr native_handler = JNIEnv.ToLocalJniHandle (handler);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_handler);
-			__args [1] = new JValue (newState);
-			__args [2] = new JValue (oldState);
-			JNIEnv.CallVoidMethod (Handle, id_onStateChange_Lcom_zalrolix_gesturehandler_core_GestureHandler_II, __args);
-			JNIEnv.DeleteLocalRef (native_handler);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_handler);
+				__args [1] = new JValue (newState);
+				__args [2] = new JValue (oldState);
+				JNIEnv.CallVoidMethod (Handle, id_onStateChange_Lcom_zalrolix_gesturehandler_core_GestureHandler_II, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_handler);
+			}
 		}
 		static Delegate? cb_onTouchEvent_Lcom_zalrolix_gesturehandler_core_GestureHandler_;
 #pragma warning disable 0169
@@ -184,10 +190,13 @@ namespace Com.Zalrolix.Gesturehandler.Core {
 				id_onTouchEvent_Lcom_zalrolix_gesturehandler_core_GestureHandler_ = JNIEnv.GetMethodID (class_ref, "onTouchEvent", "(Lcom/zalrolix/gesturehandler/core/GestureHandler;)V");
 			// The local reference created for the handler is deleted after the call below.
 			IntPtr native_handler = JNIEnv.ToLocalJniHandle (handler);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_handler);
-			JNIEnv.CallVoidMethod (Handle, id_onTouchEvent_Lcom_zalrolix_gesturehandler_core_GestureHandler_, __args);
-			JNIEnv.DeleteLocalRef (native_handler);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_handler);
+				JNIEnv.CallVoidMethod (Handle, id_onTouchEvent_Lcom_zalrolix_gesturehandler_core_GestureHandler_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_handler);
+			}
 		}
 
 	}

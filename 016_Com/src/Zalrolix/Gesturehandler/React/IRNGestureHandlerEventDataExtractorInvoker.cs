@@ -81,11 +81,14 @@ namespace Com.Zalrolix.Gesturehandler.React {
 			if (id_extractEventData_Lcom_zalrolix_gesturehandler_core_GestureHandler_Lcom_facebook_react_bridge_WritableMap_ == IntPtr.Zero)
 				id_extractEventData_Lcom_zalrolix_gesturehandler_core_GestureHandler_Lcom_facebook_react_bridge_WritableMap_ = JNIEnv.GetMethodID (class_ref, "extractEventData", "(Lcom/zalrolix/gesturehandler/core/GestureHandler;Lcom/facebook/react/bridge/WritableMap;)V");
 			IntPtr native_handler = JNIEnv.ToLocalJniHandle (handler);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_handler);
-			__args [1] = new JValue ((eventData == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_extractEventData_Lcom_zalrolix_gesturehandler_core_GestureHandler_Lcom_facebook_react_bridge_WritableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_handler);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_handler);
+				__args [1] = new JValue ((eventData == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_extractEventData_Lcom_zalrolix_gesturehandler_core_GestureHandler_Lcom_facebook_react_bridge_WritableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_handler);
+			}
 		}
 	}
 }

@@ -165,18 +165,21 @@ namespace Com.Facebook.React.Viewmanagers {
 			// NewString copies the managed string into a new Java string held by a local
 			// reference, which is freed below.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			// The argument array lives on the stack only for this call. Its order must match the
-			// JNI signature: the view first, then the string.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			// The call is void, so nothing comes back. Both local references must stay valid until
-			// it returns, which is why they are freed only afterwards.
-			JNIEnv.CallVoidMethod (Handle, id_setAlign_Landroid_view_View_Ljava_lang_String_, __args);
-			// Local references are freed only after the call returns, because deleting one earlier
-			// would hand Java a dead reference.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				// The argument array lives on the stack only for this call. Its order must match the
+				// JNI signature: the view first, then the string.
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				// The call is void, so nothing comes back. Both local references must stay valid until
+				// it returns, which is why they are freed only afterwards.
+				JNIEnv.CallVoidMethod (Handle, id_setAlign_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				// Local references are freed only after the call returns, because deleting one earlier
+				// would hand Java a dead reference.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -225,13 +228,16 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setClipPath_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipPath", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			// Order must match "(Landroid/view/View;Ljava/lang/String;)V".
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				// Order must match "(Landroid/view/View;Ljava/lang/String;)V".
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -274,13 +280,16 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setClipRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
-			// The int argument holds no reference, so the view is the only local reference to
-			// free.
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
+			} finally {
+				// The int argument holds no reference, so the view is the only local reference to
+				// free.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -324,12 +333,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -376,14 +388,17 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFill", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			// JValue takes the map wrapper's own handle, so no new local reference is created for
-			// it and none is freed below.
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			// Only the view's local reference was created by this method, so only it is deleted.
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				// JValue takes the map wrapper's own handle, so no new local reference is created for
+				// it and none is freed below.
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				// Only the view's local reference was created by this method, so only it is deleted.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -424,11 +439,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setFillOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setFillOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -469,11 +487,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setFillRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setFillRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -521,13 +542,16 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setHeight_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setHeight_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			// The Double wrapper's existing handle is passed, so no local reference is created for
-			// it.
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				// The Double wrapper's existing handle is passed, so no local reference is created for
+				// it.
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -572,12 +596,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setHeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -620,12 +647,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -668,12 +698,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -717,12 +750,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -765,12 +801,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -815,11 +854,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -860,11 +902,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMeetOrSlice_Landroid_view_View_I == IntPtr.Zero)
 				id_setMeetOrSlice_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setMeetOrSlice", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMeetOrSlice_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMeetOrSlice_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -907,12 +952,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -953,11 +1001,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1001,12 +1052,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1049,11 +1103,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setPropList", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1095,11 +1152,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
 				id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1141,11 +1201,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setSrc_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setSrc_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setSrc", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setSrc_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setSrc_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1188,11 +1251,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setStroke", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1236,11 +1302,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1284,12 +1353,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1330,11 +1402,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDashoffset_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeDashoffset_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeDashoffset", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1375,11 +1450,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinecap_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinecap_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinecap", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1420,11 +1498,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinejoin_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinejoin_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinejoin", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1465,11 +1546,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeMiterlimit_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeMiterlimit_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeMiterlimit", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1510,11 +1594,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1557,11 +1644,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1605,12 +1695,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1651,11 +1744,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setVectorEffect_Landroid_view_View_I == IntPtr.Zero)
 				id_setVectorEffect_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setVectorEffect", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1697,11 +1793,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1744,12 +1843,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1792,11 +1894,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setX_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setX_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setX", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1839,12 +1944,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setX_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setX", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1887,11 +1995,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setY_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setY_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1934,12 +2045,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setY_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

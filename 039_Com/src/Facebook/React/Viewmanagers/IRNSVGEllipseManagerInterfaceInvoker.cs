@@ -83,12 +83,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setClipPath_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipPath", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setClipRule_Landroid_view_View_I;
@@ -114,11 +117,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setClipRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setClipRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setCx_Landroid_view_View_Ljava_lang_Double_;
@@ -145,11 +151,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setCx_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setCx_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setCx", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setCx_Landroid_view_View_Ljava_lang_String_;
@@ -177,12 +186,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setCx_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCx", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCx_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setCy_Landroid_view_View_Ljava_lang_Double_;
@@ -209,11 +221,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setCy_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setCy_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setCy", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setCy_Landroid_view_View_Ljava_lang_String_;
@@ -241,12 +256,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setCy_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCy", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCy_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setDisplay_Landroid_view_View_Ljava_lang_String_;
@@ -274,12 +292,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
@@ -306,11 +327,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFill", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setFillOpacity_Landroid_view_View_F;
@@ -336,11 +360,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setFillOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setFillOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setFillRule_Landroid_view_View_I;
@@ -366,11 +393,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setFillRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setFillRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFillRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_;
@@ -398,12 +428,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_;
@@ -431,12 +464,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_;
@@ -464,12 +500,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMask_Landroid_view_View_Ljava_lang_String_;
@@ -497,12 +536,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -529,11 +571,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setName_Landroid_view_View_Ljava_lang_String_;
@@ -561,12 +606,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setOpacity_Landroid_view_View_F;
@@ -592,11 +640,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_;
@@ -624,12 +675,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -656,11 +710,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setPropList", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setResponsible_Landroid_view_View_Z;
@@ -686,11 +743,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
 				id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setResponsible_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setResponsible_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setRx_Landroid_view_View_Ljava_lang_Double_;
@@ -717,11 +777,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setRx_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setRx_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setRx", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setRx_Landroid_view_View_Ljava_lang_String_;
@@ -749,12 +812,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setRx_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRx", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRx_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setRy_Landroid_view_View_Ljava_lang_Double_;
@@ -781,11 +847,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setRy_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setRy_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setRy", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setRy_Landroid_view_View_Ljava_lang_String_;
@@ -813,12 +882,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setRy_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRy", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setRy_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_;
@@ -845,11 +917,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setStroke", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -876,11 +951,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_;
@@ -908,12 +986,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setStrokeDashoffset_Landroid_view_View_F;
@@ -939,11 +1020,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDashoffset_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeDashoffset_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeDashoffset", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeLinecap_Landroid_view_View_I;
@@ -969,11 +1053,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinecap_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinecap_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinecap", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeLinejoin_Landroid_view_View_I;
@@ -999,11 +1086,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinejoin_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinejoin_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinejoin", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeMiterlimit_Landroid_view_View_F;
@@ -1029,11 +1119,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeMiterlimit_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeMiterlimit_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeMiterlimit", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeOpacity_Landroid_view_View_F;
@@ -1059,11 +1152,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_;
@@ -1090,11 +1186,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setStrokeWidth_Landroid_view_View_Ljava_lang_String_;
@@ -1122,12 +1221,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setVectorEffect_Landroid_view_View_I;
@@ -1153,11 +1255,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setVectorEffect_Landroid_view_View_I == IntPtr.Zero)
 				id_setVectorEffect_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setVectorEffect", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setVectorEffect_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setVectorEffect_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

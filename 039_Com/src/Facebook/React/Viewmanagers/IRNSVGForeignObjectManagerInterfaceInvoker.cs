@@ -271,20 +271,23 @@ namespace Com.Facebook.React.Viewmanagers
             // NewString copies the managed string into a fresh Java string local reference. A null
             // string gives a null handle. That handle must be deleted after the call.
             IntPtr valueRef = JNIEnv.NewString (p1);
-            // The arguments are kept on the stack and laid out in the order of the JNI signature:
-            // view first, then value. Swapping them, or sizing the array differently from the
-            // parameter count, corrupts the call.
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            // Handle is this object's Java peer, so the call dispatches virtually to the Java
-            // implementation. A Java exception thrown by the call is raised again in managed code,
-            // in which case the DeleteLocalRef calls below are skipped.
-            JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, args);
-            // Both local references are deleted only after the call returns, because Java reads
-            // them during the call.
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                // The arguments are kept on the stack and laid out in the order of the JNI signature:
+                // view first, then value. Swapping them, or sizing the array differently from the
+                // parameter count, corrupts the call.
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                // Handle is this object's Java peer, so the call dispatches virtually to the Java
+                // implementation. A Java exception thrown by the call is raised again in managed code,
+                // after the DeleteLocalRef calls below have run.
+                JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                // Both local references are deleted only after the call returns, because Java reads
+                // them during the call.
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setClipRule(View, int)
@@ -314,11 +317,14 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
             // No string is involved here, so only the view reference needs freeing.
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setDisplay(View, String)
@@ -346,12 +352,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setFill(View, ReadableMap)
@@ -380,15 +389,18 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
                 id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFill", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // The map is an already-existing Java peer, so its handle is passed directly and no
-            // new local reference is made. There is nothing to delete afterwards, but the caller
-            // must keep p1 alive and undisposed until the call returns. Null is sent as a Java
-            // null.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // The map is an already-existing Java peer, so its handle is passed directly and no
+                // new local reference is made. There is nothing to delete afterwards, but the caller
+                // must keep p1 alive and undisposed until the call returns. Null is sent as a Java
+                // null.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFillOpacity(View, float)
@@ -414,11 +426,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFillOpacity_Landroid_view_View_F == IntPtr.Zero)
                 id_setFillOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setFillOpacity", "(Landroid/view/View;F)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFillRule(View, int)
@@ -444,11 +459,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFillRule_Landroid_view_View_I == IntPtr.Zero)
                 id_setFillRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setFillRule", "(Landroid/view/View;I)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFont(View, ReadableMap)
@@ -475,11 +493,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
                 id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFontSize(View, Double)
@@ -508,13 +529,16 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFontSize_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setFontSize_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setFontSize", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // The Double's own handle is passed as it is, so null reaches Java as null and not as
-            // 0. The managed Double must stay alive for the length of the call.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // The Double's own handle is passed as it is, so null reaches Java as null and not as
+                // 0. The managed Double must stay alive for the length of the call.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFontSize(View, String)
@@ -544,12 +568,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setFontSize_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFontSize", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setFontWeight(View, Double)
@@ -576,11 +603,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setFontWeight_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setFontWeight_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setFontWeight", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setFontWeight(View, String)
@@ -608,12 +638,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setFontWeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFontWeight", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setHeight(View, Double)
@@ -640,11 +673,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setHeight_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setHeight_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setHeight(View, String)
@@ -672,12 +708,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setHeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setMarkerEnd(View, String)
@@ -705,12 +744,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setMarkerMid(View, String)
@@ -738,12 +780,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setMarkerStart(View, String)
@@ -771,12 +816,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setMask(View, String)
@@ -804,12 +852,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setMatrix(View, ReadableArray)
@@ -838,14 +889,17 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
                 id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // The cast to Java.Lang.Object assumes that every IReadableArray implementation is a
-            // Java peer. A managed-only implementation would throw InvalidCastException here
-            // before the call is made.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // The cast to Java.Lang.Object assumes that every IReadableArray implementation is a
+                // Java peer. A managed-only implementation would throw InvalidCastException here
+                // before the call is made.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setName(View, String)
@@ -873,12 +927,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setOpacity(View, float)
@@ -904,11 +961,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
                 id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setPointerEvents(View, String)
@@ -936,12 +996,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setPropList(View, ReadableArray)
@@ -968,11 +1031,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
                 id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setPropList", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setResponsible(View, boolean)
@@ -1001,11 +1067,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
                 id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStroke(View, ReadableMap)
@@ -1032,11 +1101,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
                 id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setStroke", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeDasharray(View, ReadableArray)
@@ -1063,13 +1135,16 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
                 id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // Of the two overloads, the array one sends a handle taken from an existing peer,
-            // while the string overload copies its value into a new Java string.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // Of the two overloads, the array one sends a handle taken from an existing peer,
+                // while the string overload copies its value into a new Java string.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeDasharray(View, String)
@@ -1099,12 +1174,15 @@ namespace Com.Facebook.React.Viewmanagers
             // This is the string form of the dash array. The text is passed through unparsed, and
             // an empty string reaches Java as an empty string, not as null.
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setStrokeDashoffset(View, float)
@@ -1130,11 +1208,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeDashoffset_Landroid_view_View_F == IntPtr.Zero)
                 id_setStrokeDashoffset_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeDashoffset", "(Landroid/view/View;F)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeLinecap(View, int)
@@ -1160,11 +1241,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeLinecap_Landroid_view_View_I == IntPtr.Zero)
                 id_setStrokeLinecap_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinecap", "(Landroid/view/View;I)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeLinejoin(View, int)
@@ -1190,11 +1274,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeLinejoin_Landroid_view_View_I == IntPtr.Zero)
                 id_setStrokeLinejoin_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinejoin", "(Landroid/view/View;I)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeMiterlimit(View, float)
@@ -1220,11 +1307,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeMiterlimit_Landroid_view_View_F == IntPtr.Zero)
                 id_setStrokeMiterlimit_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeMiterlimit", "(Landroid/view/View;F)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeOpacity(View, float)
@@ -1250,11 +1340,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeOpacity_Landroid_view_View_F == IntPtr.Zero)
                 id_setStrokeOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeOpacity", "(Landroid/view/View;F)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeWidth(View, Double)
@@ -1281,11 +1374,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setStrokeWidth(View, String)
@@ -1313,12 +1409,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setVectorEffect(View, int)
@@ -1344,11 +1443,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setVectorEffect_Landroid_view_View_I == IntPtr.Zero)
                 id_setVectorEffect_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setVectorEffect", "(Landroid/view/View;I)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1);
-            JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1);
+                JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setWidth(View, Double)
@@ -1375,13 +1477,16 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // A null width stays null across the boundary. The Java side decides what a missing
-            // width means.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // A null width stays null across the boundary. The Java side decides what a missing
+                // width means.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setWidth(View, String)
@@ -1409,12 +1514,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setX(View, Double)
@@ -1441,12 +1549,15 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setX_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setX_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setX", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            // A null Double is sent as a zero handle, so Java receives null, not 0.0.
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                // A null Double is sent as a zero handle, so Java receives null, not 0.0.
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setX(View, String)
@@ -1477,12 +1588,15 @@ namespace Com.Facebook.React.Viewmanagers
             // released immediately after the call, so Java must not keep the handle past this
             // invocation unless it creates its own reference.
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
 
         // setY(View, Double)
@@ -1509,11 +1623,14 @@ namespace Com.Facebook.React.Viewmanagers
             if (id_setY_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
                 id_setY_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/Double;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+                JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+            }
         }
 
         // setY(View, String)
@@ -1541,12 +1658,15 @@ namespace Com.Facebook.React.Viewmanagers
                 id_setY_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/String;)V");
             IntPtr viewRef = JNIEnv.ToLocalJniHandle (p0);
             IntPtr valueRef = JNIEnv.NewString (p1);
-            JValue* args = stackalloc JValue [2];
-            args [0] = new JValue (viewRef);
-            args [1] = new JValue (valueRef);
-            JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, args);
-            JNIEnv.DeleteLocalRef (viewRef);
-            JNIEnv.DeleteLocalRef (valueRef);
+            try {
+                JValue* args = stackalloc JValue [2];
+                args [0] = new JValue (viewRef);
+                args [1] = new JValue (valueRef);
+                JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, args);
+            } finally {
+                JNIEnv.DeleteLocalRef (viewRef);
+                JNIEnv.DeleteLocalRef (valueRef);
+            }
         }
     }
 }

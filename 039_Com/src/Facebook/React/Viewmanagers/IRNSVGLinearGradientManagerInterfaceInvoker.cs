@@ -83,12 +83,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setClipPath_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipPath", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setClipRule_Landroid_view_View_I;
@@ -114,11 +117,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setClipRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setDisplay_Landroid_view_View_Ljava_lang_String_;
@@ -146,12 +152,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setGradient_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -178,11 +187,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setGradient_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setGradient_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setGradient", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setGradient_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setGradient_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setGradientTransform_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -209,11 +221,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setGradientTransform_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setGradientTransform_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setGradientTransform", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setGradientTransform_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setGradientTransform_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setGradientUnits_Landroid_view_View_I;
@@ -239,11 +254,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setGradientUnits_Landroid_view_View_I == IntPtr.Zero)
 				id_setGradientUnits_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setGradientUnits", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setGradientUnits_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setGradientUnits_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setMarkerEnd_Landroid_view_View_Ljava_lang_String_;
@@ -271,12 +289,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMarkerMid_Landroid_view_View_Ljava_lang_String_;
@@ -304,12 +325,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMarkerStart_Landroid_view_View_Ljava_lang_String_;
@@ -337,12 +361,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMask_Landroid_view_View_Ljava_lang_String_;
@@ -370,12 +397,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_;
@@ -402,11 +432,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setName_Landroid_view_View_Ljava_lang_String_;
@@ -434,12 +467,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setOpacity_Landroid_view_View_F;
@@ -465,11 +501,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setPointerEvents_Landroid_view_View_Ljava_lang_String_;
@@ -497,12 +536,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setResponsible_Landroid_view_View_Z;
@@ -528,11 +570,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
 				id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setX1_Landroid_view_View_Ljava_lang_Double_;
@@ -559,11 +604,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setX1_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setX1_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setX1", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setX1_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setX1_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setX1_Landroid_view_View_Ljava_lang_String_;
@@ -591,12 +639,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setX1_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setX1", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX1_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX1_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setX2_Landroid_view_View_Ljava_lang_Double_;
@@ -623,11 +674,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setX2_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setX2_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setX2", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setX2_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setX2_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setX2_Landroid_view_View_Ljava_lang_String_;
@@ -655,12 +709,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setX2_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setX2", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX2_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX2_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setY1_Landroid_view_View_Ljava_lang_Double_;
@@ -687,11 +744,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setY1_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setY1_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setY1", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setY1_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setY1_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setY1_Landroid_view_View_Ljava_lang_String_;
@@ -719,12 +779,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setY1_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setY1", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY1_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY1_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setY2_Landroid_view_View_Ljava_lang_Double_;
@@ -751,11 +814,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setY2_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setY2_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setY2", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_setY2_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_setY2_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setY2_Landroid_view_View_Ljava_lang_String_;
@@ -783,12 +849,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setY2_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setY2", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY2_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY2_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

@@ -174,18 +174,21 @@ namespace Com.Facebook.React.Viewmanagers {
 			// NewString makes a new Java string and local reference from the managed text. It is
 			// released after the call like native_p0.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			// Two slots match the two Java parameters, in declaration order. Stack allocation
-			// keeps the argument block off the managed heap and frees it when the method returns.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			// The call runs synchronously on the current thread, so the local references stay
-			// valid for its whole duration.
-			JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
-			// Both local references are deleted only after the call returns, because Java reads
-			// them during the call.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				// Two slots match the two Java parameters, in declaration order. Stack allocation
+				// keeps the argument block off the managed heap and frees it when the method returns.
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				// The call runs synchronously on the current thread, so the local references stay
+				// valid for its whole duration.
+				JNIEnv.CallVoidMethod (Handle, id_setClipPath_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				// Both local references are deleted only after the call returns, because Java reads
+				// them during the call.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -225,11 +228,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setClipRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setClipRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setClipRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setClipRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -268,12 +274,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setDisplay_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplay", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setDisplay_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -309,13 +318,16 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFill", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			// The JValue stores the map's existing handle. No reference is created for it here, so
-			// none has to be deleted after the call.
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				// The JValue stores the map's existing handle. No reference is created for it here, so
+				// none has to be deleted after the call.
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFill_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -352,11 +364,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setFillOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setFillOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFillOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -388,11 +403,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFillRule_Landroid_view_View_I == IntPtr.Zero)
 				id_setFillRule_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setFillRule", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFillRule_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -426,11 +444,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setFont", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFont_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -469,11 +490,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFontSize_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setFontSize_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setFontSize", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -508,12 +532,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setFontSize_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFontSize", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFontSize_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -547,11 +574,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setFontWeight_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setFontWeight_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setFontWeight", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -585,12 +615,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setFontWeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFontWeight", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -623,11 +656,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setHeight_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setHeight_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -662,12 +698,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setHeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setHeight_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -702,12 +741,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerEnd", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerEnd_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -742,12 +784,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerMid_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerMid", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerMid_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -781,12 +826,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMarkerStart_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMarkerStart", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMarkerStart_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -821,12 +869,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setMask_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMask", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMask_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -858,11 +909,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMaskContentUnits_Landroid_view_View_I == IntPtr.Zero)
 				id_setMaskContentUnits_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setMaskContentUnits", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMaskContentUnits_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMaskContentUnits_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -895,11 +949,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMaskUnits_Landroid_view_View_I == IntPtr.Zero)
 				id_setMaskUnits_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setMaskUnits", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMaskUnits_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMaskUnits_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -935,11 +992,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setMatrix", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setMatrix_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -973,12 +1033,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setName_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setName_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1010,11 +1073,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1048,12 +1114,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setPointerEvents_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPointerEvents", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setPointerEvents_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1086,11 +1155,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setPropList", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setPropList_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1127,11 +1199,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setResponsible_Landroid_view_View_Z == IntPtr.Zero)
 				id_setResponsible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setResponsible", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setResponsible_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1165,11 +1240,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ == IntPtr.Zero)
 				id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_ = JNIEnv.GetMethodID (class_ref, "setStroke", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableMap;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStroke_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1203,11 +1281,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ == IntPtr.Zero)
 				id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Lcom/facebook/react/bridge/ReadableArray;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Lcom_facebook_react_bridge_ReadableArray_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1241,12 +1322,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeDasharray", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDasharray_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1278,11 +1362,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeDashoffset_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeDashoffset_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeDashoffset", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeDashoffset_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1314,11 +1401,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinecap_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinecap_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinecap", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeLinecap_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1350,11 +1440,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeLinejoin_Landroid_view_View_I == IntPtr.Zero)
 				id_setStrokeLinejoin_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setStrokeLinejoin", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeLinejoin_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1386,11 +1479,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeMiterlimit_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeMiterlimit_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeMiterlimit", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeMiterlimit_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1422,11 +1518,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeOpacity_Landroid_view_View_F == IntPtr.Zero)
 				id_setStrokeOpacity_Landroid_view_View_F = JNIEnv.GetMethodID (class_ref, "setStrokeOpacity", "(Landroid/view/View;F)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeOpacity_Landroid_view_View_F, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1459,11 +1558,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1497,12 +1599,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeWidth", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setStrokeWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1534,11 +1639,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setVectorEffect_Landroid_view_View_I == IntPtr.Zero)
 				id_setVectorEffect_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setVectorEffect", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setVectorEffect_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1571,11 +1679,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setWidth_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setWidth_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1609,12 +1720,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setWidth_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setWidth_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1648,11 +1762,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setX_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setX_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setX", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1686,12 +1803,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setX_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setX", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setX_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -1725,11 +1845,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setY_Landroid_view_View_Ljava_lang_Double_ == IntPtr.Zero)
 				id_setY_Landroid_view_View_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/Double;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_Double_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		/// <summary>
@@ -1763,12 +1886,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setY_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setY", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_setY_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 	}

@@ -108,10 +108,13 @@ namespace Org.Jitsi.Meet.Sdk {
 			if (id_onConferenceJoined_Ljava_util_Map_ == IntPtr.Zero)
 				id_onConferenceJoined_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onConferenceJoined", "(Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceJoined_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceJoined_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onConferenceTerminated_Ljava_util_Map_;
@@ -137,10 +140,13 @@ namespace Org.Jitsi.Meet.Sdk {
 			if (id_onConferenceTerminated_Ljava_util_Map_ == IntPtr.Zero)
 				id_onConferenceTerminated_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onConferenceTerminated", "(Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceTerminated_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceTerminated_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onConferenceWillJoin_Ljava_util_Map_;
@@ -166,10 +172,13 @@ namespace Org.Jitsi.Meet.Sdk {
 			if (id_onConferenceWillJoin_Ljava_util_Map_ == IntPtr.Zero)
 				id_onConferenceWillJoin_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onConferenceWillJoin", "(Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceWillJoin_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onConferenceWillJoin_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 } /* namespace Org.Jitsi.Meet.Sdk */

@@ -219,17 +219,23 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         // This creates a new local reference that belongs to this method. That is why it is
         // deleted after the call.
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        // There is one JValue per Java parameter, in declaration order. Stack allocation avoids a
-        // heap array on every property update.
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        // The argument handles must stay valid until this call returns. Deleting them any earlier
-        // would pass dangling references to Java.
-        JNIEnv.CallVoidMethod(Handle, id_setActivityState_Landroid_view_View_F, args);
-        // Releasing the handle right away keeps repeated updates from one native frame from
-        // filling the local reference table.
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            // There is one JValue per Java parameter, in declaration order. Stack allocation avoids a
+            // heap array on every property update.
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            // The argument handles must stay valid until this call returns. Deleting them any earlier
+            // would pass dangling references to Java.
+            JNIEnv.CallVoidMethod(Handle, id_setActivityState_Landroid_view_View_F, args);
+        }
+        finally
+        {
+            // Releasing the handle right away keeps repeated updates from one native frame from
+            // filling the local reference table.
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetCustomAnimationOnSwipe_Landroid_view_View_ZHandler()
@@ -260,11 +266,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setCustomAnimationOnSwipe_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setCustomAnimationOnSwipe_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetFullScreenSwipeEnabled_Landroid_view_View_ZHandler()
@@ -294,11 +306,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setFullScreenSwipeEnabled_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setFullScreenSwipeEnabled_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetGestureEnabled_Landroid_view_View_ZHandler()
@@ -328,11 +346,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setGestureEnabled_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setGestureEnabled_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetGestureResponseDistance_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_Handler()
@@ -366,16 +390,22 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        // The interface is cast to Java.Lang.Object to reach its handle. That requires the
-        // implementation to derive from Java.Lang.Object, otherwise this cast throws. A null map
-        // is sent as a Java null.
-        args[1] = new JValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
-        JNIEnv.CallVoidMethod(Handle, id_setGestureResponseDistance_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
-        // p1's handle is borrowed from its wrapper, so it is not deleted here. Deleting it would
-        // invalidate the caller's object.
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            // The interface is cast to Java.Lang.Object to reach its handle. That requires the
+            // implementation to derive from Java.Lang.Object, otherwise this cast throws. A null map
+            // is sent as a Java null.
+            args[1] = new JValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
+            JNIEnv.CallVoidMethod(Handle, id_setGestureResponseDistance_Landroid_view_View_Lcom_facebook_react_bridge_ReadableMap_, args);
+        }
+        finally
+        {
+            // p1's handle is borrowed from its wrapper, so it is not deleted here. Deleting it would
+            // invalidate the caller's object.
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetHideKeyboardOnSwipe_Landroid_view_View_ZHandler()
@@ -405,11 +435,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setHideKeyboardOnSwipe_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setHideKeyboardOnSwipe_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetHomeIndicatorHidden_Landroid_view_View_ZHandler()
@@ -439,11 +475,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setHomeIndicatorHidden_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setHomeIndicatorHidden_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetNativeBackButtonDismissalEnabled_Landroid_view_View_ZHandler()
@@ -473,11 +515,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setNativeBackButtonDismissalEnabled_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setNativeBackButtonDismissalEnabled_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetNavigationBarColor_Landroid_view_View_Ljava_lang_Integer_Handler()
@@ -512,12 +560,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        // Null becomes a JNI null, which keeps the "unset" meaning on the Java side.
-        args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
-        JNIEnv.CallVoidMethod(Handle, id_setNavigationBarColor_Landroid_view_View_Ljava_lang_Integer_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            // Null becomes a JNI null, which keeps the "unset" meaning on the Java side.
+            args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
+            JNIEnv.CallVoidMethod(Handle, id_setNavigationBarColor_Landroid_view_View_Ljava_lang_Integer_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetNavigationBarHidden_Landroid_view_View_ZHandler()
@@ -547,11 +601,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setNavigationBarHidden_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setNavigationBarHidden_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetPreventNativeDismiss_Landroid_view_View_ZHandler()
@@ -581,11 +641,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setPreventNativeDismiss_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setPreventNativeDismiss_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetReplaceAnimation_Landroid_view_View_Ljava_lang_String_Handler()
@@ -622,14 +688,20 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         // This is a new local reference created only for this call. That is why it gets its own
         // DeleteLocalRef below.
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setReplaceAnimation_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        // Both local references belong to this method. Dropping either delete leaks one slot per
-        // call in the current frame.
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setReplaceAnimation_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            // Both local references belong to this method. Dropping either delete leaks one slot per
+            // call in the current frame.
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetScreenOrientation_Landroid_view_View_Ljava_lang_String_Handler()
@@ -662,12 +734,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setScreenOrientation_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setScreenOrientation_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetSheetAllowedDetents_Landroid_view_View_Ljava_lang_String_Handler()
@@ -699,12 +777,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setSheetAllowedDetents_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setSheetAllowedDetents_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetSheetCornerRadius_Landroid_view_View_FHandler()
@@ -735,11 +819,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setSheetCornerRadius_Landroid_view_View_F, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setSheetCornerRadius_Landroid_view_View_F, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetSheetExpandsWhenScrolledToEdge_Landroid_view_View_ZHandler()
@@ -769,11 +859,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setSheetExpandsWhenScrolledToEdge_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setSheetExpandsWhenScrolledToEdge_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetSheetGrabberVisible_Landroid_view_View_ZHandler()
@@ -803,11 +899,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setSheetGrabberVisible_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setSheetGrabberVisible_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetSheetLargestUndimmedDetent_Landroid_view_View_Ljava_lang_String_Handler()
@@ -839,12 +941,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setSheetLargestUndimmedDetent_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setSheetLargestUndimmedDetent_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetStackAnimation_Landroid_view_View_Ljava_lang_String_Handler()
@@ -876,12 +984,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setStackAnimation_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setStackAnimation_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetStackPresentation_Landroid_view_View_Ljava_lang_String_Handler()
@@ -913,12 +1027,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setStackPresentation_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setStackPresentation_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetStatusBarAnimation_Landroid_view_View_Ljava_lang_String_Handler()
@@ -950,12 +1070,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setStatusBarAnimation_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setStatusBarAnimation_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetStatusBarColor_Landroid_view_View_Ljava_lang_Integer_Handler()
@@ -986,12 +1112,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        // Null becomes a JNI null, like the navigation bar colour.
-        args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
-        JNIEnv.CallVoidMethod(Handle, id_setStatusBarColor_Landroid_view_View_Ljava_lang_Integer_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            // Null becomes a JNI null, like the navigation bar colour.
+            args[1] = new JValue(p1 == null ? IntPtr.Zero : p1.Handle);
+            JNIEnv.CallVoidMethod(Handle, id_setStatusBarColor_Landroid_view_View_Ljava_lang_Integer_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetStatusBarHidden_Landroid_view_View_ZHandler()
@@ -1021,11 +1153,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setStatusBarHidden_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setStatusBarHidden_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetStatusBarStyle_Landroid_view_View_Ljava_lang_String_Handler()
@@ -1057,12 +1195,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setStatusBarStyle_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setStatusBarStyle_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     private static Delegate GetSetStatusBarTranslucent_Landroid_view_View_ZHandler()
@@ -1092,11 +1236,17 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setStatusBarTranslucent_Landroid_view_View_Z, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setStatusBarTranslucent_Landroid_view_View_Z, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 
     private static Delegate GetSetSwipeDirection_Landroid_view_View_Ljava_lang_String_Handler()
@@ -1128,12 +1278,18 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
         nint valueHandle = JNIEnv.NewString(p1);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(valueHandle);
-        JNIEnv.CallVoidMethod(Handle, id_setSwipeDirection_Landroid_view_View_Ljava_lang_String_, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
-        JNIEnv.DeleteLocalRef(valueHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(valueHandle);
+            JNIEnv.CallVoidMethod(Handle, id_setSwipeDirection_Landroid_view_View_Ljava_lang_String_, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+            JNIEnv.DeleteLocalRef(valueHandle);
+        }
     }
 
     /// <summary>
@@ -1166,10 +1322,16 @@ internal class IRNSScreenManagerInterfaceInvoker : Java.Lang.Object, IRNSScreenM
         }
 
         nint viewHandle = JNIEnv.ToLocalJniHandle(p0);
-        JValue* args = stackalloc JValue[2];
-        args[0] = new JValue(viewHandle);
-        args[1] = new JValue(p1);
-        JNIEnv.CallVoidMethod(Handle, id_setTransitionDuration_Landroid_view_View_I, args);
-        JNIEnv.DeleteLocalRef(viewHandle);
+        try
+        {
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(viewHandle);
+            args[1] = new JValue(p1);
+            JNIEnv.CallVoidMethod(Handle, id_setTransitionDuration_Landroid_view_View_I, args);
+        }
+        finally
+        {
+            JNIEnv.DeleteLocalRef(viewHandle);
+        }
     }
 }

@@ -80,11 +80,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setBackButtonInCustomView_Landroid_view_View_Z == IntPtr.Zero)
 				id_setBackButtonInCustomView_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setBackButtonInCustomView", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackButtonInCustomView_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackButtonInCustomView_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setBackTitle_Landroid_view_View_Ljava_lang_String_;
@@ -112,12 +115,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setBackTitle_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBackTitle", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitle_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitle_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setBackTitleFontFamily_Landroid_view_View_Ljava_lang_String_;
@@ -145,12 +151,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setBackTitleFontFamily_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBackTitleFontFamily", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setBackTitleFontSize_Landroid_view_View_I;
@@ -176,11 +185,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setBackTitleFontSize_Landroid_view_View_I == IntPtr.Zero)
 				id_setBackTitleFontSize_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setBackTitleFontSize", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleFontSize_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleFontSize_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setBackTitleVisible_Landroid_view_View_Z;
@@ -206,11 +218,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setBackTitleVisible_Landroid_view_View_Z == IntPtr.Zero)
 				id_setBackTitleVisible_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setBackTitleVisible", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleVisible_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackTitleVisible_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setBackgroundColor_Landroid_view_View_Ljava_lang_Integer_;
@@ -237,11 +252,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setBackgroundColor_Landroid_view_View_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_setBackgroundColor_Landroid_view_View_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(Landroid/view/View;Ljava/lang/Integer;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackgroundColor_Landroid_view_View_Ljava_lang_Integer_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBackgroundColor_Landroid_view_View_Ljava_lang_Integer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setColor_Landroid_view_View_Ljava_lang_Integer_;
@@ -268,11 +286,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setColor_Landroid_view_View_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_setColor_Landroid_view_View_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setColor", "(Landroid/view/View;Ljava/lang/Integer;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setColor_Landroid_view_View_Ljava_lang_Integer_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setColor_Landroid_view_View_Ljava_lang_Integer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setDirection_Landroid_view_View_Ljava_lang_String_;
@@ -300,12 +321,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setDirection_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDirection", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDirection_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDirection_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setDisableBackButtonMenu_Landroid_view_View_Z;
@@ -331,11 +355,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setDisableBackButtonMenu_Landroid_view_View_Z == IntPtr.Zero)
 				id_setDisableBackButtonMenu_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setDisableBackButtonMenu", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisableBackButtonMenu_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisableBackButtonMenu_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setHidden_Landroid_view_View_Z;
@@ -361,11 +388,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setHidden_Landroid_view_View_Z == IntPtr.Zero)
 				id_setHidden_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setHidden", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHidden_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHidden_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setHideBackButton_Landroid_view_View_Z;
@@ -391,11 +421,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setHideBackButton_Landroid_view_View_Z == IntPtr.Zero)
 				id_setHideBackButton_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setHideBackButton", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHideBackButton_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHideBackButton_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setHideShadow_Landroid_view_View_Z;
@@ -421,11 +454,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setHideShadow_Landroid_view_View_Z == IntPtr.Zero)
 				id_setHideShadow_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setHideShadow", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHideShadow_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setHideShadow_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setLargeTitle_Landroid_view_View_Z;
@@ -451,11 +487,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setLargeTitle_Landroid_view_View_Z == IntPtr.Zero)
 				id_setLargeTitle_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setLargeTitle", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitle_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitle_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleBackgroundColor_Landroid_view_View_Ljava_lang_Integer_;
@@ -482,11 +521,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setLargeTitleBackgroundColor_Landroid_view_View_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_setLargeTitleBackgroundColor_Landroid_view_View_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setLargeTitleBackgroundColor", "(Landroid/view/View;Ljava/lang/Integer;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleBackgroundColor_Landroid_view_View_Ljava_lang_Integer_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleBackgroundColor_Landroid_view_View_Ljava_lang_Integer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleColor_Landroid_view_View_Ljava_lang_Integer_;
@@ -513,11 +555,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setLargeTitleColor_Landroid_view_View_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_setLargeTitleColor_Landroid_view_View_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setLargeTitleColor", "(Landroid/view/View;Ljava/lang/Integer;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleColor_Landroid_view_View_Ljava_lang_Integer_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleColor_Landroid_view_View_Ljava_lang_Integer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleFontFamily_Landroid_view_View_Ljava_lang_String_;
@@ -545,12 +590,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setLargeTitleFontFamily_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLargeTitleFontFamily", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleFontSize_Landroid_view_View_I;
@@ -576,11 +624,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setLargeTitleFontSize_Landroid_view_View_I == IntPtr.Zero)
 				id_setLargeTitleFontSize_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setLargeTitleFontSize", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontSize_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontSize_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleFontWeight_Landroid_view_View_Ljava_lang_String_;
@@ -608,12 +659,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setLargeTitleFontWeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLargeTitleFontWeight", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setLargeTitleHideShadow_Landroid_view_View_Z;
@@ -639,11 +693,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setLargeTitleHideShadow_Landroid_view_View_Z == IntPtr.Zero)
 				id_setLargeTitleHideShadow_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setLargeTitleHideShadow", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleHideShadow_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLargeTitleHideShadow_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setTitle_Landroid_view_View_Ljava_lang_String_;
@@ -671,12 +728,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setTitle_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitle_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitle_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setTitleColor_Landroid_view_View_Ljava_lang_Integer_;
@@ -703,11 +763,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setTitleColor_Landroid_view_View_Ljava_lang_Integer_ == IntPtr.Zero)
 				id_setTitleColor_Landroid_view_View_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setTitleColor", "(Landroid/view/View;Ljava/lang/Integer;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleColor_Landroid_view_View_Ljava_lang_Integer_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleColor_Landroid_view_View_Ljava_lang_Integer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setTitleFontFamily_Landroid_view_View_Ljava_lang_String_;
@@ -735,12 +798,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setTitleFontFamily_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitleFontFamily", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontFamily_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setTitleFontSize_Landroid_view_View_I;
@@ -766,11 +832,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setTitleFontSize_Landroid_view_View_I == IntPtr.Zero)
 				id_setTitleFontSize_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "setTitleFontSize", "(Landroid/view/View;I)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontSize_Landroid_view_View_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontSize_Landroid_view_View_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setTitleFontWeight_Landroid_view_View_Ljava_lang_String_;
@@ -798,12 +867,15 @@ namespace Com.Facebook.React.Viewmanagers {
 				id_setTitleFontWeight_Landroid_view_View_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTitleFontWeight", "(Landroid/view/View;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTitleFontWeight_Landroid_view_View_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate? cb_setTopInsetEnabled_Landroid_view_View_Z;
@@ -829,11 +901,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setTopInsetEnabled_Landroid_view_View_Z == IntPtr.Zero)
 				id_setTopInsetEnabled_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setTopInsetEnabled", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTopInsetEnabled_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTopInsetEnabled_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_setTranslucent_Landroid_view_View_Z;
@@ -859,11 +934,14 @@ namespace Com.Facebook.React.Viewmanagers {
 			if (id_setTranslucent_Landroid_view_View_Z == IntPtr.Zero)
 				id_setTranslucent_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "setTranslucent", "(Landroid/view/View;Z)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTranslucent_Landroid_view_View_Z, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTranslucent_Landroid_view_View_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

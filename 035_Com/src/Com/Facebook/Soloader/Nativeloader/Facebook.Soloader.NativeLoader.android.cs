@@ -145,13 +145,14 @@ namespace Com.Facebook.Soloader.Nativeloader {
 			// The argument string is a local ref created here and deleted after the call; the
 			// result is read with TransferLocalRef so its local ref is freed too.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLibraryPath_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			// If CallObjectMethod throws, this delete is skipped, unlike the try/finally form used
-			// in NativeLoader.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				var __rm = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLibraryPath_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		#pragma warning disable 0169
 		static Delegate GetLoadLibrary_Ljava_lang_String_IHandler ()
@@ -175,12 +176,15 @@ namespace Com.Facebook.Soloader.Nativeloader {
 			if (id_loadLibrary_Ljava_lang_String_I == IntPtr.Zero)
 				id_loadLibrary_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "loadLibrary", "(Ljava/lang/String;I)Z");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_loadLibrary_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __rm;
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_loadLibrary_Ljava_lang_String_I, __args);
+				return __rm;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}

@@ -103,10 +103,13 @@ namespace Org.Jitsi.Meet.Sdk.Incoming_call {
 			if (id_onIncomingCallAnswered_Ljava_util_Map_ == IntPtr.Zero)
 				id_onIncomingCallAnswered_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onIncomingCallAnswered", "(Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIncomingCallAnswered_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIncomingCallAnswered_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_onIncomingCallDeclined_Ljava_util_Map_;
@@ -132,10 +135,13 @@ namespace Org.Jitsi.Meet.Sdk.Incoming_call {
 			if (id_onIncomingCallDeclined_Ljava_util_Map_ == IntPtr.Zero)
 				id_onIncomingCallDeclined_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "onIncomingCallDeclined", "(Ljava/util/Map;)V");
 			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p0);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIncomingCallDeclined_Ljava_util_Map_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onIncomingCallDeclined_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 } /* namespace Org.Jitsi.Meet.Sdk.Incoming_call */

@@ -122,12 +122,15 @@ namespace Com.Facebook.Evrimex.UI.Common
 			// call. The throwable and extraData handles are borrowed from their wrappers and are
 			// not deleted here; null becomes a Java null.
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_id);
-			__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
-			__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_onFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_id);
+				__args [1] = new JValue (throwable == null ? IntPtr.Zero : ((global::Java.Lang.Object) throwable).Handle);
+				__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onFailure_Ljava_lang_String_Ljava_lang_Throwable_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 
 		static Delegate? cb_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -162,13 +165,16 @@ namespace Com.Facebook.Evrimex.UI.Common
 			// ToLocalJniHandle makes a new local ref for imageInfo, unlike the borrowed Handle
 			// used for extraData, so both local refs are deleted after the call.
 			IntPtr native_imageInfo = JNIEnv.ToLocalJniHandle (imageInfo);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_id);
-			__args [1] = new JValue (native_imageInfo);
-			__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
-			JNIEnv.DeleteLocalRef (native_imageInfo);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_id);
+				__args [1] = new JValue (native_imageInfo);
+				__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onFinalImageSet_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+				JNIEnv.DeleteLocalRef (native_imageInfo);
+			}
 		}
 
 		static Delegate? cb_onIntermediateImageFailed_Ljava_lang_String_;
@@ -198,10 +204,13 @@ namespace Com.Facebook.Evrimex.UI.Common
 				id_onIntermediateImageFailed_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onIntermediateImageFailed", "(Ljava/lang/String;)V");
 			// The local string ref is freed right after the Java call returns.
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_id);
-			JNIEnv.CallVoidMethod (Handle, id_onIntermediateImageFailed_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_id);
+				JNIEnv.CallVoidMethod (Handle, id_onIntermediateImageFailed_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 
 		static Delegate? cb_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_;
@@ -233,12 +242,15 @@ namespace Com.Facebook.Evrimex.UI.Common
 			IntPtr native_id = JNIEnv.NewString (id);
 			// Both arguments are fresh local refs here, so both are deleted after the call.
 			IntPtr native_imageInfo = JNIEnv.ToLocalJniHandle (imageInfo);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_id);
-			__args [1] = new JValue (native_imageInfo);
-			JNIEnv.CallVoidMethod (Handle, id_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
-			JNIEnv.DeleteLocalRef (native_imageInfo);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_id);
+				__args [1] = new JValue (native_imageInfo);
+				JNIEnv.CallVoidMethod (Handle, id_onIntermediateImageSet_Ljava_lang_String_Ljava_lang_Object_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+				JNIEnv.DeleteLocalRef (native_imageInfo);
+			}
 		}
 
 		static Delegate? cb_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -268,11 +280,14 @@ namespace Com.Facebook.Evrimex.UI.Common
 			if (id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ == IntPtr.Zero)
 				id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID (class_ref, "onRelease", "(Ljava/lang/String;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_id);
-			__args [1] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_id);
+				__args [1] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onRelease_Ljava_lang_String_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 
 		static Delegate? cb_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_;
@@ -304,14 +319,17 @@ namespace Com.Facebook.Evrimex.UI.Common
 			if (id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ == IntPtr.Zero)
 				id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_ = JNIEnv.GetMethodID (class_ref, "onSubmit", "(Ljava/lang/String;Ljava/lang/Object;Lcom/facebook/evrimex/ui/common/ControllerListener2$Extras;)V");
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_id);
-			// A null callerContext is passed as a Java null rather than throwing, even though the
-			// parameter is declared non-null.
-			__args [1] = new JValue (callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
-			__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_id);
+				// A null callerContext is passed as a Java null rather than throwing, even though the
+				// parameter is declared non-null.
+				__args [1] = new JValue (callerContext == null ? IntPtr.Zero : ((global::Java.Lang.Object) callerContext).Handle);
+				__args [2] = new JValue (extraData == null ? IntPtr.Zero : ((global::Java.Lang.Object) extraData).Handle);
+				JNIEnv.CallVoidMethod (Handle, id_onSubmit_Ljava_lang_String_Ljava_lang_Object_Lcom_facebook_evrimex_ui_common_ControllerListener2_Extras_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 	}
 }

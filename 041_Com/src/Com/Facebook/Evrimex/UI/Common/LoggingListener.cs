@@ -109,10 +109,13 @@ namespace Com.Facebook.Evrimex.UI.Common
 			if (id_onFadeFinished_Ljava_lang_String_ == IntPtr.Zero)
 				id_onFadeFinished_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onFadeFinished", "(Ljava/lang/String;)V");
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_id);
-			JNIEnv.CallVoidMethod (Handle, id_onFadeFinished_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_id);
+				JNIEnv.CallVoidMethod (Handle, id_onFadeFinished_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 
 		static Delegate? cb_onFadeStarted_Ljava_lang_String_;
@@ -139,10 +142,13 @@ namespace Com.Facebook.Evrimex.UI.Common
 				id_onFadeStarted_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onFadeStarted", "(Ljava/lang/String;)V");
 			// The id string is a local ref owned here and freed once the Java call returns.
 			IntPtr native_id = JNIEnv.NewString (id);
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (native_id);
-			JNIEnv.CallVoidMethod (Handle, id_onFadeStarted_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_id);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_id);
+				JNIEnv.CallVoidMethod (Handle, id_onFadeStarted_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_id);
+			}
 		}
 	}
 }

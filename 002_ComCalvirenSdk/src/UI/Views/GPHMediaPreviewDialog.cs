@@ -102,11 +102,11 @@ namespace Com.Calviren.Sdk.UI.Views
                 {
                     // One stack slot matches the single parameter in the Java signature; the slot
                     // count must change with the signature.
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
                     // A null callback is passed to Java as a null reference, which clears the
                     // handler instead of throwing.
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnRemoveMedia.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnRemoveMedia.(Lkotlin/jvm/functions/Function1;)V", this, __args);
                 }
                 finally
                 {
@@ -130,9 +130,9 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnSelectMedia.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnSelectMedia.(Lkotlin/jvm/functions/Function1;)V", this, __args);
                 }
                 finally
                 {
@@ -154,9 +154,9 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnShowMore.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOnShowMore.(Lkotlin/jvm/functions/Function1;)V", this, __args);
                 }
                 finally
                 {
@@ -177,9 +177,9 @@ namespace Com.Calviren.Sdk.UI.Views
             [Register("setShowViewOnCalviren", "(Z)V", "")]
             set
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = new Java.Interop.JniArgumentValue(value);
-                _members.InstanceMethods.InvokeNonvirtualVoidMethod("setShowViewOnCalviren.(Z)V", this, jniArgumentValue);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = new Java.Interop.JniArgumentValue(value);
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("setShowViewOnCalviren.(Z)V", this, __args);
             }
         }
 
@@ -193,11 +193,11 @@ namespace Com.Calviren.Sdk.UI.Views
             {
                 // Three slots in the order of the Java signature: manager, tag, listener.
                 // Reordering these breaks the call without a compile error.
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
-                *jniArgumentValue = ((manager != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)manager).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = new Java.Interop.JniArgumentValue(native_tag);
-                jniArgumentValue[2] = ((listener != null) ? new Java.Interop.JniArgumentValue(listener.Handle) : default(Java.Interop.JniArgumentValue));
-                _members.InstanceMethods.InvokeNonvirtualVoidMethod("show.(Landroidx/fragment/app/FragmentManager;Ljava/lang/String;Ljava/lang/Object;)V", this, jniArgumentValue);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
+                __args[0] = ((manager != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)manager).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = new Java.Interop.JniArgumentValue(native_tag);
+                __args[2] = ((listener != null) ? new Java.Interop.JniArgumentValue(listener.Handle) : default(Java.Interop.JniArgumentValue));
+                _members.InstanceMethods.InvokeNonvirtualVoidMethod("show.(Landroidx/fragment/app/FragmentManager;Ljava/lang/String;Ljava/lang/Object;)V", this, __args);
             }
             finally
             {
@@ -269,11 +269,11 @@ namespace Com.Calviren.Sdk.UI.Views
                 }
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((_constructor_marker != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)_constructor_marker).Handle) : default(Java.Interop.JniArgumentValue));
-                    Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType(), jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((_constructor_marker != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)_constructor_marker).Handle) : default(Java.Interop.JniArgumentValue));
+                    Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", GetType(), __args);
                     SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-                    _members.InstanceMethods.FinishCreateInstance("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, jniArgumentValue);
+                    _members.InstanceMethods.FinishCreateInstance("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this, __args);
                 }
                 finally
                 {

@@ -76,13 +76,13 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
                 // The handle is set between the two creation steps so callbacks made during Java
                 // construction can find this wrapper.
-                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;)V", GetType(), jniArgumentValue);
+                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;)V", GetType(), __args);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;)V", this, jniArgumentValue);
+                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;)V", this, __args);
             }
             finally
             {
@@ -101,12 +101,12 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[2];
-                *jniArgumentValue = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
-                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType(), jniArgumentValue);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[2];
+                __args[0] = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType(), __args);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, jniArgumentValue);
+                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;)V", this, __args);
             }
             finally
             {
@@ -124,14 +124,14 @@ namespace Com.Calviren.Sdk.UI.Views
             }
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
-                *jniArgumentValue = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
+                __args[0] = ((context != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)context).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = ((attrs != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)attrs).Handle) : default(Java.Interop.JniArgumentValue));
                 // Passed by value as a Java int; no null or range check is done here.
-                jniArgumentValue[2] = new Java.Interop.JniArgumentValue(defStyleAttr);
-                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType(), jniArgumentValue);
+                __args[2] = new Java.Interop.JniArgumentValue(defStyleAttr);
+                Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", GetType(), __args);
                 SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, jniArgumentValue);
+                _members.InstanceMethods.FinishCreateInstance("(Landroid/content/Context;Landroid/util/AttributeSet;I)V", this, __args);
             }
             finally
             {
@@ -158,10 +158,10 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
                     // Passing null sends a null reference to Java and clears the handler.
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragAccumulator.(Lkotlin/jvm/functions/Function1;)V", this, jniArgumentValue);
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragAccumulator.(Lkotlin/jvm/functions/Function1;)V", this, __args);
                 }
                 finally
                 {
@@ -188,9 +188,9 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragRelease.(Lkotlin/jvm/functions/Function0;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragRelease.(Lkotlin/jvm/functions/Function0;)V", this, __args);
                 }
                 finally
                 {
@@ -213,9 +213,9 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragView.(Landroid/view/View;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setDragView.(Landroid/view/View;)V", this, __args);
                 }
                 finally
                 {
@@ -240,9 +240,9 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setGestureDetector.(Landroid/view/GestureDetector;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setGestureDetector.(Landroid/view/GestureDetector;)V", this, __args);
                 }
                 finally
                 {
@@ -263,9 +263,9 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setSlideView.(Landroid/view/View;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setSlideView.(Landroid/view/View;)V", this, __args);
                 }
                 finally
                 {
@@ -286,9 +286,9 @@ namespace Com.Calviren.Sdk.UI.Views
 			{
                 try
                 {
-                    Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                    *jniArgumentValue = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
-                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setTouchOutside.(Lkotlin/jvm/functions/Function0;)V", this, jniArgumentValue);
+                    Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                    __args[0] = ((value != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)value).Handle) : default(Java.Interop.JniArgumentValue));
+                    _members.InstanceMethods.InvokeNonvirtualVoidMethod("setTouchOutside.(Lkotlin/jvm/functions/Function0;)V", this, __args);
                 }
                 finally
                 {
@@ -306,12 +306,12 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[3];
-                *jniArgumentValue = ((view != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)view).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = new Java.Interop.JniArgumentValue(x);
-                jniArgumentValue[2] = new Java.Interop.JniArgumentValue(y);
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[3];
+                __args[0] = ((view != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)view).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = new Java.Interop.JniArgumentValue(x);
+                __args[2] = new Java.Interop.JniArgumentValue(y);
                 // Nonvirtual: always calls this class's Java implementation, never an override.
-                return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isViewUnder.(Landroid/view/View;II)Z", this, jniArgumentValue);
+                return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isViewUnder.(Landroid/view/View;II)Z", this, __args);
             }
             finally
             {
@@ -327,12 +327,12 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Abstract invocation dispatches through the interface method, so the Java
                 // implementation of the listener handles it; the result tells the detector whether
                 // the event was consumed.
-                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onDown.(Landroid/view/MotionEvent;)Z", this, jniArgumentValue);
+                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onDown.(Landroid/view/MotionEvent;)Z", this, __args);
             }
             finally
             {
@@ -345,15 +345,15 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[4];
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[4];
                 // Four slots in the order of the Java signature: two events, then two float
                 // velocities. Either event may be null and is passed as a null reference.
-                *jniArgumentValue = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[2] = new Java.Interop.JniArgumentValue(velocityX);
-                jniArgumentValue[3] = new Java.Interop.JniArgumentValue(velocityY);
+                __args[0] = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[2] = new Java.Interop.JniArgumentValue(velocityX);
+                __args[3] = new Java.Interop.JniArgumentValue(velocityY);
                 // The result reports whether the fling was consumed.
-                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onFling.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", this, jniArgumentValue);
+                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onFling.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", this, __args);
             }
             finally
             {
@@ -369,11 +369,11 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // No return value; the listener only reacts, so nothing tells the detector whether
                 // the long press was consumed.
-                _members.InstanceMethods.InvokeAbstractVoidMethod("onLongPress.(Landroid/view/MotionEvent;)V", this, jniArgumentValue);
+                _members.InstanceMethods.InvokeAbstractVoidMethod("onLongPress.(Landroid/view/MotionEvent;)V", this, __args);
             }
             finally
             {
@@ -386,14 +386,14 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[4];
-                *jniArgumentValue = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
-                jniArgumentValue[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[4];
+                __args[0] = ((e1 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e1).Handle) : default(Java.Interop.JniArgumentValue));
+                __args[1] = ((e2 != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e2).Handle) : default(Java.Interop.JniArgumentValue));
                 // Distances are passed as floats in the order of the descriptor; swapping x and y
                 // would be accepted silently.
-                jniArgumentValue[2] = new Java.Interop.JniArgumentValue(distanceX);
-                jniArgumentValue[3] = new Java.Interop.JniArgumentValue(distanceY);
-                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onScroll.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", this, jniArgumentValue);
+                __args[2] = new Java.Interop.JniArgumentValue(distanceX);
+                __args[3] = new Java.Interop.JniArgumentValue(distanceY);
+                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onScroll.(Landroid/view/MotionEvent;Landroid/view/MotionEvent;FF)Z", this, __args);
             }
             finally
             {
@@ -407,10 +407,10 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Void like the long press callback; only the event's handle is passed.
-                _members.InstanceMethods.InvokeAbstractVoidMethod("onShowPress.(Landroid/view/MotionEvent;)V", this, jniArgumentValue);
+                _members.InstanceMethods.InvokeAbstractVoidMethod("onShowPress.(Landroid/view/MotionEvent;)V", this, __args);
             }
             finally
             {
@@ -423,10 +423,10 @@ namespace Com.Calviren.Sdk.UI.Views
         {
             try
             {
-                Java.Interop.JniArgumentValue* jniArgumentValue = stackalloc Java.Interop.JniArgumentValue[1];
-                *jniArgumentValue = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
+                Java.Interop.JniArgumentValue* __args = stackalloc Java.Interop.JniArgumentValue[1];
+                __args[0] = ((e != null) ? new Java.Interop.JniArgumentValue(((Java.Lang.Object)e).Handle) : default(Java.Interop.JniArgumentValue));
                 // Returns whether the single tap was consumed by the Java listener.
-                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onSingleTapUp.(Landroid/view/MotionEvent;)Z", this, jniArgumentValue);
+                return _members.InstanceMethods.InvokeAbstractBooleanMethod("onSingleTapUp.(Landroid/view/MotionEvent;)Z", this, __args);
             }
             finally
             {

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Facebook.Common.Time {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='Clock']"
 	[Register ("com/facebook/common/time/Clock", "", "Com.Facebook.Common.Time.IClockInvoker")]
-	public interface IClock : IJavaObject {
+	public partial interface IClock : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='Clock']/method[@name='now' and count(parameter)=0]"
 		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IClockInvoker, Facebook.Evrimex.Seldedex.Droid")]

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Facebook.Common.Time {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='MonotonicClock']"
 	[Register ("com/facebook/common/time/MonotonicClock", "", "Com.Facebook.Common.Time.IMonotonicClockInvoker")]
-	public interface IMonotonicClock : IJavaObject {
+	public partial interface IMonotonicClock : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.common.time']/interface[@name='MonotonicClock']/method[@name='now' and count(parameter)=0]"
 		[Register ("now", "()J", "GetNowHandler:Com.Facebook.Common.Time.IMonotonicClockInvoker, Facebook.Evrimex.Seldedex.Droid")]
